@@ -1,0 +1,180 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using System.Data.Odbc;
+using GardeLin.UtilityForClient;
+
+namespace GardeLin.BFLForClient.Db
+{
+    /// <summary>
+    /// Runs SQL against SysDb.mdb in the program folder. Each call opens and closes its own
+    /// connection.
+    /// </summary>
+    public class AccessODBC
+    {
+        private OdbcConnection conn;
+        public OdbcConnection Conn
+        {
+            get { return conn; }
+            set { conn = value; }
+        }
+
+        private string _sDbcn;
+        public string FsDBCN
+        {
+            get { return _sDbcn; }
+            set { _sDbcn = value; }
+        }
+
+        /// <summary>
+        /// True only if SysDb.mdb existed when this instance was constructed; no method here reads
+        /// it.
+        /// </summary>
+        public bool FbolTrue = true;
+        public string FsFilePath = "";
+        public string FsDirectoryPath = "";
+        public AccessODBC()
+        {
+            FsFilePath = AppDomain.CurrentDomain.BaseDirectory + "SysDb.mdb";
+            FsDirectoryPath = AppDomain.CurrentDomain.BaseDirectory;
+            if (System.IO.File.Exists(FsFilePath))
+            {
+                FbolTrue = true;
+            }
+            else
+            {
+                FbolTrue = false;
+            }
+            // Connection string for the Access ODBC driver, pointing at the database file and its
+            // folder.
+            FsDBCN = string.Format(@"Dsn=MS Access Database;dbq={0};defaultdir={1};
+                         driverid=25;fil=MS Access;maxbuffersize=2048;pagetimeout=25;uid=admin",
+                              FsFilePath, FsDirectoryPath);
+        }
+
+        /// <summary>
+        /// Static, so once one ODBC call fails with the error code below, every AccessODBC instance
+        /// in the process sends all further calls through AccessDb.
+        /// </summary>
+        static bool FbolOdbcDSN = false;
+        private AccessDb FoAccessDb = null;
+        public DataTable GetData(string sSql)
+        {
+            if (FbolOdbcDSN)
+            {
+                if (FoAccessDb == null) { FoAccessDb = new AccessDb(); }
+                return FoAccessDb.GetData(sSql);
+            }
+
+            OdbcConnection objConn = null;
+            try
+            {
+                objConn = new OdbcConnection(FsDBCN);
+                OdbcCommand objCmd = new OdbcCommand(sSql, objConn);
+                objConn.Open();
+                OdbcDataAdapter objDa = new OdbcDataAdapter(objCmd);
+                DataSet objDs = new DataSet();
+                objDa.Fill(objDs);
+                objConn.Close();
+                return objDs.Tables[0];
+            }
+            catch (Exception oExc)
+            {
+                try
+                {
+                    // The cast throws for non-ODBC exceptions; the empty catch below then skips
+                    // logging, and the original exception is still rethrown.
+                    if (((OdbcException)oExc).ErrorCode == -2146232009)
+                    {
+                        FbolOdbcDSN = true;
+                        if (FoAccessDb == null) { FoAccessDb = new AccessDb(); }
+                        return FoAccessDb.GetData(sSql);
+                    }
+
+
+                    LogWriter objLogWriter = new LogWriter();
+                    objLogWriter.Write(oExc.ToString());
+                }
+                catch
+                {
+                }
+
+                // "throw oExc" resets the stack trace to this point.
+                throw oExc;
+            }
+            finally
+            {
+                try
+                {
+                    if (objConn != null && objConn.State != System.Data.ConnectionState.Closed)
+                    {
+                        objConn.Close();
+                    }
+                }
+                catch
+                {
+                }
+            }
+        }
+
+        /// <summary>
+        /// Returns the affected row count from ExecuteNonQuery, or AccessDb's result when routed
+        /// there.
+        /// </summary>
+        public int ExecuteSql(string sSql)
+        {
+            if (FbolOdbcDSN)
+            {
+                if (FoAccessDb == null) { FoAccessDb = new AccessDb(); }
+                return FoAccessDb.ExecuteSql(sSql);
+            }
+
+            OdbcConnection objConn = null;
+            try
+            {
+                objConn = new OdbcConnection(FsDBCN);
+                OdbcCommand objCmd = new OdbcCommand(sSql, objConn);
+                objCmd.CommandType = System.Data.CommandType.Text;
+                objConn.Open();
+                int iResult = objCmd.ExecuteNonQuery();
+                objConn.Close();
+
+                return iResult;
+            }
+            catch (Exception oExc)
+            {
+                try
+                {
+                    // Same fallback as GetData: on this error code, all later calls switch to
+                    // AccessDb for the rest of the process.
+                    if (((OdbcException)oExc).ErrorCode == -2146232009)
+                    {
+                        FbolOdbcDSN = true;
+                        if (FoAccessDb == null) { FoAccessDb = new AccessDb(); }
+                        return FoAccessDb.ExecuteSql(sSql);
+                    }
+
+                    LogWriter objLogWriter = new LogWriter();
+                    objLogWriter.Write(oExc.ToString());
+                }
+                catch
+                {
+                }
+                throw oExc;
+            }
+            finally
+            {
+                try
+                {
+                    if (objConn != null && objConn.State != System.Data.ConnectionState.Closed)
+                    {
+                        objConn.Close();
+                    }
+                }
+                catch
+                {
+                }
+            }
+        }
+    }
+}
