@@ -20,6 +20,7 @@ namespace GardeLin.APIForWebStation
         /// <summary>
         /// The commentResult is bad.
         /// </summary>
-        Bad
+        Bad,
+        Positive = Good
     }
 }

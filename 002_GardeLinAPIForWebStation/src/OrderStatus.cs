@@ -26,6 +26,9 @@ namespace GardeLin.APIForWebStation
         TradeClosed=7,
         TradeClosedByBusiness=8,
         AllWaitPay=9,
-        AllClosed=10
+        AllClosed=10,
+        WaitSend=WaitSellerSendGoods,
+        PaymentReceived=WaitSellerSendGoods,
+        WAIT_SELLER_SEND_GOODS=WaitSellerSendGoods
     }
 }

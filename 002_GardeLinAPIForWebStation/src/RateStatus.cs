@@ -9,6 +9,7 @@ namespace GardeLin.APIForWebStation
         RateUnBuyer,
         RateUnSeller,
         RateBuyerUnSeller,
-        RateUnBuyerSeller
+        RateUnBuyerSeller,
+        RateBuyerNotYet=RateUnBuyer
     }
 }

@@ -18,6 +18,9 @@ namespace GardeLin.APIForWebStation
         /// <summary>
         /// YouA shop.
         /// </summary>
-        Youa = 3
+        Youa = 3,
+        TaoBao = Taobao,
+        PaiPai = Paipai,
+        YouA = Youa
     }
 }

@@ -111,6 +111,8 @@ namespace GardeLin.Updater
                 backupDIR.Delete(true);
             }
             backupDIR.Create();
+            // Mono keeps the state read by Exists above; refresh it so the new folder is found.
+            backupDIR.Refresh();
             backupDIR.Attributes = FileAttributes.Hidden;
 
             // Only top-level .dll and .exe files are backed up, so Restore cannot bring back files

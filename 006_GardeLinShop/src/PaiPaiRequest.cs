@@ -276,5 +276,6 @@ namespace GardeLin.Shop {
         Good=0,
         NotBad=1,
         Bad=2,
+        Positive=Good,
     }
 }

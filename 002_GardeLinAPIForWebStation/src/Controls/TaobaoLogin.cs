@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Web;
+using GardeLin.Utility;
 
 namespace GardeLin.APIForWebStation.Controls
 {

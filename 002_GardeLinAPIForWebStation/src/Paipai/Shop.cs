@@ -3,10 +3,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Web;
-using Com.Aop.Sdk.Util;
-using Com.Paipai.Sdk.Util;
-using Com.Paipai.Sdk.Helper;
-using Com.Paipai.Sdk.Logger;
 
 namespace GardeLin.APIForWebStation.Paipai
 {

@@ -616,7 +616,7 @@ namespace GardeLin.APIForWebStation.Taobao
         /// <param name="pageNumber">当前页码数(起始值：1)</param>
         /// <param name="itemCount">交易单总数</param>
         /// <returns>交易单列表</returns>
-        public Taobao.TradeInfo[] SearchSold(DateTime? start, DateTime? end, OrderStatus? status, string buyer, byte pageSize, int pageNumber, out int itemCount)
+        public TradeInfo[] SearchSold(DateTime? start, DateTime? end, OrderStatus? status, string buyer, byte pageSize, int pageNumber, out int itemCount)
         {
             ITopClient client = this.GetClient();
             TradesSoldGetRequest req = new TradesSoldGetRequest();
@@ -640,7 +640,7 @@ namespace GardeLin.APIForWebStation.Taobao
             // itemCount is set before any trade details are loaded, so it counts trades even when
             // some details fail.
             itemCount = Convert.ToInt32(res.TotalResults);
-            Taobao.TradeInfo[] ret = new TradeInfo[res.Trades.Count];
+            TradeInfo[] ret = new TradeInfo[res.Trades.Count];
             for (int i = 0; i < ret.Length; i++)
             {
                 try
@@ -666,7 +666,7 @@ namespace GardeLin.APIForWebStation.Taobao
         /// <param name="pageNumber">当前页码数(起始值：1)</param>
         /// <param name="itemCount">交易单总数</param>
         /// <returns>交易单列表</returns>
-        public Taobao.TradeInfo[] SearchSoldForRate(DateTime? start, DateTime? end, RateStatus? status, string buyer, byte pageSize, int pageNumber, out int itemCount)
+        public TradeInfo[] SearchSoldForRate(DateTime? start, DateTime? end, RateStatus? status, string buyer, byte pageSize, int pageNumber, out int itemCount)
         {
             ITopClient client = this.GetClient();
             TradesSoldGetRequest req = new TradesSoldGetRequest();
@@ -690,7 +690,7 @@ namespace GardeLin.APIForWebStation.Taobao
                 throw new Exception(res.ErrMsg);
             }
             itemCount = Convert.ToInt32(res.TotalResults);
-            Taobao.TradeInfo[] ret = new TradeInfo[res.Trades.Count];
+            TradeInfo[] ret = new TradeInfo[res.Trades.Count];
             for (int i = 0; i < ret.Length; i++)
             {
                 try
