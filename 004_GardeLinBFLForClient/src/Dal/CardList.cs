@@ -164,8 +164,11 @@ namespace GardeLin.BFLForClient.Dal
          {
              try
              {
-                 return SaveByCardList(sAccount,sCardPass,  sExportTime ,
-                                           sStatus, sKeyword, sUserName);
+                 // SaveByCardList answers false rather than throwing: a failed save goes on to the
+                 // table's creation below, as a thrown one would.
+                 if (SaveByCardList(sAccount,sCardPass,  sExportTime ,
+                                           sStatus, sKeyword, sUserName)) { return true; }
+                 throw new Exception("SaveByCardList");
              }
              catch (Exception o)
              {

@@ -20,7 +20,7 @@ namespace GardeLin.BFLForClient.Dal
         {
             
             //1 得到文件路径
-            string sFilePath = string.Format("{0}\\{1}.xml", Environment.CurrentDirectory, sDataTableName);
+            string sFilePath = Path.Combine(Environment.CurrentDirectory, sDataTableName + ".xml");
 
 
             //2 如果为空，则新建XML文件
@@ -56,7 +56,7 @@ namespace GardeLin.BFLForClient.Dal
             {
               
                 //临时文件路径
-                string sFilePath = string.Format("{0}\\{1}.xml", Environment.CurrentDirectory, sDataTableName);
+                string sFilePath = Path.Combine(Environment.CurrentDirectory, sDataTableName + ".xml");
 
                 // Both paths come from the current working directory, so a change of directory
                 // between save and load points at another file.

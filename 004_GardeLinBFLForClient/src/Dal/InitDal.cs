@@ -75,7 +75,7 @@ namespace GardeLin.BFLForClient.Dal
                             isMustInputAccount = 0;
                         if (!int.TryParse(dtrBusinessType.Rows[i]["isCanInputQTY"].ToString(), out isCanInputQTY))
                             isCanInputQTY = 0;
-                        if (!int.TryParse(dtrBusinessType.Rows[i]["isCanInputQTY"].ToString(), out IFForceMuchInput))
+                        if (!int.TryParse(dtrBusinessType.Rows[i]["IFForceMuchInput"].ToString(), out IFForceMuchInput))
                             IFForceMuchInput = 0;
                         oBusinessType.SaveBusinessType(dtrBusinessType.Rows[i]["ID"].ToString(), dtrBusinessType.Rows[i]["TradeID"].ToString()
                             , dtrBusinessType.Rows[i]["BusinessName"].ToString(), isHaveServiceArea

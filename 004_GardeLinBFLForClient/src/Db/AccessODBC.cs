@@ -53,17 +53,35 @@ namespace GardeLin.BFLForClient.Db
         }
 
         /// <summary>
-        /// Static, so once one ODBC call fails with the error code below, every AccessODBC instance
-        /// in the process sends all further calls through AccessDb.
+        /// Static, so once an ODBC call finds the data source or driver unreachable (see
+        /// isNoDataSource), every AccessODBC instance in the process sends all further calls
+        /// through AccessDb.
         /// </summary>
         static bool FbolOdbcDSN = false;
         private AccessDb FoAccessDb = null;
-        public DataTable GetData(string sSql)
+
+        /// <summary>
+        /// SQLSTATE IM0xx: the driver manager found no such data source or could not load its
+        /// driver. Other errors (a missing table, bad SQL) come from the database itself.
+        /// </summary>
+        private static bool isNoDataSource(OdbcException oExc)
+        {
+            foreach (OdbcError oError in oExc.Errors)
+            {
+                if (oError.SQLState != null && oError.SQLState.StartsWith("IM0")) { return true; }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// aryValue: values for the SQL's ? marks, in order.
+        /// </summary>
+        public DataTable GetData(string sSql, params object[] aryValue)
         {
             if (FbolOdbcDSN)
             {
                 if (FoAccessDb == null) { FoAccessDb = new AccessDb(); }
-                return FoAccessDb.GetData(sSql);
+                return FoAccessDb.GetData(sSql, aryValue);
             }
 
             OdbcConnection objConn = null;
@@ -71,6 +89,7 @@ namespace GardeLin.BFLForClient.Db
             {
                 objConn = new OdbcConnection(FsDBCN);
                 OdbcCommand objCmd = new OdbcCommand(sSql, objConn);
+                foreach (object oValue in aryValue) { objCmd.Parameters.AddWithValue("?", oValue); }
                 objConn.Open();
                 OdbcDataAdapter objDa = new OdbcDataAdapter(objCmd);
                 DataSet objDs = new DataSet();
@@ -84,11 +103,11 @@ namespace GardeLin.BFLForClient.Db
                 {
                     // The cast throws for non-ODBC exceptions; the empty catch below then skips
                     // logging, and the original exception is still rethrown.
-                    if (((OdbcException)oExc).ErrorCode == -2146232009)
+                    if (isNoDataSource((OdbcException)oExc))
                     {
                         FbolOdbcDSN = true;
                         if (FoAccessDb == null) { FoAccessDb = new AccessDb(); }
-                        return FoAccessDb.GetData(sSql);
+                        return FoAccessDb.GetData(sSql, aryValue);
                     }
 
 
@@ -121,12 +140,12 @@ namespace GardeLin.BFLForClient.Db
         /// Returns the affected row count from ExecuteNonQuery, or AccessDb's result when routed
         /// there.
         /// </summary>
-        public int ExecuteSql(string sSql)
+        public int ExecuteSql(string sSql, params object[] aryValue)
         {
             if (FbolOdbcDSN)
             {
                 if (FoAccessDb == null) { FoAccessDb = new AccessDb(); }
-                return FoAccessDb.ExecuteSql(sSql);
+                return FoAccessDb.ExecuteSql(sSql, aryValue);
             }
 
             OdbcConnection objConn = null;
@@ -134,6 +153,7 @@ namespace GardeLin.BFLForClient.Db
             {
                 objConn = new OdbcConnection(FsDBCN);
                 OdbcCommand objCmd = new OdbcCommand(sSql, objConn);
+                foreach (object oValue in aryValue) { objCmd.Parameters.AddWithValue("?", oValue); }
                 objCmd.CommandType = System.Data.CommandType.Text;
                 objConn.Open();
                 int iResult = objCmd.ExecuteNonQuery();
@@ -145,13 +165,13 @@ namespace GardeLin.BFLForClient.Db
             {
                 try
                 {
-                    // Same fallback as GetData: on this error code, all later calls switch to
-                    // AccessDb for the rest of the process.
-                    if (((OdbcException)oExc).ErrorCode == -2146232009)
+                    // Same fallback as GetData: once the data source or driver can't be reached, all
+                    // later calls switch to AccessDb for the rest of the process.
+                    if (isNoDataSource((OdbcException)oExc))
                     {
                         FbolOdbcDSN = true;
                         if (FoAccessDb == null) { FoAccessDb = new AccessDb(); }
-                        return FoAccessDb.ExecuteSql(sSql);
+                        return FoAccessDb.ExecuteSql(sSql, aryValue);
                     }
 
                     LogWriter objLogWriter = new LogWriter();
