@@ -1,0 +1,197 @@
+using System;
+using System.Collections;
+using System.Data;
+using GardeLin.BFLForClient.GardeLinService;
+using GardeLin.UtilityForClient;
+
+namespace GardeLin.BFLForClient
+{
+    /// <summary>
+    /// 用户管理：登录、用户信息、登录日志、找回密码
+    /// </summary>
+    public class UserManagement : BFLBaseCls
+    {
+        /// <summary>
+        /// 设置文件中保存的多个账户（密码）之间的分隔符，Login 窗体按它拆分
+        /// </summary>
+        private const string SEPARATOR = "L*H&C#@";
+
+        #region 初始化
+        public UserManagement()
+            : base() { }
+
+        public UserManagement(Service oWebService)
+            : base(oWebService) { }
+        #endregion
+
+        #region 登录
+        /// <summary>
+        /// 登录；成功时把账户（勾选保存密码时连同密码）排到保存列表的最前面并加密写入设置文件，
+        /// 失败时返回 null，sMsg 为服务的消息
+        /// </summary>
+        public Sys_UserEntity Login(string sEmailADAccount, string sPassword, string sCPUID, string sNetworkCard, bool bolSavePassword,
+            ref ArrayList oArrayListUserName, ref ArrayList oArrayListPW, ref string sMsg)
+        {
+            APIResult oAPIResult;
+            Sys_UserEntity oUserEntity = FoWebService.Login(sEmailADAccount, sPassword, sCPUID, sNetworkCard, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            if (sMsg != "" || oUserEntity == null)
+            {
+                return null;
+            }
+
+            int i = oArrayListUserName.IndexOf(sEmailADAccount);
+            if (i >= 0)
+            {
+                oArrayListUserName.RemoveAt(i);
+                if (i < oArrayListPW.Count)
+                {
+                    oArrayListPW.RemoveAt(i);
+                }
+            }
+            oArrayListUserName.Insert(0, sEmailADAccount);
+            oArrayListPW.Insert(0, bolSavePassword ? sPassword : "");
+
+            INIFile oIniFile = new INIFile();
+            oIniFile.SetValueByKey("Other", "LastTimeLoginAccount",
+                Encrypt.EncryptString(string.Join(SEPARATOR, (string[])oArrayListUserName.ToArray(typeof(string)))));
+            oIniFile.SetValueByKey("Other", "LastTimeLoginPasswor",
+                Encrypt.EncryptString(string.Join(SEPARATOR, (string[])oArrayListPW.ToArray(typeof(string)))));
+            return oUserEntity;
+        }
+
+        /// <summary>
+        /// 最近一次登录的信息（时间、IP）
+        /// </summary>
+        public string GetLastTimeLoginInformationByUserID(string sUserID, string sSessionID, ref string sMsg)
+        {
+            APIResult oAPIResult;
+            string sInformation = FoWebService.getLastTimeLogByUserID(sUserID, sSessionID, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return sInformation;
+        }
+
+        /// <summary>
+        /// 登录日志的一页（带序号列 RowIndex），iRowsCount 为日志总行数
+        /// </summary>
+        public DataTable getLoginLogByUserID(string sUserID, string sSessionID, int iPageIndex, int iPageSize, ref int iRowsCount, ref string sMsg)
+        {
+            APIResult oAPIResult;
+            DataTable dt = FoWebService.getLoginLogByUserID(sUserID, sSessionID, iPageIndex, iPageSize, ref iRowsCount, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            if (dt != null)
+            {
+                dt = Common.AddRowIndexIndata(dt, iPageIndex, iPageSize);
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// 保存本次在线时长（小时）
+        /// </summary>
+        public bool SaveOnLineTime(string sUserID, string sPlatformID, string sSessionID, decimal dOnLineTime)
+        {
+            APIResult oAPIResult;
+            return FoWebService.SaveOnLineTime(sUserID, sPlatformID, sSessionID, dOnLineTime, out oAPIResult);
+        }
+        #endregion
+
+        #region 用户信息
+        public Sys_UserEntity getUserEntityByEmailADAccount(string sEmailADAccount, ref string sMsg)
+        {
+            APIResult oAPIResult;
+            Sys_UserEntity oUserEntity = FoWebService.getUserEntityByEmailADAccount(sEmailADAccount, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return oUserEntity;
+        }
+
+        public PlatForm_BalanceEntity GetBalanceEntityByPlatFormID(string sUserID, string sSessionID, string sPlatFormID, ref string sMsg)
+        {
+            APIResult oAPIResult;
+            PlatForm_BalanceEntity oBalanceEntity = FoWebService.GetBalanceEntityByPlatFormID(sUserID, sSessionID, sPlatFormID, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return oBalanceEntity;
+        }
+
+        /// <summary>
+        /// 修改联系信息；已绑定手机时要手机收到的验证码
+        /// </summary>
+        public Sys_UserEntity ModifyUserContactInformation(string sUserID, string sSessionID, string sAddress, string sMobilePhoneNumber,
+            string sQQ, string sMSN, string sVerificationCode, ref string sMsg)
+        {
+            APIResult oAPIResult;
+            Sys_UserEntity oUserEntity = FoWebService.ModifyUserContactInformation(sUserID, sSessionID, sAddress, sMobilePhoneNumber,
+                sQQ, sMSN, sVerificationCode, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return oUserEntity;
+        }
+
+        /// <summary>
+        /// 推广的用户数
+        /// </summary>
+        public int GetMySpreadUserCount(string sUserID, string sSessionID, string sPlatformID, ref string sMsg)
+        {
+            APIResult oAPIResult;
+            int iCount = FoWebService.GetMySpreadUserCount(sUserID, sSessionID, sPlatformID, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return iCount;
+        }
+
+        /// <summary>
+        /// 帮助页面地址，没有时为 null
+        /// </summary>
+        public Uri GetHelpPageURL(int iTypeID)
+        {
+            APIResult oAPIResult;
+            string sURL = FoWebService.GetHelpPageURL(iTypeID, out oAPIResult);
+            return string.IsNullOrEmpty(sURL) ? null : new Uri(sURL);
+        }
+        #endregion
+
+        #region 找回密码
+        /// <summary>
+        /// 两个密码保护问题，以 | 分隔
+        /// </summary>
+        public string GetQuestionNameByUserID(string sUserID, ref string sMsg)
+        {
+            APIResult oAPIResult;
+            string sQuestionName = FoWebService.GetPWProtectionQuestionNameByUserID(sUserID, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return sQuestionName;
+        }
+
+        /// <summary>
+        /// 用邮件收到的验证码重置登录密码，新密码发到邮箱
+        /// </summary>
+        public bool FindLoginPW(string sUserID, string sEmailADAccount, string sVerificationCode, out string sMsg)
+        {
+            APIResult oAPIResult;
+            bool bolResult = FoWebService.FindLoginPW(sUserID, sEmailADAccount, sVerificationCode, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return bolResult;
+        }
+
+        /// <summary>
+        /// 找回登录密码第一步：核对身份证号，返回第二步用的凭据
+        /// </summary>
+        public string FindPassword1ForLogin(string sUserID, string sIdentityCard, out string sMsg)
+        {
+            APIResult oAPIResult;
+            string sResult = FoWebService.FindPassword1ForLogin(sUserID, sIdentityCard, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return sResult;
+        }
+
+        /// <summary>
+        /// 找回支付密码第一步：核对身份证号，返回第二步用的凭据
+        /// </summary>
+        public string FindPassword1(string sUserID, string sSessionID, string sIdentityCard, out string sMsg)
+        {
+            APIResult oAPIResult;
+            string sResult = FoWebService.FindPassword1(sUserID, sSessionID, sIdentityCard, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return sResult;
+        }
+        #endregion
+    }
+}
