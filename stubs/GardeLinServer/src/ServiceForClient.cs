@@ -297,6 +297,43 @@ namespace GardeLin.StandIn
         }
         #endregion
 
+        #region 只给测试用（AspHost 调用，不是 Web 方法）
+        internal static int AddAccount(string sEmailADAccount, string sPassword, string sTradePassword)
+        {
+            lock (Db)
+            {
+                DataTable dtUser = T("Sys_User", USER);
+                string sID = NextID(dtUser);
+                dtUser.Rows.Add(sID, sEmailADAccount, sPassword, sTradePassword, "", "", "", "", "", "", "", "", "0", "0", "1", "0", "0", "", Now(), "");
+                DataTable dtInfo = T("PlatForm_information", INFO);
+                string sPlatformID = NextID(dtInfo);
+                dtInfo.Rows.Add(sPlatformID, sID, (100000 + int.Parse(sID)).ToString(), "", "", "", "", "", "", "", "0", "0", "0", Now());
+                BalanceOf(sPlatformID);
+                return int.Parse(sID);
+            }
+        }
+
+        internal static decimal Fund(string sEmailADAccount, decimal dAmount)
+        {
+            lock (Db)
+            {
+                string sPlatformID = S(PlatformOf(Find(T("Sys_User", USER), "EMailADAccount", sEmailADAccount)), "ID");
+                Trade(sPlatformID, dAmount, "测试加款", "");
+                return M(BalanceOf(sPlatformID), "Balance");
+            }
+        }
+
+        internal static void MakePaid(string sEmailADAccount, int iPlatFormFlag)
+        {
+            lock (Db)
+            {
+                DataRow drInfo = PlatformOf(Find(T("Sys_User", USER), "EMailADAccount", sEmailADAccount));
+                drInfo["PlatFormFlag"] = iPlatFormFlag.ToString();
+                drInfo["BuyDate"] = Now();
+            }
+        }
+        #endregion
+
         #region 保存的设置
         /// <summary>
         /// 读回以 sKind、sKey 保存的实体；没有时为 null

@@ -1,0 +1,146 @@
+using System;
+using System.Collections;
+using System.IO;
+using GardeLin.BFLForClient;
+using GardeLin.BFLForClient.GardeLinService;
+using GardeLin.UtilityForClient;
+using Xunit;
+
+namespace GardeLin.Tests
+{
+    /// <summary>
+    /// Logging in and reading the account through 004's business classes, against the stand-in.
+    /// </summary>
+    [Collection(StandInCollection.NAME)]
+    public class LoginAndAccountTests
+    {
+        private const string TRIAL = "trial@example.com";
+        private const string SEPARATOR = "L*H&C#@";
+
+        private readonly StandInFixture _oStandIn;
+
+        public LoginAndAccountTests(StandInFixture oStandIn)
+        {
+            _oStandIn = oStandIn;
+        }
+
+        private static Sys_UserEntity Login(string sAccount, string sPassword, string sNetworkCard, bool bolSavePassword,
+            ArrayList oNames, ArrayList oPasswords, out string sMsg)
+        {
+            sMsg = "";
+            return new UserManagement().Login(sAccount, sPassword, "", sNetworkCard, bolSavePassword, ref oNames, ref oPasswords, ref sMsg);
+        }
+
+        private static Sys_UserEntity Login(string sAccount, string sPassword, string sNetworkCard, out string sMsg)
+        {
+            return Login(sAccount, sPassword, sNetworkCard, false, new ArrayList(), new ArrayList(), out sMsg);
+        }
+
+        private string NewAccount(string sName, string sPassword, string sTradePassword)
+        {
+            string sAccount = sName + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
+            _oStandIn.FoHost.AddAccount(sAccount, sPassword, sTradePassword);
+            return sAccount;
+        }
+
+        [Fact]
+        public void LoginGivesTheUserAndSavesTheAccountsLastFirstWithPasswordsOnlyWhenAsked()
+        {
+            string sOther = NewAccount("saved", "pw2", "tpw2");
+            ArrayList oNames = new ArrayList(), oPasswords = new ArrayList();
+            string sMsg;
+
+            Sys_UserEntity oUser = Login(TRIAL, "trial123", "NIC-A", true, oNames, oPasswords, out sMsg);
+            Assert.Equal("", sMsg);
+            Assert.Equal(1, oUser.ID);
+            Assert.Equal(0, oUser.IsAdmin);
+            Assert.False(string.IsNullOrEmpty(oUser.SessionID));
+
+            Assert.NotNull(Login(sOther, "pw2", "NIC-A", false, oNames, oPasswords, out sMsg));
+            Assert.NotNull(Login(TRIAL, "trial123", "NIC-A", true, oNames, oPasswords, out sMsg));
+
+            INIFile oIniFile = new INIFile();
+            Assert.Equal(TRIAL + SEPARATOR + sOther, Encrypt.DecryptString(oIniFile.GetValueByKey("Other", "LastTimeLoginAccount")));
+            Assert.Equal("trial123" + SEPARATOR, Encrypt.DecryptString(oIniFile.GetValueByKey("Other", "LastTimeLoginPasswor")));
+        }
+
+        [Fact]
+        public void LoginWithAWrongPasswordGivesTheServersMessageAndSavesNothing()
+        {
+            ArrayList oNames = new ArrayList(), oPasswords = new ArrayList();
+            string sMsg;
+            Assert.Null(Login(TRIAL, "wrong", "NIC-A", true, oNames, oPasswords, out sMsg));
+            Assert.Equal("密码错误！", sMsg);
+            Assert.Empty(oNames);
+        }
+
+        [Fact]
+        public void AnAccountBoundToAComputerIsRefusedFromAnotherNetworkCard()
+        {
+            string sAccount = NewAccount("bound", "pw", "tpw");
+            string sMsg;
+            Sys_UserEntity oUser = Login(sAccount, "pw", "NIC-A", out sMsg);
+            APIResult oAPIResult;
+            new UserManagement().FoWebService.BindLoginWithComputer(oUser.ID.ToString(), oUser.SessionID, "", "NIC-A", out oAPIResult);
+            Assert.False(oAPIResult.Failed);
+
+            Assert.Null(Login(sAccount, "pw", "NIC-B", out sMsg));
+            Assert.Contains("绑定", sMsg);
+            Assert.NotNull(Login(sAccount, "pw", "NIC-A", out sMsg));
+        }
+
+        [Fact]
+        public void TheLoggedInAccountsPlatformInformationAndBalanceComeBackAndAnEndedSessionIsRefused()
+        {
+            string sAccount = NewAccount("balance", "pw", "tpw");
+            _oStandIn.FoHost.Fund(sAccount, 30m);
+            string sMsg;
+            Sys_UserEntity oUser = Login(sAccount, "pw", "NIC-A", out sMsg);
+
+            PlatForm_informationEntity oInfo = new PlatformInformation().GetPlatFormInformationByUserID(oUser.ID.ToString(), oUser.SessionID, ref sMsg);
+            Assert.Equal("", sMsg);
+            Assert.Equal(oUser.ID, oInfo.UserID);
+            Assert.Equal(0, oInfo.PlatFormFlag);
+            PlatForm_BalanceEntity oBalance = new PlatformTrade().GetBalanceEntityByPlatFormID(oUser.ID.ToString(), oUser.SessionID, oInfo.ID.ToString(), ref sMsg);
+            Assert.Equal("", sMsg);
+            Assert.Equal(30m, oBalance.Balance);
+
+            Login(sAccount, "pw", "NIC-A", out sMsg);
+            Assert.Null(new PlatformInformation().GetPlatFormInformationByUserID(oUser.ID.ToString(), oUser.SessionID, ref sMsg));
+            Assert.NotEqual("", sMsg);
+        }
+
+        [Fact]
+        public void TransferMovesTheAmountToTheOtherAccountOnlyWithTheTradePassword()
+        {
+            string sFrom = NewAccount("from", "pw", "tpw");
+            string sTo = NewAccount("to", "pw", "tpw");
+            _oStandIn.FoHost.Fund(sFrom, 50m);
+            string sMsg;
+            Sys_UserEntity oUser = Login(sFrom, "pw", "NIC-A", out sMsg);
+            string sPlatformID = new PlatformInformation().GetPlatFormInformationByUserID(oUser.ID.ToString(), oUser.SessionID, ref sMsg).ID.ToString();
+
+            PlatForm_BalanceEntity oBalance = new PlatformTrade().doTransfer(oUser.ID.ToString(), oUser.SessionID, sPlatformID, sFrom, sTo, 20m, "wrong", ref sMsg);
+            Assert.Equal("交易密码错误！", sMsg);
+            Assert.Equal(50m, oBalance.Balance);
+
+            oBalance = new PlatformTrade().doTransfer(oUser.ID.ToString(), oUser.SessionID, sPlatformID, sFrom, sTo, 20m, "tpw", ref sMsg);
+            Assert.Equal("", sMsg);
+            Assert.Equal(30m, oBalance.Balance);
+            Assert.Equal(20m, _oStandIn.FoHost.Fund(sTo, 0m));
+        }
+
+        [Fact]
+        public void TheUpdateCheckAnswersFalseWhenTheServerNamesNoNewerVersion()
+        {
+            string sMsg;
+            Sys_UserEntity oUser = Login(TRIAL, "trial123", "NIC-A", out sMsg);
+            string sLog = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, LogWriter.LOG_FILE);
+            long lLogLength = File.Exists(sLog) ? new FileInfo(sLog).Length : 0;
+
+            Assert.False(Common.doUpdate(oUser.ID.Value));
+            // false from the server's answer, not from a failed call (which doUpdate logs)
+            Assert.Equal(lLogLength, File.Exists(sLog) ? new FileInfo(sLog).Length : 0);
+        }
+    }
+}
