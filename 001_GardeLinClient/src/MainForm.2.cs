@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Security.Cryptography;
-using shop;
 using GardeLin.APIForWebStation;
 using GardeLin.Client.MainPage;
 using GardeLin.Client.Common;
@@ -44,14 +43,14 @@ namespace GardeLin.Client
             }
          }
         /// <summary>
-        /// Fills the three bind-shop fields through ref parameters. A failure is only logged, and
+        /// Fills the three bind-shop fields through out parameters. A failure is only logged, and
         /// the fields keep whatever values they had before.
         /// </summary>
         private void initShopBindInformation() {
             try{
                 string strBFLMsg = "";
-                BindShop fo= new BindShop();
-                fo.getAllBindShopEntity(FoUserEntity.ID.Value.ToString(), FoPlatForminformationEntity.ID.Value.ToString(), FoUserEntity.SessionID, ref _oBindShopEntityForTaobao, ref _oBindShopEntityForPaiPai, ref _oBindShopEntityForYouA, ref  strBFLMsg);
+                GardeLin.BFLForClient.BindShop fo= new GardeLin.BFLForClient.BindShop();
+                fo.getAllBindShopEntity(FoUserEntity.ID.Value.ToString(), FoPlatForminformationEntity.ID.Value.ToString(), FoUserEntity.SessionID, out _oBindShopEntityForTaobao, out _oBindShopEntityForPaiPai, out _oBindShopEntityForYouA, out  strBFLMsg);
                        
             }catch (Exception ex) {
                 LogWriter log = new LogWriter();
@@ -240,6 +239,8 @@ namespace GardeLin.Client
             }
             bol_bindComboBoxForBusinessTypeQTY = false;
         }
+        delegate void _SafeSetLinkLable();
+        delegate void _SafeSetdataGridViewBind();
         /// <summary>
         /// Runs on a worker thread that doUserOtherService starts. Network calls happen here
         /// directly, while every control update is sent to the UI thread through Invoke when
@@ -259,7 +260,7 @@ namespace GardeLin.Client
                     FoMonitorSettingEntity = foShopSetting.GetShopSettingByPlatformID(FoUserEntity.ID.Value.ToString(), FoPlatForminformationEntity.ID.Value.ToString(), FoUserEntity.SessionID, ref this._oTaobaoEntity, ref this._oPaiPaiEntity, ref this._oYouAEntity, ref strBFLMsg);
 
                     GardeLin.BFLForClient.AutoTransfer obj = new GardeLin.BFLForClient.AutoTransfer();
-                    FoAutoTransferEntity = obj.getAutoTransferEntityByPlatformID(FoUserEntity.ID.Value.ToString(), FoUserEntity.SessionID, FoPlatForminformationEntity.ID.Value.ToString(), ref  strBFLMsg);
+                    FoAutoTransferEntity = obj.getAutoTransferEntityByPlatformID(FoUserEntity.ID.Value.ToString(), FoUserEntity.SessionID, FoPlatForminformationEntity.ID.Value.ToString(), out  strBFLMsg);
 
                     // Each of the blocks below follows the same pattern: marshal to the control's
                     // thread when needed, otherwise call the method directly.
@@ -555,7 +556,7 @@ namespace GardeLin.Client
                         string _sExpendTopupLogEntity = "";
 
                         GardeLin.BFLForClient.doMiniWindow _doMiniWindow = new GardeLin.BFLForClient.doMiniWindow();
-                        if (_doMiniWindow.isShowMiniWindow(FoUserEntity.ID.ToString(), FoUserEntity.SessionID, FoPlatForminformationEntity.ID.ToString(), ref _sExpendTopupLogEntity, ref _sBindCode, ref strBFLMsg))
+                        if (_doMiniWindow.isShowMiniWindow(FoUserEntity.ID.ToString(), FoUserEntity.SessionID, FoPlatForminformationEntity.ID.ToString(), out _sExpendTopupLogEntity, out _sBindCode, out strBFLMsg))
                         {
                         
                             //是否设置绑定微博、QQ

@@ -8,8 +8,6 @@ using GardeLin.UtilityForClient.Common;
 using GardeLin.Utility;
 using GardeLin.UtilityForClient;
 using GardeLin.BFLForClient;
-using GardeLin.BLLForClient;
-using GardeLin.EntityForServer;
 using Microsoft.Win32;
 
 namespace GardeLin.Client
@@ -837,7 +835,7 @@ namespace GardeLin.Client
                     // Exmessage receives the error text from the fetch, but it is not read
                     // afterwards.
                     FoAutoTransferEntity = new AutoTransfer().getAutoTransferEntityByPlatformID(FoUserEntity.ID.Value.ToString(), FoUserEntity.SessionID,
-                        FoPlatForminformationEntity.ID.ToString(), ref Exmessage);
+                        FoPlatForminformationEntity.ID.ToString(), out Exmessage);
                 }
 
                 MainPage.AutoTopUp frm = new GardeLin.Client.MainPage.AutoTopUp(FoUserEntity, FoPlatForminformationEntity, FoAutoTransferEntity);

@@ -345,7 +345,7 @@ namespace GardeLin.Client
                 // The last argument picks the log kind: 1 top-up, 2 TaoBao, 3 PaiPai, 5 card
                 // auto-send. A non-empty sResult leaves the old rows in the grid and nothing is
                 // shown to the user.
-                DataTable oTbl = new TopUP().getTopUpLogByPlatformID(FoUserEntity.ID.ToString(), FoUserEntity.SessionID.ToString(), FoPlatForminformationEntity.ID.ToString(), 1, ref sResult);
+                DataTable oTbl = new TopUP().getTopUpLogByPlatformID(FoUserEntity.ID.ToString(), FoUserEntity.SessionID.ToString(), FoPlatForminformationEntity.ID.ToString(), 1, out sResult);
                 if (sResult == "")
                 {
                     dataGridViewMobileChongZhiLog.AutoGenerateColumns = false;
@@ -364,7 +364,7 @@ namespace GardeLin.Client
             {
 
                 String sResult = "";
-                DataTable oTbl = new TopUP().getTopUpLogByPlatformID(FoUserEntity.ID.ToString(), FoUserEntity.SessionID.ToString(), FoPlatForminformationEntity.ID.ToString(), 2, ref sResult);
+                DataTable oTbl = new TopUP().getTopUpLogByPlatformID(FoUserEntity.ID.ToString(), FoUserEntity.SessionID.ToString(), FoPlatForminformationEntity.ID.ToString(), 2, out sResult);
                 if (sResult == "")
                 {
                     dataGridViewTaoBao.AutoGenerateColumns = false;
@@ -383,7 +383,7 @@ namespace GardeLin.Client
             {
 
                 String sResult = "";
-                DataTable oTbl = new TopUP().getTopUpLogByPlatformID(FoUserEntity.ID.ToString(), FoUserEntity.SessionID.ToString(), FoPlatForminformationEntity.ID.ToString(), 3, ref sResult);
+                DataTable oTbl = new TopUP().getTopUpLogByPlatformID(FoUserEntity.ID.ToString(), FoUserEntity.SessionID.ToString(), FoPlatForminformationEntity.ID.ToString(), 3, out sResult);
                 if (sResult == "")
                 {
                     dataGridViewPaiPai.AutoGenerateColumns = false;
@@ -414,7 +414,7 @@ namespace GardeLin.Client
             try
             {
                 String sResult = "";
-                DataTable oTbl = new TopUP().getTopUpLogByPlatformID(FoUserEntity.ID.ToString(), FoUserEntity.SessionID.ToString(), FoPlatForminformationEntity.ID.ToString(), 5, ref sResult);
+                DataTable oTbl = new TopUP().getTopUpLogByPlatformID(FoUserEntity.ID.ToString(), FoUserEntity.SessionID.ToString(), FoPlatForminformationEntity.ID.ToString(), 5, out sResult);
                 if (sResult == "")
                 {
                     dataGridViewCardAutoSend.AutoGenerateColumns = false;
@@ -443,7 +443,7 @@ namespace GardeLin.Client
                 dataGridViewMobileChongZhiLog.DataSource = oTbl;
 
 
-                oTbl = new TopUP().GetToUpInformation("-1", " -1", "-1", ref sResult);
+                oTbl = new TopUP().GetToUpInformation("-1", " -1", "-1", out sResult);
 
                 dataGridViewTaoBao.AutoGenerateColumns = false;
                 dataGridViewTaoBao.DataSource = oTbl;

@@ -201,7 +201,6 @@ namespace GardeLin.Client
 
         private Boolean Fbol_doOrderNumberStatus = false;
         
-        private Boolean Fbol_doTopupLog = false;
         /// <summary>
         /// Polls the server for every top-up log row still in status "1". A changed status is
         /// written back into the bound table, which updates the grid.
@@ -239,7 +238,7 @@ namespace GardeLin.Client
                         _statusName = new TopUP().GetOrderNumberStatusByOrderNumber(this.FoUserEntity.ID.Value.ToString(), 
                             this.FoUserEntity.SessionID.ToString(), 
                             _orderNumber, 
-                            1, ref _newStatus, ref _OrderStatusGDYDCZ);
+                            1, out _newStatus, out _OrderStatusGDYDCZ);
 
                         //显示充值日志
                         if (_status != _newStatus.ToString() && _statusName != null)
@@ -267,7 +266,6 @@ namespace GardeLin.Client
             Fbol_doTopupLog = false;
         }
 
-        private Boolean Fbol_doTaoBaoLog = false;
         /// <summary>
         /// Polls Taobao order rows in status "1", in the same way as the top-up log. On a change to
         /// status 2 it can also send the buyer an automatic message.
@@ -296,7 +294,7 @@ namespace GardeLin.Client
                         _orderNumber = _dataTable.Rows[i]["OrderNumber"].ToString();
                         _Number = _dataTable.Rows[i]["Number"].ToString();
                         _Value = _dataTable.Rows[i]["Value"].ToString();
-                        _statusName = new TopUP().GetOrderNumberStatusByOrderNumber(this.FoUserEntity.ID.Value.ToString(), this.FoUserEntity.SessionID.ToString(), _orderNumber, 2, ref _newStatus, ref _OrderStatusTaoBao);
+                        _statusName = new TopUP().GetOrderNumberStatusByOrderNumber(this.FoUserEntity.ID.Value.ToString(), this.FoUserEntity.SessionID.ToString(), _orderNumber, 2, out _newStatus, out _OrderStatusTaoBao);
                         //显示充值日志
                         if (_status != _newStatus.ToString() && _statusName != null)
                         {
@@ -344,7 +342,6 @@ namespace GardeLin.Client
             Fbol_doTaoBaoLog = false;
         }
 
-        private Boolean Fbol_doPaiPaiLog = false;
         /// <summary>
         /// Polls PaiPai order rows in status "1", in the same way as the other pollers, but without
         /// automatic messages.
@@ -374,7 +371,7 @@ namespace GardeLin.Client
                         // For PaiPai, the amount shown in the notice comes from the Qty column,
                         // not Value.
                         _Value = _dataTable.Rows[i]["Qty"].ToString(); 
-                        _statusName = new TopUP().GetOrderNumberStatusByOrderNumber(this.FoUserEntity.ID.Value.ToString(), this.FoUserEntity.SessionID.ToString(), _orderNumber, 3, ref _newStatus, ref _OrderStatusPaiPai);
+                        _statusName = new TopUP().GetOrderNumberStatusByOrderNumber(this.FoUserEntity.ID.Value.ToString(), this.FoUserEntity.SessionID.ToString(), _orderNumber, 3, out _newStatus, out _OrderStatusPaiPai);
                         //显示充值日志
                         if (_status != _newStatus.ToString() && _statusName != null)
                         {
@@ -402,7 +399,6 @@ namespace GardeLin.Client
 
         
 
-        private Boolean Fbol_doSendCardAndTransfer = false;
         private void doSendCardAndTransfer()
         {
         }

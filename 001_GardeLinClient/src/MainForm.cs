@@ -9,10 +9,8 @@ using System.Windows.Forms;
 using GardeLin.BFLForClient.GardeLinService;
 using TableStyle = System.Windows.Forms.DataGridTableStyle;
 using TextBox = System.Windows.Forms.TextBox;
-using UtilityForClient;
 using GardeLin.BFLForClient;
 using GardeLin.Shop;
-using Microsoft.Reporting.WinForms;
 using GardeLin.APIForWebStation;
 
 namespace GardeLin.Client

@@ -183,7 +183,31 @@ namespace GardeLin.BFLForClient
         /// <summary>
         /// 软件更新
         /// </summary>
-        SoftUpgrade=30
+        SoftUpgrade=30,
+
+        #endregion
+
+        #region 客户端使用的菜单名（同值别名）
+
+        MainMenu_Topup_ByPlatform = TopUpPlatformBalance,
+        Buy_Soft = SoftManagementForSoftBuy,
+        CarManager_GenerateAndSend = CardPasswordAutoSend,
+        MainMenu_ShoptSetting = OrderMonitor,
+        MainMenu_SendMsgSetting = OrderFailMsgNotice,
+        MenuForSendMsgByPhone = SendMsg,
+        MainMenu_TopupCard = doBuyCard,
+        MassSMS100PerDay = SendMsgByGroup,
+        网站绑定 = OrderMonitor,
+        软件管理 = SoftManagement,
+        资金转账 = TransferBalance,
+        自动转帐 = AutoTransfer,
+        余额查询 = MobileBalanceSearch,
+        软件租用 = SoftManagementForRegisterBySoftKey,
+        密钥管理 = SoftManagementForDoSoftKey,
+        自动充值 = TaoBaoOrderMonitor,
+        拍拍店铺监控 = PaiPaiOrderMonitor,
+        充值核心 = TopUpBusiness,
+        软件更新 = SoftUpgrade
 
         #endregion
 
