@@ -29,5 +29,36 @@ namespace GardeLin.StandIn
         {
             ServiceForClient.MakePaid(sEmailADAccount, iPlatFormFlag);
         }
+
+        /// <summary>
+        /// Takes the row with that ID out of the table (as the server drops a business type);
+        /// returns its values, for PutRow, or null when there was none.
+        /// </summary>
+        public object[] DropRow(string sTable, string sID)
+        {
+            lock (StandInData.Db)
+            {
+                System.Data.DataTable dt = StandInData.Table(sTable, "ID");
+                System.Data.DataRow[] aryRows = dt.Select("ID = '" + sID.Replace("'", "''") + "'");
+                if (aryRows.Length == 0)
+                {
+                    return null;
+                }
+                object[] aryValues = aryRows[0].ItemArray;
+                dt.Rows.Remove(aryRows[0]);
+                return aryValues;
+            }
+        }
+
+        /// <summary>
+        /// Puts back a row DropRow took out.
+        /// </summary>
+        public void PutRow(string sTable, object[] aryValues)
+        {
+            lock (StandInData.Db)
+            {
+                StandInData.Table(sTable).Rows.Add(aryValues);
+            }
+        }
     }
 }

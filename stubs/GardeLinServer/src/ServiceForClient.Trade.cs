@@ -244,7 +244,7 @@ namespace GardeLin.StandIn
         public DataTable GetAllBusinessType(string sUserID, string sSessionID, out APIResult oAPIResult)
         {
             return Lookup(sUserID, sSessionID, out oAPIResult, "BusinessType", "", "ID:int", "TradeID:int", "BusinessName", "isHaveServiceArea:int",
-                "isCanInputServiceArea:int", "isMustInputAccount:int", "isCanInputQTY:int");
+                "isCanInputServiceArea:int", "isMustInputAccount:int", "isCanInputQTY:int", "IFForceMuchInput:int");
         }
 
         [WebMethod]
