@@ -57,7 +57,7 @@ namespace GardeLin.Client.MainPage
             doMsg BFL = new doMsg();
             // The code request uses the account's EMailADAccount and ID. ID.Value throws if the ID
             // is null.
-            Common.SendVerificationCodeMsg(this.FoUserEntity.EMailADAccount, this.FoUserEntity.ID.Value, this._sMsgType);
+            GardeLin.Client.Common.Common.SendVerificationCodeMsg(this.FoUserEntity.EMailADAccount, this.FoUserEntity.ID.Value, this._sMsgType);
         }
 
         protected override void Dispose(bool disposing)
