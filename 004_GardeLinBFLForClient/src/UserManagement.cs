@@ -193,5 +193,62 @@ namespace GardeLin.BFLForClient
             return sResult;
         }
         #endregion
+
+        #region 账户安全
+        /// <summary>
+        /// 解除主界面锁定：用账户的登录密码在本机重新登录（设置文件中保存的账户不变），成功时返回新的用户
+        /// </summary>
+        public Sys_UserEntity ClearLock(string sEmailADAccount, string sPassword, string sCPUID, string sNetworkCard, out string sMsg)
+        {
+            APIResult oAPIResult;
+            Sys_UserEntity oUserEntity = FoWebService.Login(sEmailADAccount, sPassword, sCPUID, sNetworkCard, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return sMsg == "" ? oUserEntity : null;
+        }
+
+        /// <summary>
+        /// 把账户绑定到这台电脑（CPU、网卡），绑定后只能在这台电脑上登录
+        /// </summary>
+        public Sys_UserEntity BindLoginWithComputer(string sUserID, string sSessionID, string sCPUID, string sNetworkCard, out string sMsg)
+        {
+            APIResult oAPIResult;
+            Sys_UserEntity oUserEntity = FoWebService.BindLoginWithComputer(sUserID, sSessionID, sCPUID, sNetworkCard, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return oUserEntity;
+        }
+
+        /// <summary>
+        /// 解除账户与电脑的绑定
+        /// </summary>
+        public Sys_UserEntity delBindLoginWithComputer(string sUserID, string sSessionID, out string sMsg)
+        {
+            APIResult oAPIResult;
+            Sys_UserEntity oUserEntity = FoWebService.delBindLoginWithComputer(sUserID, sSessionID, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return oUserEntity;
+        }
+
+        /// <summary>
+        /// 修改密码：iPasswordType 为 0 时改登录密码，为 1 时改支付密码；原密码由服务核对
+        /// </summary>
+        public Sys_UserEntity ModifyPassword(string sUserID, string sSessionID, string sOldPassword, string sNewPassword, int iPasswordType, out string sMsg)
+        {
+            APIResult oAPIResult;
+            Sys_UserEntity oUserEntity = FoWebService.ModifyForPW(sUserID, sSessionID, sOldPassword, sNewPassword, iPasswordType, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return oUserEntity;
+        }
+
+        /// <summary>
+        /// 支付密码是否正确
+        /// </summary>
+        public bool isRightTradePassword(string sUserID, string sSessionID, string sTradePassword, out string sMsg)
+        {
+            APIResult oAPIResult;
+            bool bolResult = FoWebService.isRightTradePassword(sUserID, sSessionID, sTradePassword, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return bolResult;
+        }
+        #endregion
     }
 }

@@ -915,6 +915,32 @@ namespace GardeLin.BFLForClient.GardeLinService {
                         sSession,
                         sPlatformID});
         }
+        
+        #region issue 7: account and security
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ModifyForPW", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Sys_UserEntity ModifyForPW(string sUserID, string sSessionID, string sOldPassword, string sNewPassword, int iPasswordType, out APIResult oAPIResult) {
+            object[] results = this.Invoke("ModifyForPW", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sOldPassword,
+                        sNewPassword,
+                        iPasswordType});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((Sys_UserEntity)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/isRightTradePassword", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool isRightTradePassword(string sUserID, string sSessionID, string sTradePassword, out APIResult oAPIResult) {
+            object[] results = this.Invoke("isRightTradePassword", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sTradePassword});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((bool)(results[0]));
+        }
+        #endregion
     }
 }
 

@@ -1,0 +1,120 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using GardeLin.BFLForClient;
+using GardeLin.BFLForClient.GardeLinService;
+using GardeLin.UtilityForClient;
+
+namespace GardeLin.Client.MainPage
+{
+    /// <summary>
+    /// 修改密码保护：答对原来的两个问题后换成新的问题和答案
+    /// </summary>
+    public partial class ModifyPWProtection : Form
+    {
+        #region 变量定义
+        private Sys_UserEntity _oUserEntity;
+        public Sys_UserEntity FoUserEntity
+        {
+            get { return _oUserEntity; }
+            set { _oUserEntity = value; }
+        }
+
+        private PlatForm_informationEntity _oPlatForminformationEntity;
+        /// <summary>
+        /// 平台信息；修改成功后为服务返回的
+        /// </summary>
+        public PlatForm_informationEntity FoPlatForminformationEntity
+        {
+            get { return _oPlatForminformationEntity; }
+            set { _oPlatForminformationEntity = value; }
+        }
+        #endregion
+
+        #region 构造函数
+        public ModifyPWProtection(Sys_UserEntity oUserEntity, PlatForm_informationEntity oPlatForminformationEntity)
+        {
+            _oUserEntity = oUserEntity;
+            _oPlatForminformationEntity = oPlatForminformationEntity;
+            InitializeComponent();
+        }
+        #endregion
+
+        #region 功能点
+        /// <summary>
+        /// 取原来的两个问题和可选的问题；取不到时提示并返回 false
+        /// </summary>
+        public bool InitForm()
+        {
+            try
+            {
+                string sMsg = "";
+                string sQuestionName = new UserManagement().GetQuestionNameByUserID(FoUserEntity.ID.ToString(), ref sMsg);
+                if (!Common.Common.doBFLMsg(sMsg) || sQuestionName == null || sQuestionName.IndexOf('|') < 0)
+                {
+                    return false;
+                }
+                string[] aryQuestion = sQuestionName.Split('|');
+                this.labelOldQuestion.Text = aryQuestion[0];
+                this.labelOldQuestion1.Text = aryQuestion[1];
+
+                DataTable dt = new PlatformInformation().GetPWProtection(FoUserEntity.ID.ToString(), FoUserEntity.SessionID, ref sMsg);
+                if (!Common.Common.doBFLMsg(sMsg) || dt == null || dt.Rows.Count < 2)
+                {
+                    return false;
+                }
+                foreach (DataRow dr in dt.Rows)
+                {
+                    this.comboBoxQuestion.Items.Add(dr["QuestionName"].ToString());
+                    this.comboBoxQuestion1.Items.Add(dr["QuestionName"].ToString());
+                }
+                this.comboBoxQuestion.SelectedIndex = 0;
+                this.comboBoxQuestion1.SelectedIndex = 1;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                new LogWriter().Write(string.Format("ModifyPWProtection:{0}", ex.ToString()));
+                return false;
+            }
+        }
+        #endregion
+
+        #region 界面事件
+        /// <summary>
+        /// 修改密码保护；原答案由服务核对
+        /// </summary>
+        private void buttonOK_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (this.textBoxOldAnswer.Text.Trim() == "" || this.textBoxOldAnswer1.Text.Trim() == ""
+                    || this.textBoxAnswer.Text.Trim() == "" || this.textBoxAnswer1.Text.Trim() == "")
+                {
+                    MessageBox.Show("请输入原来的两个答案和新的两个答案！", "提示");
+                    return;
+                }
+                if (this.comboBoxQuestion.Text == this.comboBoxQuestion1.Text)
+                {
+                    MessageBox.Show("请选择两个不同的问题！", "提示");
+                    return;
+                }
+                string sMsg = "";
+                PlatForm_informationEntity oEntity = new PlatformInformation().ModifyPWProtection(FoUserEntity.ID.ToString(), FoUserEntity.SessionID,
+                    this.textBoxOldAnswer.Text.Trim(), this.textBoxOldAnswer1.Text.Trim(), this.comboBoxQuestion.Text, this.textBoxAnswer.Text.Trim(),
+                    this.comboBoxQuestion1.Text, this.textBoxAnswer1.Text.Trim(), ref sMsg);
+                if (Common.Common.doBFLMsg(sMsg))
+                {
+                    FoPlatForminformationEntity = oEntity;
+                    MessageBox.Show("密码保护修改成功，请牢记您的新答案！", "提示");
+                    this.DialogResult = DialogResult.OK;
+                }
+            }
+            catch (Exception ex)
+            {
+                new LogWriter().Write(string.Format("ModifyPWProtection:{0}", ex.ToString()));
+            }
+        }
+        #endregion
+    }
+}
