@@ -176,7 +176,7 @@ namespace GardeLin.Shop {
             return http;
         }
 
-        private String GetCurrentUser() {
+        internal String GetCurrentUser() {
             // The seller is looked up only while unset; CreateRequest may also set it.
             if (this._seller == null) {
                 string[] tempStr;
@@ -187,7 +187,7 @@ namespace GardeLin.Shop {
                             this._seller = tempStr[1].Trim();
                         }
                     } catch { continue; }
-                    break;
+                    if (this._seller != null) break;
                 }
             }
             return this._seller;

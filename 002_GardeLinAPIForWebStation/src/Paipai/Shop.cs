@@ -171,7 +171,6 @@ namespace GardeLin.APIForWebStation.Paipai
                 request.AddArgument("modifyTimeEnd", modifiedEnd.Value);
             request.AddArgument("extendInfo", 0);
             request.Invoke(GetURL("item/sellerSearchItemList.xhtml"),true);
-            Console.WriteLine(request.GetResponseContent(Encoding.UTF8));
             ItemResponse response = new ItemResponse(request);
             // itemCount is the total the response reports, not the length of the returned page.
             itemCount = response.GetItemCount();
@@ -274,7 +273,7 @@ namespace GardeLin.APIForWebStation.Paipai
             request.AddArgument("invoiceItem", item.HasInvoice ? 1 : 0);
             request.AddArgument("windowItem", item.HasShowcase ? 1 : 0);
             request.AddArgument("virtualItem", item.IsVirtual ? 1 : 0);
-            request.Invoke("item/addItem.xhtml",true);
+            request.Invoke(GetURL("item/addItem.xhtml"),true);
             AddItemResponse response = new AddItemResponse(request);
             ItemInfo newItem = response.GetResponse();
             // The ID and approval status from the response are written back onto the caller's
@@ -299,7 +298,7 @@ namespace GardeLin.APIForWebStation.Paipai
             // Deletion is a state change to IS_PRE_DELETE through the same endpoint used for
             // listing and unlisting.
             request.AddArgument("itemState", "IS_PRE_DELETE");
-            request.Invoke("item/modifyItemState.xhtml",true);
+            request.Invoke(GetURL("item/modifyItemState.xhtml"),true);
             XmlResponse response = new XmlResponse(request.GetResponseStream());
             if (response.HasError)
             {
@@ -332,7 +331,7 @@ namespace GardeLin.APIForWebStation.Paipai
             request.AddArgument("sellerUin", _loginName);
             request.AddArgument("itemCode", itemID);
             request.AddArgument("itemState", "IS_FOR_SALE");
-            request.Invoke("item/modifyItemState.xhtml",true);
+            request.Invoke(GetURL("item/modifyItemState.xhtml"),true);
             XmlResponse response = new XmlResponse(request.GetResponseStream());
             if (response.HasError)
             {
@@ -355,7 +354,7 @@ namespace GardeLin.APIForWebStation.Paipai
             request.AddArgument("itemCode", itemID);
             // Unlisting returns the item to IS_IN_STORE, the same state AddItem creates items in.
             request.AddArgument("itemState", "IS_IN_STORE");
-            request.Invoke("item/modifyItemState.xhtml",true);
+            request.Invoke(GetURL("item/modifyItemState.xhtml"),true);
             XmlResponse response = new XmlResponse(request.GetResponseStream());
             if (response.HasError)
             {
@@ -380,7 +379,7 @@ namespace GardeLin.APIForWebStation.Paipai
             // A bare throw rethrows the exception with its original stack trace.
             try
             {
-                request.Invoke("item/modifyItemStock.xhtml",true);
+                request.Invoke(GetURL("item/modifyItemStock.xhtml"),true);
                 XmlResponse response = new XmlResponse(request.GetResponseStream());
                 if (response.HasError)
                 {
@@ -481,7 +480,6 @@ namespace GardeLin.APIForWebStation.Paipai
             request.AddArgument("pageIndex", pageNumber);
             request.AddArgument("pageSize", pageSize);
             request.Invoke(GetURL("deal/sellerSearchDealList.xhtml"),true);
-            Console.WriteLine(request.GetResponseContent(Encoding.UTF8));
             TradeResponse response = new TradeResponse(request);
             if (response.HasError)
             {
@@ -570,7 +568,7 @@ namespace GardeLin.APIForWebStation.Paipai
             else if (comment.Result == CommentResults.NotBad) result = 2;
             request.AddArgument("evalLevel", result);
             request.AddArgument("evalContent", comment.Content);
-            request.Invoke("evaluation/evaluateDeal.xhtml",true);
+            request.Invoke(GetURL("evaluation/evaluateDeal.xhtml"),true);
             XmlResponse response = new XmlResponse(request.GetResponseStream());
             if (response.HasError)
             {

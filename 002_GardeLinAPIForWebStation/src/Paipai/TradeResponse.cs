@@ -98,8 +98,8 @@ namespace GardeLin.APIForWebStation.Paipai
                         order.TotalFee = order.Payment;
                         order.BuyerID = this.GetValue(row["buyerUin"]);
                         order.OrderID = this.GetValue(row["dealCode"]);
-                        // GetStatus always throws, so any trade data ends the parse here.
                         order.Status = this.GetStatus(this.GetValue(row["dealState"]));
+                        order.Title = this.GetValue(row["itemName"]);
                         // A DBNull rate state becomes an empty string. Unmatched values leave both
                         // rated flags unchanged.
                         string rateStatus = this.GetValue(row["dealRateState"]).ToUpper();
@@ -136,7 +136,24 @@ namespace GardeLin.APIForWebStation.Paipai
 
         private OrderStatus GetStatus(string input)
         {
-            throw new Exception("The method or operation is not implemented.");
+            // The reverse of Shop.GetOrderStatusString.
+            switch (input)
+            {
+                case "DS_WAIT_BUYER_PAY":
+                    return OrderStatus.WaitBuyerPay;
+                case "DS_WAIT_SELLER_DELIVERY":
+                    return OrderStatus.WaitSellerSendGoods;
+                case "DS_WAIT_BUYER_RECEIVE":
+                    return OrderStatus.WaitBuyerConfirmGoods;
+                case "DS_DEAL_END_NORMAL":
+                    return OrderStatus.TradeFinished;
+                case "DS_DEAL_CANCELLED":
+                    return OrderStatus.TradeClosed;
+                case "DS_SYSTEM_HALT":
+                    return OrderStatus.TradeClosedByBusiness;
+                default:
+                    return OrderStatus.Unknown;
+            }
         }
 
         private int _itemCount;
