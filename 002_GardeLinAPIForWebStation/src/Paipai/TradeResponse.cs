@@ -100,6 +100,12 @@ namespace GardeLin.APIForWebStation.Paipai
                         order.OrderID = this.GetValue(row["dealCode"]);
                         order.Status = this.GetStatus(this.GetValue(row["dealState"]));
                         order.Title = this.GetValue(row["itemName"]);
+                        try
+                        {
+                            order.Price = Convert.ToDecimal(row["itemPrice"]);
+                            order.Number = Convert.ToDecimal(row["itemCount"]);
+                        }
+                        catch { }
                         // A DBNull rate state becomes an empty string. Unmatched values leave both
                         // rated flags unchanged.
                         string rateStatus = this.GetValue(row["dealRateState"]).ToUpper();

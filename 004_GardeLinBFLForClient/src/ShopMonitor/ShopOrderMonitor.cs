@@ -335,7 +335,7 @@ namespace GardeLin.BFLForClient.ShopMonitor
                 int iTotal = 0;
                 // Only this single call is made. iTotal is filled by reference but not read, so no
                 // further results are requested in this cycle.
-                APIForWebStation.TradeInfo[] oTradeInfoArray = oPaiPaiShopForAPI.SearchSold(null, null, APIForWebStation.OrderStatus.WAIT_SELLER_SEND_GOODS, null, 60, 1, ref iTotal);
+                APIForWebStation.TradeInfo[] oTradeInfoArray = oPaiPaiShopForAPI.SearchSold(null, null, APIForWebStation.OrderStatus.WAIT_SELLER_SEND_GOODS, null, 60, 1, out iTotal);
 
                 if (oTradeInfoArray != null && oTradeInfoArray.Length > 0)
                 {

@@ -40,7 +40,7 @@ namespace GardeLin.BFLForClient.ShopMonitor
 
          public doAutoTransferOrder(Platform_AutoTransferEntity oAutoTransferEntity, Platform_BindShopEntity oBindShopEntity, PlatForm_BalanceEntity oBalanceEntity,
             Sys_UserEntity oUserEntity, PlatForm_informationEntity oInformationEntity, String sTradePassword, TradeInfo oTradeOrder,
-             OrderInfo oOrderInfo, Shop _oShopControl, int iShopTypeID)
+             OrderInfo oOrderInfo, APIForWebStation.Paipai.Shop _oShopControl, int iShopTypeID)
              : base(oBalanceEntity, oUserEntity, oInformationEntity, oBindShopEntity, sTradePassword, oTradeOrder, oOrderInfo, _oShopControl,
              iShopTypeID) {
              // Face-value table of title text and amount. isValueRight takes the first row found,

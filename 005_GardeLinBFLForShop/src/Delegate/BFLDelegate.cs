@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using GardeLin.BFLForShop.Model;
+using GardeLin.BFLForClient.GardeLinService;
 
 namespace GardeLin.BFLForShop.Delegate
 {

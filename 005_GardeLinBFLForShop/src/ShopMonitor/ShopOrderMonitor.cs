@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using GardeLin.APIForWebStation;
-using GardeLin.APIForWebStation.Exception;
 using GardeLin.BFLForShop.Delegate;
-using GardeLin.BFLForShop.Model;
+using GardeLin.BFLForClient.GardeLinService;
 using GardeLin.Shop;
 
 
@@ -494,7 +493,7 @@ namespace GardeLin.BFLForShop.ShopMonitor
                                         // the shared _oPaiPaiRequest. Later calls to GetShopEnum
                                         // return this new object.
                                         _oPaiPaiRequest = new PaiPaiRequest(_oBindShopForPaiPaiEntity.Cookies, _oBindShopForPaiPaiEntity.Account);
-                                        _oPaiPaiRequest.PostComment(oPaiPaiTradeList[i], CommentResults.Positive, msg);
+                                        _oPaiPaiRequest.PostComment(oPaiPaiTradeList[i], GardeLin.Shop.CommentResults.Positive, msg);
                                     }
                                     #endregion
 

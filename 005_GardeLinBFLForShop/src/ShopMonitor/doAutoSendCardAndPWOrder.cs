@@ -1,7 +1,8 @@
 #region
 using System;
 using System.Data;
-using GardeLin.BFLForShop.Model;
+using GardeLin.BFLForClient.GardeLinService;
+using GardeLin.BFLForClient.ShopMonitor;
 using GardeLin.BFLForShop.Delegate;
 using GardeLin.APIForWebStation;
 using GardeLin.APIForWebStation.Paipai;
@@ -67,7 +68,7 @@ namespace GardeLin.BFLForShop.ShopMonitor
         public doAutoSendCardAndPWOrder(Shop_MonitorSettingEntity oMonitorSettingEntity,
             Platform_BindShopEntity oBindShopEntity, Shop_MonitorSettingForShopTypeEntity oMonitorSettingForShopTypeEntity, PlatForm_BalanceEntity oBalanceEntity,
             Sys_UserEntity oUserEntity, PlatForm_informationEntity oInformationEntity
-            , string sTradePassword, TradeInfo oTradeInfo, OrderInfo oOrderInfo, Shop oShopControl, int iShopTypeID, GetCardType _GetCardTypeCallBack,
+            , string sTradePassword, TradeInfo oTradeInfo, OrderInfo oOrderInfo, APIForWebStation.Paipai.Shop oShopControl, int iShopTypeID, GetCardType _GetCardTypeCallBack,
             GetCardList _GetCardListCallBack, SaveCardList _SaveCardListCallBack, doConsignForAutoSendCardAndPassword _doConsignForAutoSendCardAndPasswordCallback
              , doAutoSendCardAndPassword _doAutoSendCardAndPasswordCallback)
             : base(oBalanceEntity, oUserEntity, oInformationEntity, oBindShopEntity

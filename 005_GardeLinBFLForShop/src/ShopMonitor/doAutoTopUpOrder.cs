@@ -1,7 +1,7 @@
 using System;
 using GardeLin.APIForWebStation;
-using GardeLin.APIForWebStation.Exception;
-using GardeLin.BFLForShop.Model;
+using GardeLin.BFLForClient.GardeLinService;
+using GardeLin.BFLForClient.ShopMonitor;
 using GardeLin.BFLForShop.Delegate;
 
 namespace GardeLin.BFLForShop.ShopMonitor
@@ -10,9 +10,9 @@ namespace GardeLin.BFLForShop.ShopMonitor
     {
         #region 参数变量
 
-        public GardeLin.BFLForShop.Model.Shop_MonitorSettingEntity FoMonitorSettingEntity;
+        public Shop_MonitorSettingEntity FoMonitorSettingEntity;
 
-        public GardeLin.BFLForShop.Model.Shop_MonitorSettingForShopTypeEntity FoMonitorSettingForShopTypeEntity;
+        public Shop_MonitorSettingForShopTypeEntity FoMonitorSettingForShopTypeEntity;
 
         /// <summary>
         /// 商品标题

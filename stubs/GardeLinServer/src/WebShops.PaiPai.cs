@@ -58,11 +58,11 @@ namespace GardeLin.StandIn
                         string sRate = Text(row, "BuyerRate") != "" ? "BUYER_DONE" : "BUYER_NO";
                         sRate += Text(row, "RateResult") != "" ? "_SELLER_DONE" : "_SELLER_NO";
                         sb.AppendFormat("<dealInfo><dealCode>{0}</dealCode><dealState>{1}</dealState><dealRateState>DEAL_RATE_{2}</dealRateState><itemName>{3}</itemName>"
-                            + "<buyerUin>{4}</buyerUin><buyerRemark>{5}</buyerRemark><createTime>{6}</createTime><payTime>{6}</payTime><dealEndTime></dealEndTime>"
+                            + "<itemPrice>{10}</itemPrice><itemCount>{11}</itemCount><buyerUin>{4}</buyerUin><buyerRemark>{5}</buyerRemark><createTime>{6}</createTime><payTime>{6}</payTime><dealEndTime></dealEndTime>"
                             + "<tenpayCode></tenpayCode><freight>0</freight><totalCash>{7}</totalCash><receiverAddress>{8}</receiverAddress>"
                             + "<receiverMobile>{9}</receiverMobile><receiverPhone></receiverPhone></dealInfo>",
                             Text(row, "TradeID"), Text(row, "Status"), sRate, Xml(Text(row, "Title")), Xml(Text(row, "Buyer")), Xml(Text(row, "BuyerMessage")),
-                            Text(row, "Created"), Text(row, "Payment"), Xml(Text(row, "ReceiverAddress")), Text(row, "ReceiverMobile"));
+                            Text(row, "Created"), Text(row, "Payment"), Xml(Text(row, "ReceiverAddress")), Text(row, "ReceiverMobile"), Text(row, "Price"), Text(row, "Num"));
                     }
                     return PaiPaiResult(sRoot, 0, "", sb.Append("</dealList>").ToString());
                 case "deal/sellerConsignDealItem":

@@ -101,6 +101,24 @@ namespace GardeLin.StandIn
             return null;
         }
 
+        internal static string OrderValue(string sTradeID, string sColumn)
+        {
+            lock (StandInData.Db)
+            {
+                foreach (string sShop in new string[] { "TaoBao", "PaiPai" })
+                {
+                    foreach (DataRow row in Orders(sShop, null))
+                    {
+                        if (Text(row, "TradeID") == sTradeID)
+                        {
+                            return Text(row, sColumn);
+                        }
+                    }
+                }
+                return null;
+            }
+        }
+
         private static string Text(DataRow row, string sColumn)
         {
             return row.Table.Columns.Contains(sColumn) && row[sColumn] != DBNull.Value ? (string)row[sColumn] : "";
