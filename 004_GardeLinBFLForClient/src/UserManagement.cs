@@ -192,6 +192,76 @@ namespace GardeLin.BFLForClient
             Common.doAPIMsg(oAPIResult, out sMsg);
             return sResult;
         }
+
+        /// <summary>
+        /// 找回登录密码第二步：凭第一步的凭据和两个密码保护答案设新的登录密码
+        /// </summary>
+        public Sys_UserEntity FindPassword2ForLogin(string sUserID, string sFindCode, string sAnswer, string sAnswer1, string sNewPassword, out string sMsg)
+        {
+            APIResult oAPIResult;
+            Sys_UserEntity oUserEntity = FoWebService.FindPassword2ForLogin(sUserID, sFindCode, sAnswer, sAnswer1, sNewPassword, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return oUserEntity;
+        }
+
+        /// <summary>
+        /// 找回支付密码第二步：凭第一步的凭据和两个密码保护答案设新的支付密码
+        /// </summary>
+        public Sys_UserEntity FindPassword2(string sUserID, string sSessionID, string sFindCode, string sAnswer, string sAnswer1, string sNewPassword, out string sMsg)
+        {
+            APIResult oAPIResult;
+            Sys_UserEntity oUserEntity = FoWebService.FindPassword2(sUserID, sSessionID, sFindCode, sAnswer, sAnswer1, sNewPassword, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return oUserEntity;
+        }
+        #endregion
+
+        #region 注册和解除绑定
+        /// <summary>
+        /// 注册新账户（试用版）；iSpreadUserID 为推荐人的用户ID，没有时为 0；成功时返回新用户（未登录）
+        /// </summary>
+        public Sys_UserEntity Register(string sEmailADAccount, string sPassword, string sTradePassword, string sUserNameChinese,
+            string sMobilePhoneNumber, string sQQ, int iSpreadUserID, string sCPUID, string sNetworkCard, out string sMsg)
+        {
+            APIResult oAPIResult;
+            Sys_UserEntity oUserEntity = FoWebService.Register(sEmailADAccount, sPassword, sTradePassword, sUserNameChinese,
+                sMobilePhoneNumber, sQQ, iSpreadUserID, sCPUID, sNetworkCard, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return oUserEntity;
+        }
+
+        /// <summary>
+        /// 账户是否已被注册
+        /// </summary>
+        public bool isExist(string sEmailADAccount, out string sMsg)
+        {
+            APIResult oAPIResult;
+            bool bolResult = FoWebService.isExist(sEmailADAccount, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return bolResult;
+        }
+
+        /// <summary>
+        /// 用户的姓名（注册时核对推荐人）
+        /// </summary>
+        public string getUserNameByUserID(string sUserID, out string sMsg)
+        {
+            APIResult oAPIResult;
+            string sUserName = FoWebService.getUserNameByUserID(sUserID, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return sUserName;
+        }
+
+        /// <summary>
+        /// 解除账户与电脑的绑定；在登录界面（没有会话号）时 sSessionID 为邮件收到的"解除硬件绑定"验证码
+        /// </summary>
+        public Sys_UserEntity delBindLoginWithComputer(string sUserID, string sSessionID, out string sMsg)
+        {
+            APIResult oAPIResult;
+            Sys_UserEntity oUserEntity = FoWebService.delBindLoginWithComputer(sUserID, sSessionID, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return oUserEntity;
+        }
         #endregion
     }
 }

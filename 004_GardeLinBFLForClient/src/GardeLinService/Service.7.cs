@@ -146,6 +146,41 @@ namespace GardeLin.BFLForClient.GardeLinService {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Register", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Sys_UserEntity Register(string sEmailADAccount, string sPassword, string sTradePassword, string sUserNameChinese, string sMobilePhoneNumber, string sQQ, int iSpreadUserID, string sCPUID, string sNetworkCard, out APIResult oAPIResult) {
+            object[] results = this.Invoke("Register", new object[] {
+                        sEmailADAccount,
+                        sPassword,
+                        sTradePassword,
+                        sUserNameChinese,
+                        sMobilePhoneNumber,
+                        sQQ,
+                        iSpreadUserID,
+                        sCPUID,
+                        sNetworkCard});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((Sys_UserEntity)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/isExist", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool isExist(string sEmailADAccount, out APIResult oAPIResult) {
+            object[] results = this.Invoke("isExist", new object[] {
+                        sEmailADAccount});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getUserNameByUserID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string getUserNameByUserID(string sUserID, out APIResult oAPIResult) {
+            object[] results = this.Invoke("getUserNameByUserID", new object[] {
+                        sUserID});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ModifyUserContactInformation", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Sys_UserEntity ModifyUserContactInformation(string sUserID, string sSessionID, string sAddress, string sMobilePhoneNumber, string sQQ, string sMSN, string sVerificationCode, out APIResult oAPIResult) {
             object[] results = this.Invoke("ModifyUserContactInformation", new object[] {
@@ -466,6 +501,33 @@ namespace GardeLin.BFLForClient.GardeLinService {
                         sIdentityCard});
             oAPIResult = ((APIResult)(results[1]));
             return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/FindPassword2", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Sys_UserEntity FindPassword2(string sUserID, string sSessionID, string sFindCode, string sAnswer, string sAnswer1, string sNewPassword, out APIResult oAPIResult) {
+            object[] results = this.Invoke("FindPassword2", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sFindCode,
+                        sAnswer,
+                        sAnswer1,
+                        sNewPassword});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((Sys_UserEntity)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/FindPassword2ForLogin", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Sys_UserEntity FindPassword2ForLogin(string sUserID, string sFindCode, string sAnswer, string sAnswer1, string sNewPassword, out APIResult oAPIResult) {
+            object[] results = this.Invoke("FindPassword2ForLogin", new object[] {
+                        sUserID,
+                        sFindCode,
+                        sAnswer,
+                        sAnswer1,
+                        sNewPassword});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((Sys_UserEntity)(results[0]));
         }
         
         /// <remarks/>

@@ -74,15 +74,18 @@ namespace GardeLin.StandIn
             }
         }
 
+        /// <summary>
+        /// 解除绑定；在登录界面（没有会话号）时 sSessionID 为最近发到该账户的验证码
+        /// </summary>
         [WebMethod]
         public Sys_UserEntity delBindLoginWithComputer(string sUserID, string sSessionID, out APIResult oAPIResult)
         {
             lock (Db)
             {
-                DataRow dr = SessionUser(sUserID, sSessionID);
+                DataRow dr = SessionUser(sUserID, sSessionID) ?? (IsLastCode(sUserID, sSessionID) ? Find(T("Sys_User", USER), "ID", sUserID) : null);
                 if (dr == null)
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
+                    oAPIResult = Fail("验证码错误或登录已失效！");
                     return null;
                 }
                 dr["BindingFlag"] = "0";
@@ -178,6 +181,58 @@ namespace GardeLin.StandIn
                 o.SessionID = null;
                 oAPIResult = Ok();
                 return o;
+            }
+        }
+
+        /// <summary>
+        /// 注册试用版账户（未付费、未绑定电脑）：账户未被注册、推荐人（有时）存在时建用户、平台和余额，
+        /// 注册的电脑记在 RegisterLog 表；返回新用户（没有会话号，要再登录）
+        /// </summary>
+        [WebMethod]
+        public Sys_UserEntity Register(string sEmailADAccount, string sPassword, string sTradePassword, string sUserNameChinese,
+            string sMobilePhoneNumber, string sQQ, int iSpreadUserID, string sCPUID, string sNetworkCard, out APIResult oAPIResult)
+        {
+            lock (Db)
+            {
+                DataTable dtUser = T("Sys_User", USER);
+                string sMsg = string.IsNullOrEmpty(sEmailADAccount) || sEmailADAccount.IndexOf('@') < 1 ? "请输入正确的Email账号！"
+                    : string.IsNullOrEmpty(sPassword) || string.IsNullOrEmpty(sTradePassword) ? "登录密码和支付密码不能为空！"
+                    : Find(dtUser, "EMailADAccount", sEmailADAccount) != null ? "该账号已被注册！"
+                    : iSpreadUserID > 0 && Find(dtUser, "ID", iSpreadUserID.ToString()) == null ? "推荐人不存在！" : "";
+                if (sMsg != "")
+                {
+                    oAPIResult = Fail(sMsg);
+                    return null;
+                }
+                DataRow dr = Find(dtUser, "ID", AddAccount(sEmailADAccount, sPassword, sTradePassword).ToString());
+                dr["UserNameChinese"] = sUserNameChinese ?? "";
+                dr["MobilePhoneNumber"] = sMobilePhoneNumber ?? "";
+                dr["QQ"] = sQQ ?? "";
+                dr["SpreadUserID"] = iSpreadUserID > 0 ? iSpreadUserID.ToString() : "";
+                T("RegisterLog", "UserID", "CPUID", "NetworkCard", "CreateDate").Rows.Add(S(dr, "ID"), sCPUID ?? "", sNetworkCard ?? "", Now());
+                oAPIResult = Ok();
+                return ToUser(dr);
+            }
+        }
+
+        [WebMethod]
+        public bool isExist(string sEmailADAccount, out APIResult oAPIResult)
+        {
+            lock (Db)
+            {
+                oAPIResult = Ok();
+                return Find(T("Sys_User", USER), "EMailADAccount", sEmailADAccount) != null;
+            }
+        }
+
+        [WebMethod]
+        public string getUserNameByUserID(string sUserID, out APIResult oAPIResult)
+        {
+            lock (Db)
+            {
+                DataRow dr = Find(T("Sys_User", USER), "ID", sUserID);
+                oAPIResult = dr == null ? Fail("账户不存在！") : Ok();
+                return dr == null ? "" : S(dr, "UserNameChinese");
             }
         }
 
@@ -457,6 +512,66 @@ namespace GardeLin.StandIn
             T("PasswordFind", "UserID", "Kind", "Token", "CreateDate").Rows.Add(S(drUser, "ID"), sKind, sToken, Now());
             oAPIResult = Ok();
             return sToken;
+        }
+
+        /// <summary>
+        /// 找回登录密码第二步：第一步的凭据和两个密码保护答案都对时设新的登录密码（原会话失效）
+        /// </summary>
+        [WebMethod]
+        public Sys_UserEntity FindPassword2ForLogin(string sUserID, string sFindCode, string sAnswer, string sAnswer1, string sNewPassword, out APIResult oAPIResult)
+        {
+            lock (Db)
+            {
+                return FindPasswordStep2(Find(T("Sys_User", USER), "ID", sUserID), "登录密码", sFindCode, sAnswer, sAnswer1, sNewPassword, out oAPIResult);
+            }
+        }
+
+        /// <summary>
+        /// 找回支付密码第二步
+        /// </summary>
+        [WebMethod]
+        public Sys_UserEntity FindPassword2(string sUserID, string sSessionID, string sFindCode, string sAnswer, string sAnswer1, string sNewPassword, out APIResult oAPIResult)
+        {
+            lock (Db)
+            {
+                return FindPasswordStep2(SessionUser(sUserID, sSessionID), "支付密码", sFindCode, sAnswer, sAnswer1, sNewPassword, out oAPIResult);
+            }
+        }
+
+        private static Sys_UserEntity FindPasswordStep2(DataRow drUser, string sKind, string sFindCode, string sAnswer, string sAnswer1,
+            string sNewPassword, out APIResult oAPIResult)
+        {
+            DataRow drFind = null;
+            foreach (DataRow dr in T("PasswordFind", "UserID", "Kind", "Token", "CreateDate").Rows)
+            {
+                if (drUser != null && S(dr, "UserID") == S(drUser, "ID") && S(dr, "Kind") == sKind && S(dr, "Token") == (sFindCode ?? ""))
+                {
+                    drFind = dr;
+                }
+            }
+            DataRow drInfo = drUser == null ? null : PlatformOf(drUser);
+            string sMsg = drUser == null ? (sKind == "支付密码" ? SESSION_FAILED : "账户不存在！")
+                : drFind == null ? "请先核对身份证号码！"
+                : S(drInfo, "QuestionAnswer") != (sAnswer ?? "") || S(drInfo, "QuestionAnswer1") != (sAnswer1 ?? "") ? "密码保护答案不正确！"
+                : string.IsNullOrEmpty(sNewPassword) ? "新密码不能为空！" : "";
+            if (sMsg != "")
+            {
+                oAPIResult = Fail(sMsg);
+                return null;
+            }
+            drFind.Delete();
+            drFind.Table.AcceptChanges();
+            if (sKind == "支付密码")
+            {
+                drUser["TradePassword"] = sNewPassword;
+            }
+            else
+            {
+                drUser["Password"] = sNewPassword;
+                drUser["SessionID"] = "";
+            }
+            oAPIResult = Ok();
+            return ToUser(drUser);
         }
 
         /// <summary>
