@@ -288,17 +288,6 @@ namespace GardeLin.BFLForClient
         }
 
         /// <summary>
-        /// 解除账户与电脑的绑定
-        /// </summary>
-        public Sys_UserEntity delBindLoginWithComputer(string sUserID, string sSessionID, out string sMsg)
-        {
-            APIResult oAPIResult;
-            Sys_UserEntity oUserEntity = FoWebService.delBindLoginWithComputer(sUserID, sSessionID, out oAPIResult);
-            Common.doAPIMsg(oAPIResult, out sMsg);
-            return oUserEntity;
-        }
-
-        /// <summary>
         /// 修改密码：iPasswordType 为 0 时改登录密码，为 1 时改支付密码；原密码由服务核对
         /// </summary>
         public Sys_UserEntity ModifyPassword(string sUserID, string sSessionID, string sOldPassword, string sNewPassword, int iPasswordType, out string sMsg)
