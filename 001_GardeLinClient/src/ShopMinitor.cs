@@ -249,7 +249,7 @@ namespace GardeLin.Client
                         _oBindShopEntityForPaiPai.Cookies = _oPaiPaiShop.Cookie;
                         //更新服务器
                         BFLForClient.BindShop oBindShopEntityForPP = new BFLForClient.BindShop();
-                        oBindShopEntityForPP.logShip(_oUserEntity.ID.Value.ToString(), _oUserEntity.SessionID, ref _oBindShopEntityForPaiPai, ref sMsg);
+                        oBindShopEntityForPP.logShip(_oUserEntity.ID.Value.ToString(), _oUserEntity.SessionID, ref _oBindShopEntityForPaiPai, out sMsg);
 
                         // Success depends only on the PaiPai login. A message that logShip writes
                         // into sMsg does not change the result.
@@ -262,7 +262,7 @@ namespace GardeLin.Client
                     }
                 }
                 BFLForClient.ShopSetting oShopSetting = new BFLForClient.ShopSetting();
-                Trade_ShopAPIEntity oTradeShopAPIEntity = oShopSetting.GetShopAPIEntity(this._oUserEntity.ID.ToString(), this._oUserEntity.SessionID, iShopTypeID, ref sMsg);
+                Trade_ShopAPIEntity oTradeShopAPIEntity = oShopSetting.GetShopAPIEntity(this._oUserEntity.ID.ToString(), this._oUserEntity.SessionID, iShopTypeID, out sMsg);
                 // A null entity means the server gave no API settings, and sMsg then holds its
                 // reason.
                 if (oTradeShopAPIEntity == null)
@@ -284,7 +284,7 @@ namespace GardeLin.Client
                     this._oBindShopEntityForTaobao.SessionKey = oTaobaoLogin.SessionKey;
                     //更新服务器
                     BFLForClient.BindShop oLog = new BFLForClient.BindShop();
-                    oLog.logShip(this._oUserEntity.ID.Value.ToString(), this._oUserEntity.SessionID, ref this._oBindShopEntityForTaobao, ref sMsg);
+                    oLog.logShip(this._oUserEntity.ID.Value.ToString(), this._oUserEntity.SessionID, ref this._oBindShopEntityForTaobao, out sMsg);
                     return true;
                 }
                 else

@@ -31,7 +31,7 @@ namespace GardeLin.Tests
         /// Closes every message box that opens while it lives (a WinForms timer ticks in the box's
         /// modal loop) and keeps the boxes' texts.
         /// </summary>
-        private class ModalBoxes : IDisposable
+        internal class ModalBoxes : IDisposable
         {
             public readonly List<string> FsTexts = new List<string>();
             private readonly Timer _oTimer = new Timer();

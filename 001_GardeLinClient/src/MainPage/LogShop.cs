@@ -76,7 +76,7 @@ namespace GardeLin.Client.MainPage
             // When this returns null, the login button does nothing.
             _oShopApiEntity = oShopAPI.GetShopAPIEntity(
                 FoUserEntity.ID.ToString(), FoUserEntity.SessionID,
-                FiShopTypeID, ref _smsg);
+                FiShopTypeID, out _smsg);
            
         }
         #endregion
@@ -145,9 +145,9 @@ namespace GardeLin.Client.MainPage
                     this.FoBindShopEntity.Account = FsAccount;
                     this.FoBindShopEntity.Password = this.FsShopPassword;
                     this.FoBindShopEntity.Status = 1;
-                      bool dd = new BindShop().logShip(this.FoUserEntity.ID.Value.ToString(), this.FoUserEntity.SessionID,
+                      bool dd = new BFLForClient.BindShop().logShip(this.FoUserEntity.ID.Value.ToString(), this.FoUserEntity.SessionID,
                          ref _oBindShopEntity,
-                        ref smsg);
+                        out smsg);
                       // The dialog closes only when logShip returns true and the returned message
                       // is also accepted.
                       if (!Common.Common.doBFLMsg(smsg)) { dd = false; } 

@@ -83,7 +83,14 @@ namespace GardeLin.StandIn
                 if (dr == null)
                 {
                     DataTable dt = T("BindShop", BINDSHOP);
-                    dr = dt.Rows.Add(NextID(dt), sPlatformID, sShopType, sAccount, "", "", "", "0", "1", "0", "0", "", Now());
+                    // by name: the seed orders the table's columns otherwise
+                    string[] aryValues = { NextID(dt), sPlatformID, sShopType, sAccount, "", "", "", "0", "1", "0", "0", "", Now() };
+                    dr = dt.NewRow();
+                    for (int i = 0; i < BINDSHOP.Length; i++)
+                    {
+                        dr[BINDSHOP[i]] = aryValues[i];
+                    }
+                    dt.Rows.Add(dr);
                 }
                 dr["BindTimes"] = ((I(dr, "BindTimes") ?? 0) + 1).ToString();
                 oAPIResult = Ok();
@@ -116,7 +123,7 @@ namespace GardeLin.StandIn
         }
 
         /// <summary>
-        /// 解除绑定（要交易密码），返回平台余额，oBindShopEntity 为解除的店铺
+        /// 解除绑定（要交易密码），返回平台余额，oBindShopEntity 为解除的店铺（Status 0：未绑定）
         /// </summary>
         [WebMethod]
         public PlatForm_BalanceEntity RemoveBindShop(string sUserID, string sPlatformID, string sSessionID, string sTradePw, string sAccount, string sShopType,
@@ -135,6 +142,7 @@ namespace GardeLin.StandIn
                     return drUser == null ? null : ToBalance(BalanceOf(sPlatformID));
                 }
                 oBindShopEntity = ToBindShop(dr);
+                oBindShopEntity.Status = 0;
                 dr.Table.Rows.Remove(dr);
                 oAPIResult = Ok();
                 return ToBalance(BalanceOf(sPlatformID));
