@@ -23,8 +23,8 @@ namespace GardeLin.Client.MainPage
         public BindShop(Sys_UserEntity oUserEntity, PlatForm_informationEntity oPlatForminformationEntity, PlatForm_BalanceEntity oBalanceEntity,
             Platform_BindShopEntity oBindShopEntityForTaobao, Platform_BindShopEntity oBindShopEntityForPaiPai, Platform_BindShopEntity oBindShopEntityForYouA)
         {
-            FoUserEntity = oUserEntity;
-            FoPlatForminformationEntity = oPlatForminformationEntity;
+            _oUserEntity = oUserEntity;
+            _oPlatForminformationEntity = oPlatForminformationEntity;
             FoBalanceEntity = oBalanceEntity;
             FoBindShopEntityForTaobao = oBindShopEntityForTaobao;
             FoBindShopEntityForPaiPai = oBindShopEntityForPaiPai;
@@ -35,18 +35,6 @@ namespace GardeLin.Client.MainPage
         #endregion
 
         #region 公共属性
-        public Sys_UserEntity FoUserEntity
-        {
-            get { return _oUserEntity; }
-            set { _oUserEntity = value; }
-        }
-
-        public PlatForm_informationEntity FoPlatForminformationEntity
-        {
-            get { return _oPlatForminformationEntity; }
-            set { _oPlatForminformationEntity = value; }
-        }
-
         public PlatForm_BalanceEntity FoBalanceEntity
         {
             get { return _oBalanceEntity; }
@@ -102,7 +90,7 @@ namespace GardeLin.Client.MainPage
         /// <summary>
         /// 显示该类店铺的绑定状态和账户余额
         /// </summary>
-        public void initShop(int iShopTypeID)
+        private void initShop(int iShopTypeID)
         {
             Platform_BindShopEntity oEntity = getBindShopEntity(iShopTypeID);
             bool bolBind = isBind(oEntity);
@@ -125,8 +113,8 @@ namespace GardeLin.Client.MainPage
                 return false;
             }
             string sMsg;
-            Platform_BindShopEntity oEntity = new BFLForClient.BindShop().SaveBindShop(FoUserEntity.ID.ToString(), FoPlatForminformationEntity.ID.ToString(),
-                FoUserEntity.SessionID, sAccount.Trim(), iShopTypeID.ToString(), out sMsg);
+            Platform_BindShopEntity oEntity = new BFLForClient.BindShop().SaveBindShop(_oUserEntity.ID.ToString(), _oPlatForminformationEntity.ID.ToString(),
+                _oUserEntity.SessionID, sAccount.Trim(), iShopTypeID.ToString(), out sMsg);
             if (!Common.Common.doBFLMsg(sMsg))
             {
                 return false;
@@ -154,8 +142,8 @@ namespace GardeLin.Client.MainPage
             }
             string sMsg;
             Platform_BindShopEntity oRemoved;
-            PlatForm_BalanceEntity oBalanceEntity = new BFLForClient.BindShop().RemoveBindShop(FoUserEntity.ID.ToString(), FoPlatForminformationEntity.ID.ToString(),
-                FoUserEntity.SessionID, sTradePassword, oEntity.Account, iShopTypeID.ToString(), out oRemoved, out sMsg);
+            PlatForm_BalanceEntity oBalanceEntity = new BFLForClient.BindShop().RemoveBindShop(_oUserEntity.ID.ToString(), _oPlatForminformationEntity.ID.ToString(),
+                _oUserEntity.SessionID, sTradePassword, oEntity.Account, iShopTypeID.ToString(), out oRemoved, out sMsg);
             if (oBalanceEntity != null)
             {
                 FoBalanceEntity = oBalanceEntity;

@@ -15,7 +15,6 @@ namespace GardeLin.Client.MainPage
         /// 店铺接口设置（AppKey）
         /// </summary>
         public Trade_ShopAPIEntity _oShopAPIEntity;
-        public int FiShopTypeID;
         /// <summary>
         /// 店铺密码错误的次数（店铺服务器返回的错误才计数）
         /// </summary>
@@ -31,7 +30,6 @@ namespace GardeLin.Client.MainPage
         {
             UserName = sAccount;
             Password = sPassword;
-            FiShopTypeID = iShopTypeID;
             FiErrPasswordCount = iErrPasswordCount;
             _oShopAPIEntity = oShopAPIEntity;
             SimulateFinished += new SimulateFinishedHandler(LogShopAndGetSession_SimulateFinished);
