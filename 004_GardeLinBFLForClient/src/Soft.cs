@@ -215,5 +215,16 @@ namespace GardeLin.BFLForClient
                 return 0;
             }
         }
+
+        /// <summary>
+        /// 本平台生成的软件密钥
+        /// </summary>
+        public DataTable GetPlatformCardForSoftKeyByPlatformID(string sUserID, string sSessionID, string sPlatformID, out string sMsg)
+        {
+            APIResult oAPIResult;
+            DataTable _dt = FoWebService.GetPlatformCardForSoftKeyByPlatformID(sUserID, sSessionID, sPlatformID, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return _dt;
+        }
     }
 }

@@ -915,6 +915,94 @@ namespace GardeLin.BFLForClient.GardeLinService {
                         sSession,
                         sPlatformID});
         }
+        
+        #region issue 8: 资金和软件（财务、积分、充值卡、软件密钥）
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetTradeInformation", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetTradeInformation(string sUserID, string sSessionID, string sPlatformID, System.DateTime dtStart, System.DateTime dtEnd, out APIResult oAPIResult) {
+            object[] results = this.Invoke("GetTradeInformation", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID,
+                        dtStart,
+                        dtEnd});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetTradeForIntegralByPlatformID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetTradeForIntegralByPlatformID(string sUserID, string sSessionID, string sPlatformID, out APIResult oAPIResult) {
+            object[] results = this.Invoke("GetTradeForIntegralByPlatformID", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetOfficeRechargeCardForBuyUser", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetOfficeRechargeCardForBuyUser(string sUserID, string sSessionID, string sPlatformID, out APIResult oAPIResult) {
+            object[] results = this.Invoke("GetOfficeRechargeCardForBuyUser", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/isHaveRechargeCard", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool isHaveRechargeCard(string sUserID, string sSessionID, decimal dFaceValue, int iQTY, out APIResult oAPIResult) {
+            object[] results = this.Invoke("isHaveRechargeCard", new object[] {
+                        sUserID,
+                        sSessionID,
+                        dFaceValue,
+                        iQTY});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/BuyRechargeCard", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public PlatForm_BalanceEntity BuyRechargeCard(string sUserID, string sSessionID, string sPlatformID, string sTradePW, decimal dFaceValue, int iQTY, out APIResult oAPIResult) {
+            object[] results = this.Invoke("BuyRechargeCard", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID,
+                        sTradePW,
+                        dFaceValue,
+                        iQTY});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((PlatForm_BalanceEntity)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UpdateCardStatus", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool UpdateCardStatus(string sUserID, string sSessionID, string sPlatformID, int iCardID, int iStatus, out APIResult oAPIResult) {
+            object[] results = this.Invoke("UpdateCardStatus", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID,
+                        iCardID,
+                        iStatus});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetPlatformCardForSoftKeyByPlatformID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetPlatformCardForSoftKeyByPlatformID(string sUserID, string sSessionID, string sPlatformID, out APIResult oAPIResult) {
+            object[] results = this.Invoke("GetPlatformCardForSoftKeyByPlatformID", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((System.Data.DataTable)(results[0]));
+        }
+        #endregion
     }
 }
 
