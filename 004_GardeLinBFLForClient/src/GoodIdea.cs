@@ -37,5 +37,18 @@ namespace GardeLin.BFLForClient
             return bRet;
         }
         #endregion
+
+        #region 公告
+        /// <summary>
+        /// 平台的公告
+        /// </summary>
+        public System.Data.DataTable GetNotice(string sUserID, string sSessionID, out string sMsg)
+        {
+            GardeLin.BFLForClient.GardeLinService.APIResult oAPIResult;
+            System.Data.DataTable dt = FoWebService.GetNotice(sUserID, sSessionID, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return dt;
+        }
+        #endregion
     }
 }

@@ -51,5 +51,17 @@ namespace GardeLin.BFLForClient
             Common.doAPIMsg(oAPIResult, out sMsg);
             return oSaved;
         }
+
+        /// <summary>
+        /// 保存一种店铺（oEntity.ShopTypeID：1 淘宝，2 拍拍，3 有啊）的设置，返回保存后的设置
+        /// </summary>
+        public Shop_MonitorSettingForShopTypeEntity SaveShopSetting(string sUserID, string sPlatformID, string sSessionID,
+            Shop_MonitorSettingForShopTypeEntity oEntity, ref string sMsg)
+        {
+            APIResult oAPIResult;
+            Shop_MonitorSettingForShopTypeEntity oSaved = FoWebService.SaveShopSetting(sUserID, sPlatformID, sSessionID, oEntity, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return oSaved;
+        }
     }
 }

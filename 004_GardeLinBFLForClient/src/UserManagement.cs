@@ -138,6 +138,17 @@ namespace GardeLin.BFLForClient
         }
 
         /// <summary>
+        /// 推广的用户（账户、姓名、注册时间）
+        /// </summary>
+        public DataTable GetMySpreadUserByUserID(string sUserID, string sSessionID, string sPlatformID, ref string sMsg)
+        {
+            APIResult oAPIResult;
+            DataTable dt = FoWebService.GetMySpreadUserByUserID(sUserID, sSessionID, sPlatformID, out oAPIResult);
+            Common.doAPIMsg(oAPIResult, out sMsg);
+            return dt;
+        }
+
+        /// <summary>
         /// 帮助页面地址，没有时为 null
         /// </summary>
         public Uri GetHelpPageURL(int iTypeID)

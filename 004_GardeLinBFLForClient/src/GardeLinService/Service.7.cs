@@ -915,6 +915,31 @@ namespace GardeLin.BFLForClient.GardeLinService {
                         sSession,
                         sPlatformID});
         }
+        
+        #region issue 10: settings and services
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveShopSetting", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Shop_MonitorSettingForShopTypeEntity SaveShopSetting(string sUserID, string sPlatformID, string sSessionID, Shop_MonitorSettingForShopTypeEntity oEntity, out APIResult oAPIResult) {
+            object[] results = this.Invoke("SaveShopSetting", new object[] {
+                        sUserID,
+                        sPlatformID,
+                        sSessionID,
+                        oEntity});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((Shop_MonitorSettingForShopTypeEntity)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMySpreadUserByUserID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetMySpreadUserByUserID(string sUserID, string sSessionID, string sPlatformID, out APIResult oAPIResult) {
+            object[] results = this.Invoke("GetMySpreadUserByUserID", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((System.Data.DataTable)(results[0]));
+        }
+        #endregion
     }
 }
 
