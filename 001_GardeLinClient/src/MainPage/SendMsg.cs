@@ -87,7 +87,7 @@ namespace GardeLin.Client.MainPage
                     // On success the server returns both a new balance and new message counts.
                     // Both replace the cached entities before the title is refreshed. On failure
                     // only sErrMsg is used.
-                    if (BFL.SaveMsgInfr(this.FoUserEntity.ID.ToString(), this.FoUserEntity.SessionID, this.FoPlatForminformationEntity.ID.ToString(), iBuyMsgMode, out oBalanceEntityNew, out oMsgInformationEntityNew, out sErrMsg))
+                    if (BFL.SaveMsgInfr(this.FoUserEntity.ID.ToString(), this.FoUserEntity.SessionID, this.FoPlatForminformationEntity.ID.ToString(), iBuyMsgMode, ref oBalanceEntityNew, ref oMsgInformationEntityNew, out sErrMsg))
                     {
                         MessageBox.Show("短信购买成功！", "确定", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.FoBalanceEntity = oBalanceEntityNew;
@@ -96,7 +96,7 @@ namespace GardeLin.Client.MainPage
                     }
                     else
                     {
-                        Common.doBFLMsg(sErrMsg);
+                        GardeLin.Client.Common.Common.doBFLMsg(sErrMsg);
                     }
                 }
             }
@@ -153,7 +153,7 @@ namespace GardeLin.Client.MainPage
                     {
                         // PlatFormFlag is nullable. Reading Value when it is null throws, and the
                         // catch below reports that as a message box.
-                        if (!doFunction.isHaveRightToDo(Menu.MassSMS100PerDay, this.FoPlatForminformationEntity.PlatFormFlag.Value))
+                        if (!doFunction.isHaveRightToDo(GardeLin.BFLForClient.Menu.MassSMS100PerDay, this.FoPlatForminformationEntity.PlatFormFlag.Value))
                         {
                             return;
                         }
@@ -162,7 +162,7 @@ namespace GardeLin.Client.MainPage
                     doMsg BFL = new doMsg();
                     // On success only the message counts are replaced. The cached balance is left
                     // as it was.
-                    if (BFL.sendMsg(this.FoUserEntity.ID.ToString(), this.FoUserEntity.SessionID, sReceivingMobiles, sMsgContext, sRemark, out oMsgInformationEntityNew, out sErrMsg))
+                    if (BFL.sendMsg(this.FoUserEntity.ID.ToString(), this.FoUserEntity.SessionID, sReceivingMobiles, sMsgContext, sRemark, ref oMsgInformationEntityNew, out sErrMsg))
                     {
                         this.FoMsgInformationEntity = oMsgInformationEntityNew;
                         MessageBox.Show("发送成功！", "确定", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -170,7 +170,7 @@ namespace GardeLin.Client.MainPage
                     }
                     else
                     {
-                        Common.doBFLMsg(sErrMsg);
+                        GardeLin.Client.Common.Common.doBFLMsg(sErrMsg);
                     }
                 }
             }
