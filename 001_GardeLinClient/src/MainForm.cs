@@ -253,6 +253,7 @@ namespace GardeLin.Client
         /// Starts at 0 when the form is created.
         /// </summary>
         int FiCountFordoCardLog;
+        doChongZhiBusiness doChongZhiBusiness = new doChongZhiBusiness();
         #endregion
 
 

@@ -281,5 +281,65 @@ namespace GardeLin.BFLForClient
                 return null;
             }
         }
+
+        #region 平台充值卡（卡库）
+        /// <summary>
+        /// 用余额生成平台充值卡，返回生成后的余额
+        /// </summary>
+        public GardeLinService.PlatForm_BalanceEntity doTopUPCard(string sUserID, string sSessionID, string sPlatformID, string sTradePW,
+            decimal dFaceValue, int iQTY, out string sMsg)
+        {
+            try
+            {
+                GardeLinService.APIResult eAPIResult;
+                GardeLinService.PlatForm_BalanceEntity eReturn = FoWebService.doTopUPCard(sUserID, sSessionID, sPlatformID, sTradePW, dFaceValue, iQTY, out eAPIResult);
+                Common.doAPIMsg(eAPIResult, out sMsg);
+                return eReturn;
+            }
+            catch (Exception ex)
+            {
+                sMsg = ex.Message.ToString();
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 平台的充值卡列表
+        /// </summary>
+        public DataTable GetPlatformCardByPlatformID(string sUserID, string sSessionID, string sPlatformID, out string sMsg)
+        {
+            try
+            {
+                GardeLinService.APIResult eAPIResult;
+                DataTable dt = FoWebService.GetPlatformCardByPlatformID(sUserID, sSessionID, sPlatformID, out eAPIResult);
+                Common.doAPIMsg(eAPIResult, out sMsg);
+                return dt;
+            }
+            catch (Exception ex)
+            {
+                sMsg = ex.Message.ToString();
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 删除平台的一张充值卡
+        /// </summary>
+        public bool DeleteTopUPCard(string sUserID, string sSessionID, string sPlatformID, string sCardID, out string sMsg)
+        {
+            try
+            {
+                GardeLinService.APIResult eAPIResult;
+                bool bolResult = FoWebService.DeleteTopUPCard(sUserID, sSessionID, sPlatformID, sCardID, out eAPIResult);
+                Common.doAPIMsg(eAPIResult, out sMsg);
+                return bolResult;
+            }
+            catch (Exception ex)
+            {
+                sMsg = ex.Message.ToString();
+                return false;
+            }
+        }
+        #endregion
     }
 }

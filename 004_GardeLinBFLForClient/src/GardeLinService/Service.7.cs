@@ -915,6 +915,45 @@ namespace GardeLin.BFLForClient.GardeLinService {
                         sSession,
                         sPlatformID});
         }
+        
+        #region issue 9: 卡库（平台充值卡）
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/doTopUPCard", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public PlatForm_BalanceEntity doTopUPCard(string sUserID, string sSessionID, string sPlatformID, string sTradePW, decimal dFaceValue, int iQTY, out APIResult oAPIResult) {
+            object[] results = this.Invoke("doTopUPCard", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID,
+                        sTradePW,
+                        dFaceValue,
+                        iQTY});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((PlatForm_BalanceEntity)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetPlatformCardByPlatformID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetPlatformCardByPlatformID(string sUserID, string sSessionID, string sPlatformID, out APIResult oAPIResult) {
+            object[] results = this.Invoke("GetPlatformCardByPlatformID", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteTopUPCard", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool DeleteTopUPCard(string sUserID, string sSessionID, string sPlatformID, string sCardID, out APIResult oAPIResult) {
+            object[] results = this.Invoke("DeleteTopUPCard", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID,
+                        sCardID});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((bool)(results[0]));
+        }
+        #endregion
     }
 }
 

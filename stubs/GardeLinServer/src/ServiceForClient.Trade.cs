@@ -357,7 +357,9 @@ namespace GardeLin.StandIn
             int iBusinessAndGoodID, string sRegion, out string sOrderNumber, out APIResult oAPIResult)
         {
             string sRemark = (sServerArea ?? "") + " " + (sServerID ?? "") + " " + (sRegion ?? "");
-            return TopUp(sUserID, sSessionID, sTradePW, sTradeName, sBusinessTypeID, sBusinessType, sBusinessTypeValueID, sNumber1, sNumber2,
+            // 有货查询给出的商品（iBusinessAndGoodID）就是要充的面值；手机充值没有选面值
+            return TopUp(sUserID, sSessionID, sTradePW, sTradeName, sBusinessTypeID, sBusinessType,
+                iBusinessAndGoodID > 0 ? iBusinessAndGoodID.ToString() : sBusinessTypeValueID, sNumber1, sNumber2,
                 dQTY, sRemark.Trim(), out sOrderNumber, out oAPIResult);
         }
 
@@ -396,7 +398,7 @@ namespace GardeLin.StandIn
                     oAPIResult = Fail(sRefused);
                     return ToBalance(BalanceOf(sPlatformID));
                 }
-                sOrderNumber = AddTopUpLog(sPlatformID, "0", sBusinessType, sNumber1, sNumber2, sTradeName, S(drValue, "FaceValue"), dQTY,
+                sOrderNumber = AddTopUpLog(sPlatformID, "1", sBusinessType, sNumber1, sNumber2, sTradeName, S(drValue, "FaceValue"), dQTY,
                     M(drValue, "Price"), dTotal, "", sRemark);
                 Trade(sPlatformID, -dTotal, sTradeName, sOrderNumber);
                 oAPIResult = Ok();
@@ -444,7 +446,7 @@ namespace GardeLin.StandIn
         }
 
         /// <summary>
-        /// 该类充值（0 手工，店铺自动充值为店铺类型）的记录（新的在前）
+        /// 该类充值（1 手工，店铺自动充值为店铺类型）的记录（新的在前）
         /// </summary>
         [WebMethod]
         public DataTable getTopUpLogByPlatformID(string sUserID, string sSessionID, string sPlatformID, int iTypeID, out APIResult oAPIResult)
