@@ -146,6 +146,41 @@ namespace GardeLin.BFLForClient.GardeLinService {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Register", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Sys_UserEntity Register(string sEmailADAccount, string sPassword, string sTradePassword, string sUserNameChinese, string sMobilePhoneNumber, string sQQ, int iSpreadUserID, string sCPUID, string sNetworkCard, out APIResult oAPIResult) {
+            object[] results = this.Invoke("Register", new object[] {
+                        sEmailADAccount,
+                        sPassword,
+                        sTradePassword,
+                        sUserNameChinese,
+                        sMobilePhoneNumber,
+                        sQQ,
+                        iSpreadUserID,
+                        sCPUID,
+                        sNetworkCard});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((Sys_UserEntity)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/isExist", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool isExist(string sEmailADAccount, out APIResult oAPIResult) {
+            object[] results = this.Invoke("isExist", new object[] {
+                        sEmailADAccount});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getUserNameByUserID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string getUserNameByUserID(string sUserID, out APIResult oAPIResult) {
+            object[] results = this.Invoke("getUserNameByUserID", new object[] {
+                        sUserID});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ModifyUserContactInformation", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Sys_UserEntity ModifyUserContactInformation(string sUserID, string sSessionID, string sAddress, string sMobilePhoneNumber, string sQQ, string sMSN, string sVerificationCode, out APIResult oAPIResult) {
             object[] results = this.Invoke("ModifyUserContactInformation", new object[] {
@@ -466,6 +501,33 @@ namespace GardeLin.BFLForClient.GardeLinService {
                         sIdentityCard});
             oAPIResult = ((APIResult)(results[1]));
             return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/FindPassword2", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Sys_UserEntity FindPassword2(string sUserID, string sSessionID, string sFindCode, string sAnswer, string sAnswer1, string sNewPassword, out APIResult oAPIResult) {
+            object[] results = this.Invoke("FindPassword2", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sFindCode,
+                        sAnswer,
+                        sAnswer1,
+                        sNewPassword});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((Sys_UserEntity)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/FindPassword2ForLogin", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Sys_UserEntity FindPassword2ForLogin(string sUserID, string sFindCode, string sAnswer, string sAnswer1, string sNewPassword, out APIResult oAPIResult) {
+            object[] results = this.Invoke("FindPassword2ForLogin", new object[] {
+                        sUserID,
+                        sFindCode,
+                        sAnswer,
+                        sAnswer1,
+                        sNewPassword});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((Sys_UserEntity)(results[0]));
         }
         
         /// <remarks/>
@@ -916,6 +978,120 @@ namespace GardeLin.BFLForClient.GardeLinService {
                         sPlatformID});
         }
         
+        #region issue 7: account and security
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ModifyForPW", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Sys_UserEntity ModifyForPW(string sUserID, string sSessionID, string sOldPassword, string sNewPassword, int iPasswordType, out APIResult oAPIResult) {
+            object[] results = this.Invoke("ModifyForPW", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sOldPassword,
+                        sNewPassword,
+                        iPasswordType});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((Sys_UserEntity)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/isRightTradePassword", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool isRightTradePassword(string sUserID, string sSessionID, string sTradePassword, out APIResult oAPIResult) {
+            object[] results = this.Invoke("isRightTradePassword", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sTradePassword});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((bool)(results[0]));
+        }
+        #endregion
+
+        #region issue 8: 资金和软件（财务、积分、充值卡、软件密钥）
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetTradeInformation", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetTradeInformation(string sUserID, string sSessionID, string sPlatformID, System.DateTime dtStart, System.DateTime dtEnd, out APIResult oAPIResult) {
+            object[] results = this.Invoke("GetTradeInformation", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID,
+                        dtStart,
+                        dtEnd});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetTradeForIntegralByPlatformID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetTradeForIntegralByPlatformID(string sUserID, string sSessionID, string sPlatformID, out APIResult oAPIResult) {
+            object[] results = this.Invoke("GetTradeForIntegralByPlatformID", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetOfficeRechargeCardForBuyUser", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetOfficeRechargeCardForBuyUser(string sUserID, string sSessionID, string sPlatformID, out APIResult oAPIResult) {
+            object[] results = this.Invoke("GetOfficeRechargeCardForBuyUser", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/isHaveRechargeCard", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool isHaveRechargeCard(string sUserID, string sSessionID, decimal dFaceValue, int iQTY, out APIResult oAPIResult) {
+            object[] results = this.Invoke("isHaveRechargeCard", new object[] {
+                        sUserID,
+                        sSessionID,
+                        dFaceValue,
+                        iQTY});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/BuyRechargeCard", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public PlatForm_BalanceEntity BuyRechargeCard(string sUserID, string sSessionID, string sPlatformID, string sTradePW, decimal dFaceValue, int iQTY, out APIResult oAPIResult) {
+            object[] results = this.Invoke("BuyRechargeCard", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID,
+                        sTradePW,
+                        dFaceValue,
+                        iQTY});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((PlatForm_BalanceEntity)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UpdateCardStatus", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool UpdateCardStatus(string sUserID, string sSessionID, string sPlatformID, int iCardID, int iStatus, out APIResult oAPIResult) {
+            object[] results = this.Invoke("UpdateCardStatus", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID,
+                        iCardID,
+                        iStatus});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetPlatformCardForSoftKeyByPlatformID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetPlatformCardForSoftKeyByPlatformID(string sUserID, string sSessionID, string sPlatformID, out APIResult oAPIResult) {
+            object[] results = this.Invoke("GetPlatformCardForSoftKeyByPlatformID", new object[] {
+                        sUserID,
+                        sSessionID,
+                        sPlatformID});
+            oAPIResult = ((APIResult)(results[1]));
+            return ((System.Data.DataTable)(results[0]));
+        }
+        #endregion
+
         #region issue 9: 卡库（平台充值卡）
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/doTopUPCard", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

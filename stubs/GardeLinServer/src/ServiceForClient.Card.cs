@@ -1,6 +1,7 @@
 // Stand-in for the product's back-end server, which can't be had here (see the README):
-// ServiceForClient.asmx, the platform's top-up cards (卡密) that the card store of the client
-// (doCard) lists, takes into its local store and deletes. Making cards is a purchase: refused.
+// ServiceForClient.asmx, the shop monitors' automatic card-and-password orders (the card comes
+// from the client's own local store; the server records the order it was sent for).
+using System;
 using System.Data;
 using System.Web.Services;
 using GardeLin.BFLForClient.GardeLinService;
@@ -9,56 +10,44 @@ namespace GardeLin.StandIn
 {
     public partial class ServiceForClient
     {
-        private static readonly string[] PLATFORMCARD = { "ID", "PlatformID", "CardNumber", "CardPassword", "FaceValue", "Status", "CreateDate" };
-
-        #region 平台充值卡
+        #region 自动发送卡密
         /// <summary>
-        /// 用余额生成充值卡：不收款，拒绝
+        /// 记下自动发送卡密的订单（要交易密码），iTradeID 为记录 ID
         /// </summary>
         [WebMethod]
-        public PlatForm_BalanceEntity doTopUPCard(string sUserID, string sSessionID, string sPlatformID, string sTradePW, decimal dFaceValue, int iQTY,
-            out APIResult oAPIResult)
-        {
-            return Refused(sUserID, sSessionID, sPlatformID, out oAPIResult);
-        }
-
-        /// <summary>
-        /// 平台的充值卡
-        /// </summary>
-        [WebMethod]
-        public DataTable GetPlatformCardByPlatformID(string sUserID, string sSessionID, string sPlatformID, out APIResult oAPIResult)
+        public bool doAutoSendCardAndPassword(string sUserID, string sSessionID, string sPlatformID, string sShopTypeID, string sTradePassword,
+            TradeOrderEntity oTradeOrderEntity, ref int iTradeID, out APIResult oAPIResult)
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                DataRow drUser = SessionPlatform(sUserID, sSessionID, sPlatformID) == null ? null : SessionUser(sUserID, sSessionID);
+                string sRefused = drUser == null ? SESSION_FAILED : S(drUser, "TradePassword") != sTradePassword ? "交易密码错误！"
+                    : oTradeOrderEntity == null || string.IsNullOrEmpty(oTradeOrderEntity.FsToUpMobileNumber) ? "订单没有卡密！" : "";
+                if (sRefused != "")
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
-                    return null;
-                }
-                oAPIResult = Ok();
-                return Answer("PlatformCard", T("PlatformCard", PLATFORMCARD).Select("PlatformID = '" + sPlatformID.Replace("'", "''") + "'"),
-                    "ID:int", "CardNumber", "CardPassword", "FaceValue:decimal", "Status:int", "CreateDate:date");
-            }
-        }
-
-        /// <summary>
-        /// 删除平台的一张充值卡
-        /// </summary>
-        [WebMethod]
-        public bool DeleteTopUPCard(string sUserID, string sSessionID, string sPlatformID, string sCardID, out APIResult oAPIResult)
-        {
-            lock (Db)
-            {
-                DataRow dr = Find(T("PlatformCard", PLATFORMCARD), "ID", sCardID);
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null || dr == null || S(dr, "PlatformID") != sPlatformID)
-                {
-                    oAPIResult = Fail(SessionPlatform(sUserID, sSessionID, sPlatformID) == null ? SESSION_FAILED : "没有该充值卡！");
+                    oAPIResult = Fail(sRefused);
                     return false;
                 }
-                dr.Table.Rows.Remove(dr);
+                DataTable dt = T("CardSendLog", "ID", "PlatformID", "ShopTypeID", "OrderNumber", "Title", "BuyerNick", "CardAccount", "CreateDate");
+                string sID = NextID(dt);
+                dt.Rows.Add(sID, sPlatformID, sShopTypeID, oTradeOrderEntity.FsOrderNumber ?? "", oTradeOrderEntity.FsTitle ?? "",
+                    oTradeOrderEntity.FsBuyerNick ?? "", oTradeOrderEntity.FsToAccount ?? "", Now());
+                iTradeID = int.Parse(sID);
                 oAPIResult = Ok();
                 return true;
             }
+        }
+
+        /// <summary>
+        /// 记下自动发送卡密订单发货失败
+        /// </summary>
+        [WebMethod]
+        public bool doConsignForAutoSendCardAndPassword(string sUserID, string sSessionID, string sPlatformID, string sShopTypeID, string sTradePassword,
+            int iErrorFlag, TradeOrderEntity oTradeOrderEntity, int iTradeID, string sMsg)
+        {
+            int iShopTypeID;
+            int.TryParse(sShopTypeID, out iShopTypeID);
+            return doConsignForAutoTransfer(sUserID, sSessionID, sPlatformID, sShopTypeID, iTradeID, iShopTypeID, oTradeOrderEntity, iErrorFlag, sMsg);
         }
         #endregion
     }
