@@ -66,13 +66,28 @@ namespace GardeLin.Client.MainPage
                 {
                     Font oLineFont = i == 0 ? oTitleFont : oFont;
                     oGraphics.DrawString(aryLines[i], oLineFont, Brushes.Black, oBounds.Left + (i == 0 ? 60 : 0), fTop);
-                    fTop += oLineFont.GetHeight(oGraphics) + (i == 0 ? 12 : 6);
+                    fTop += oLineFont.GetHeight(oGraphics) + 6;
+                    // 标题下和时间下各一条线
                     if (i == 0 || i == aryLines.Length - 2)
                     {
-                        oGraphics.DrawLine(Pens.Black, oBounds.Left, fTop - 4, oBounds.Left + 260, fTop - 4);
+                        oGraphics.DrawLine(Pens.Black, oBounds.Left, fTop, oBounds.Left + 260, fTop);
+                        fTop += 8;
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// 没有打印机时打印和预览都会失败：先提示
+        /// </summary>
+        private bool isHavePrinter()
+        {
+            if (PrinterSettings.InstalledPrinters.Count > 0)
+            {
+                return true;
+            }
+            MessageBox.Show("本机没有安装打印机，请先安装打印机！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            return false;
         }
         #endregion
 
@@ -92,7 +107,10 @@ namespace GardeLin.Client.MainPage
         {
             try
             {
-                this.printPreviewDialogOrder.ShowDialog();
+                if (isHavePrinter())
+                {
+                    this.printPreviewDialogOrder.ShowDialog();
+                }
             }
             catch (Exception ex)
             {
@@ -105,7 +123,7 @@ namespace GardeLin.Client.MainPage
         {
             try
             {
-                if (this.printDialogOrder.ShowDialog() == DialogResult.OK)
+                if (isHavePrinter() && this.printDialogOrder.ShowDialog() == DialogResult.OK)
                 {
                     this.printDocumentOrder.Print();
                 }
