@@ -357,6 +357,8 @@ namespace GardeLin.Client
                 // Needs a logged-in user. If the ID or session is null, the exception is only
                 // logged and no sync happens.
                 new InitDal(this.FoUserEntity.ID.Value.ToString(), this.FoUserEntity.SessionID.ToString()).doDataSynchronism();
+                // 第一次运行时本地库是空的，手工充值的业务要等同步完再填
+                if (this.comboBoxBusiness.Items.Count == 0) this.Invoke(new _SafeSetLinkLable(doSystemManualTopupInformation));
 
             }
             catch (Exception ex)

@@ -61,7 +61,7 @@ namespace GardeLin.Tests
             }
             Assert.Equal("20002", oForm.FoBindShopEntityForPaiPai.Account);
             Assert.True(oForm.FoBindShopEntityForPaiPai.Status > 0);
-            Assert.Null(oForm.FoBindShopEntityForTaobao);
+            Assert.Equal(0, oForm.FoBindShopEntityForTaobao.Status);
             Assert.Same(oBalance, oForm.FoBalanceEntity);
 
             Platform_BindShopEntity oServers = ServersShops()[1];
@@ -102,7 +102,7 @@ namespace GardeLin.Tests
                 Assert.Equal(2, oBoxes.FsTexts.Count);
             }
             Assert.Equal(0, oForm.FoBindShopEntityForTaobao.Status);
-            Assert.Null(ServersShops()[0]);
+            Assert.Equal(0, ServersShops()[0].Status);
             Assert.Equal(0m, oForm.FoBalanceEntity.Balance);
         }
     }

@@ -51,10 +51,10 @@ namespace GardeLin.Tests
             return _oStandIn.FoHost.WebShopOrder(sTradeID, sColumn);
         }
 
-        private DataRow[] TopUpLog(int iShopType, string sOrderID)
+        private DataRow[] TopUpLog(int iTypeID, string sOrderID)
         {
             string sMsg;
-            DataTable dt = new TopUP().getTopUpLogByPlatformID(_oUser.ID.ToString(), _oUser.SessionID, _oInfo.ID.ToString(), iShopType, out sMsg);
+            DataTable dt = new TopUP().getTopUpLogByPlatformID(_oUser.ID.ToString(), _oUser.SessionID, _oInfo.ID.ToString(), iTypeID, out sMsg);
             return dt.Rows.Cast<DataRow>().Where(r => r["Remark"].ToString() == sOrderID).ToArray();
         }
 
@@ -94,7 +94,7 @@ namespace GardeLin.Tests
             Assert.Equal("WAIT_BUYER_CONFIRM_GOODS", Order("900101", "Status"));
             Assert.Contains("13800138000", Order("900101", "ConsignMemo"));
             Assert.Equal(dBefore - 50m, Balance());
-            DataRow oLog = TopUpLog(1, "900101").Single();
+            DataRow oLog = TopUpLog(2, "900101").Single();
             Assert.Equal("13800138000", oLog["Number"]);
             Assert.Equal("good", Order("900105", "RateResult"));
             Assert.Equal("好评，欢迎再来", Order("900105", "RateContent"));
@@ -112,8 +112,8 @@ namespace GardeLin.Tests
             Assert.Equal("WAIT_SELLER_SEND_GOODS", Order("900102", "Status"));
             Assert.Equal("WAIT_SELLER_SEND_GOODS", Order("900103", "Status"));
             Assert.Equal(dBefore, Balance());
-            Assert.Empty(TopUpLog(1, "900102"));
-            Assert.Empty(TopUpLog(1, "900103"));
+            Assert.Empty(TopUpLog(2, "900102"));
+            Assert.Empty(TopUpLog(2, "900103"));
         }
 
         [Fact]
@@ -136,6 +136,7 @@ namespace GardeLin.Tests
             Assert.Contains("卡号:" + sCard + " 密码：PW" + sCard, Order("900104", "ConsignMemo"));
             Assert.Contains(sCard, new CardList().GetCardList(TRIAL, "Q币卡密", "已使用").Rows.Cast<DataRow>().Select(r => r["Account"].ToString()));
             Assert.Empty(new CardList().GetCardList(TRIAL, "Q币卡密", "待用").Rows);
+            Assert.Equal(sCard, TopUpLog(5, "900104").Single()["Number"]);
         }
 
         [Fact]
@@ -157,7 +158,7 @@ namespace GardeLin.Tests
             Assert.Equal("DS_WAIT_BUYER_RECEIVE", Order("10001-0001", "Status"));
             Assert.Contains("20002", Order("10001-0001", "ConsignMemo"));
             Assert.Equal(dBefore - 10m, Balance());
-            Assert.Single(TopUpLog(2, "10001-0001"));
+            Assert.Single(TopUpLog(3, "10001-0001"));
 
             oMonitor.doShopOrderControlForPaiPaiEvaluate();
 

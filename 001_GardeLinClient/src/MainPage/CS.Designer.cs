@@ -75,14 +75,14 @@ namespace GardeLin.Client.MainPage
             // ColumnContent
             // 
             this.ColumnContent.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.ColumnContent.DataPropertyName = "Content";
+            this.ColumnContent.DataPropertyName = "NoticeContent";
             this.ColumnContent.HeaderText = "内容";
             this.ColumnContent.Name = "ColumnContent";
             this.ColumnContent.ReadOnly = true;
             // 
             // ColumnCreateDate
             // 
-            this.ColumnCreateDate.DataPropertyName = "CreateDate";
+            this.ColumnCreateDate.DataPropertyName = "PublishDate";
             this.ColumnCreateDate.HeaderText = "时间";
             this.ColumnCreateDate.Name = "ColumnCreateDate";
             this.ColumnCreateDate.ReadOnly = true;

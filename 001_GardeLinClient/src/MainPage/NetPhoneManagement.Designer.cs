@@ -142,7 +142,7 @@ namespace GardeLin.Client.MainPage
             // ColumnContent
             // 
             this.ColumnContent.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.ColumnContent.DataPropertyName = "Content";
+            this.ColumnContent.DataPropertyName = "NoticeContent";
             this.ColumnContent.HeaderText = "内容";
             this.ColumnContent.Name = "ColumnContent";
             this.ColumnContent.ReadOnly = true;

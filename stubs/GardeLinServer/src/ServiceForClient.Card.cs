@@ -12,7 +12,7 @@ namespace GardeLin.StandIn
     {
         #region 自动发送卡密
         /// <summary>
-        /// 记下自动发送卡密的订单（要交易密码），iTradeID 为记录 ID
+        /// 记下自动发送卡密的订单（要交易密码），iTradeID 为充值记录 ID
         /// </summary>
         [WebMethod]
         public bool doAutoSendCardAndPassword(string sUserID, string sSessionID, string sPlatformID, string sShopTypeID, string sTradePassword,
@@ -28,11 +28,11 @@ namespace GardeLin.StandIn
                     oAPIResult = Fail(sRefused);
                     return false;
                 }
-                DataTable dt = T("CardSendLog", "ID", "PlatformID", "ShopTypeID", "OrderNumber", "Title", "BuyerNick", "CardAccount", "CreateDate");
-                string sID = NextID(dt);
-                dt.Rows.Add(sID, sPlatformID, sShopTypeID, oTradeOrderEntity.FsOrderNumber ?? "", oTradeOrderEntity.FsTitle ?? "",
-                    oTradeOrderEntity.FsBuyerNick ?? "", oTradeOrderEntity.FsToAccount ?? "", Now());
-                iTradeID = int.Parse(sID);
+                // 记入充值记录，类型 5（主界面的卡密发送记录）；号码为卡号
+                string sOrderNumber = AddTopUpLog(sPlatformID, "5", oTradeOrderEntity.FsTitle ?? "", oTradeOrderEntity.FsToAccount ?? "", "", "卡密发送",
+                    Str(oTradeOrderEntity.FdAmount), Math.Max(1, oTradeOrderEntity.FiNum), oTradeOrderEntity.FdPrice, OrderAmount(oTradeOrderEntity),
+                    oTradeOrderEntity.FsBuyerNick ?? "", oTradeOrderEntity.FsOrderNumber ?? "");
+                iTradeID = I(Find(T("TopUpLog", TOPUPLOG), "OrderNumber", sOrderNumber), "ID").Value;
                 oAPIResult = Ok();
                 return true;
             }

@@ -150,7 +150,7 @@ namespace GardeLin.StandIn
         }
 
         /// <summary>
-        /// 三类店铺（淘宝、拍拍、有啊）各自绑定的店铺，未绑定的为 null
+        /// 三类店铺（淘宝、拍拍、有啊）各自绑定的店铺，未绑定的一类为 Status 0 的空店铺（主界面的“未绑定”链接据此打开绑定）
         /// </summary>
         [WebMethod]
         public Platform_BindShopEntity[] getAllBindShoEntity(string sUserID, string sPlatformID, string sSessionID, out APIResult oAPIResult)
@@ -166,7 +166,8 @@ namespace GardeLin.StandIn
                 for (int i = 0; i < 3; i++)
                 {
                     DataRow dr = BindShopRow(sPlatformID, (i + 1).ToString());
-                    ary[i] = dr == null ? null : ToBindShop(dr);
+                    ary[i] = dr == null ? new Platform_BindShopEntity { PlatformID = int.Parse(sPlatformID), ShopType = i + 1, Account = "", BindTimes = 0,
+                        Status = 0, IsDeposit = 0, IsMonitorShop = 0 } : ToBindShop(dr);
                 }
                 oAPIResult = Ok();
                 return ary;
@@ -391,7 +392,7 @@ namespace GardeLin.StandIn
         }
 
         /// <summary>
-        /// 店铺订单的自动充值：按订单金额扣款，记充值日志（类型为店铺类型），iTradeLogID 为充值记录 ID
+        /// 店铺订单的自动充值：按订单金额扣款，记充值日志（类型见 ShopRecordType），iTradeLogID 为充值记录 ID
         /// </summary>
         [WebMethod]
         public bool doAutoTopUp(string sUserID, string sSessionID, string sPlatformID, string sTradePassword, string sShopTypeID,
@@ -408,7 +409,7 @@ namespace GardeLin.StandIn
                     return false;
                 }
                 decimal dAmount = OrderAmount(oTradeOrderEntity);
-                string sOrderNumber = AddTopUpLog(sPlatformID, sShopTypeID, oTradeOrderEntity.FsTitle ?? "", oTradeOrderEntity.FsToUpMobileNumber, "",
+                string sOrderNumber = AddTopUpLog(sPlatformID, ShopRecordType(sShopTypeID), oTradeOrderEntity.FsTitle ?? "", oTradeOrderEntity.FsToUpMobileNumber, "",
                     "自动充值", Str(oTradeOrderEntity.FdAmount), Math.Max(1, oTradeOrderEntity.FiNum), oTradeOrderEntity.FdPrice, dAmount,
                     oTradeOrderEntity.FsBuyerNick ?? "", oTradeOrderEntity.FsOrderNumber ?? "");
                 Trade(sPlatformID, -dAmount, "自动充值", sOrderNumber);
@@ -416,6 +417,15 @@ namespace GardeLin.StandIn
                 oAPIResult = Ok();
                 return true;
             }
+        }
+
+        /// <summary>
+        /// 店铺订单在充值记录中的类型，即客户端读的类型：淘宝（店铺类型 1）2，拍拍（2）3，有啊（3）4
+        /// </summary>
+        private static string ShopRecordType(string sShopTypeID)
+        {
+            int iShopTypeID;
+            return int.TryParse(sShopTypeID, out iShopTypeID) ? (iShopTypeID + 1).ToString() : sShopTypeID;
         }
 
         /// <summary>
@@ -547,12 +557,12 @@ namespace GardeLin.StandIn
         #region 公告、意见和小窗口
         private static DataTable Notices(string sType, int iTop)
         {
-            DataRow[] ary = T("Notice", "ID", "NoticeType", "Title", "Content", "CreateDate").Select("NoticeType = '" + sType + "'", "CreateDate DESC");
+            DataRow[] ary = T("Notice", "ID", "NoticeType", "Title", "NoticeContent", "PublishDate").Select("NoticeType = '" + sType + "'", "PublishDate DESC");
             if (iTop > 0 && ary.Length > iTop)
             {
                 Array.Resize(ref ary, iTop);
             }
-            return Answer("Notice", ary, "ID:int", "Title", "Content", "CreateDate:date");
+            return Answer("Notice", ary, "ID:int", "Title", "NoticeContent", "PublishDate:date");
         }
 
         [WebMethod]

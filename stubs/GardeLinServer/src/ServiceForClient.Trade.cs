@@ -256,7 +256,10 @@ namespace GardeLin.StandIn
         [WebMethod]
         public DataTable getBusinessTypeQTY(string sUserID, string sSessionID, out APIResult oAPIResult)
         {
-            return Lookup(sUserID, sSessionID, out oAPIResult, "BusinessTypeQTY", "", "ID:int", "BusinessTypeValueID:int", "QTY:decimal");
+            DataTable dt = Lookup(sUserID, sSessionID, out oAPIResult, "BusinessTypeQTY", "", "ID:int", "BusinessTypeValueID:int", "QTY:decimal");
+            // 客户端把它存成 BusinessTypeQTY.xml，下次启动时读进名为 Table 的表（DataTableXmlHelper）
+            if (dt != null) dt.TableName = "Table";
+            return dt;
         }
 
         [WebMethod]
@@ -428,7 +431,7 @@ namespace GardeLin.StandIn
         }
 
         /// <summary>
-        /// 店铺自动充值的记录（新的在前）
+        /// 淘宝店铺自动充值的记录（类型 2，新的在前）
         /// </summary>
         [WebMethod]
         public DataTable GetTopUpInformationForTaoBaoByPlatformID(string sUserID, string sSessionID, string sPlatformID, out APIResult oAPIResult)
@@ -441,12 +444,12 @@ namespace GardeLin.StandIn
                     return null;
                 }
                 oAPIResult = Ok();
-                return Answer("TopUpLog", TopUpLogs(sPlatformID, 1), TOPUPLOG_ANSWER);
+                return Answer("TopUpLog", TopUpLogs(sPlatformID, 2), TOPUPLOG_ANSWER);
             }
         }
 
         /// <summary>
-        /// 该类充值（1 手工，店铺自动充值为店铺类型）的记录（新的在前）
+        /// 该类记录（1 手工充值，2 淘宝，3 拍拍，5 卡密发送，同客户端主界面）的记录（新的在前）
         /// </summary>
         [WebMethod]
         public DataTable getTopUpLogByPlatformID(string sUserID, string sSessionID, string sPlatformID, int iTypeID, out APIResult oAPIResult)
