@@ -431,6 +431,20 @@ namespace GardeLin.StandIn
         }
 
         /// <summary>
+        /// 主界面的记录表：另有店铺记录表读的买家（BuyerNick）、店铺订单号（OrderForShop）和金额（Amount）
+        /// </summary>
+        private static DataTable TopUpLogAnswer(DataRow[] ary)
+        {
+            DataTable dt = Answer("TopUpLog", ary, TOPUPLOG_ANSWER);
+            foreach (string[] aryName in new[] { new[] { "BuyerNick", "Buyer" }, new[] { "OrderForShop", "Remark" }, new[] { "Amount", "TradePrice" } })
+            {
+                dt.Columns.Add(aryName[0], dt.Columns[aryName[1]].DataType);
+                foreach (DataRow dr in dt.Rows) dr[aryName[0]] = dr[aryName[1]];
+            }
+            return dt;
+        }
+
+        /// <summary>
         /// 淘宝店铺自动充值的记录（类型 2，新的在前）
         /// </summary>
         [WebMethod]
@@ -444,7 +458,7 @@ namespace GardeLin.StandIn
                     return null;
                 }
                 oAPIResult = Ok();
-                return Answer("TopUpLog", TopUpLogs(sPlatformID, 2), TOPUPLOG_ANSWER);
+                return TopUpLogAnswer(TopUpLogs(sPlatformID, 2));
             }
         }
 
@@ -462,7 +476,7 @@ namespace GardeLin.StandIn
                     return null;
                 }
                 oAPIResult = Ok();
-                return Answer("TopUpLog", TopUpLogs(sPlatformID, iTypeID), TOPUPLOG_ANSWER);
+                return TopUpLogAnswer(TopUpLogs(sPlatformID, iTypeID));
             }
         }
 
