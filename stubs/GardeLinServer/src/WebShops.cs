@@ -6,8 +6,8 @@
 //                AppKey, AppSecret, Session (Taobao session key), Cookie (PaiPai sign-in cookies).
 //   WebShopOrder one row per trade (one order line each): Shop, Seller, TradeID, OrderID, Buyer,
 //                Title, Num, Price, Payment, Status (in the shop's own words), BuyerMessage,
-//                ReceiverMobile, ReceiverAddress, Created (empty: the time the orders are first
-//                read), BuyerRate; consigning fills ConsignMemo/ConsignTime, rating fills
+//                ReceiverMobile, ReceiverAddress, Created (empty: a minute before the orders are
+//                first read), BuyerRate; consigning fills ConsignMemo/ConsignTime, rating fills
 //                RateResult/RateContent/RateRole/RateTime.
 using System;
 using System.Collections.Generic;
@@ -78,7 +78,8 @@ namespace GardeLin.StandIn
             {
                 if (string.IsNullOrEmpty(Text(row, "Created")))
                 {
-                    row["Created"] = Now();
+                    // A minute back, so a search that ends "now" (in whole seconds) finds it.
+                    row["Created"] = DateTime.Now.AddMinutes(-1).ToString("yyyy-MM-dd HH:mm:ss");
                 }
                 if (Text(row, "Shop") == sShop && (sSeller == null || Text(row, "Seller") == sSeller))
                 {
