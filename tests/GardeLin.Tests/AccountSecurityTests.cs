@@ -1,7 +1,5 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using GardeLin.BFLForClient;
@@ -10,6 +8,7 @@ using GardeLin.Client;
 using GardeLin.Client.MainPage;
 using GardeLin.UtilityForClient;
 using Xunit;
+using static GardeLin.Tests.TestHelpers;
 
 namespace GardeLin.Tests
 {
@@ -30,76 +29,15 @@ namespace GardeLin.Tests
 
         #region 帮助
         /// <summary>
-        /// Closes every message box that opens while it lives (its timer ticks in the box's modal
-        /// loop) and keeps the boxes' texts.
-        /// </summary>
-        private class ModalBoxes : IDisposable
-        {
-            public readonly List<string> FsTexts = new List<string>();
-            private readonly Timer _oTimer = new Timer();
-
-            public ModalBoxes()
-            {
-                _oTimer.Interval = 50;
-                _oTimer.Tick += delegate
-                {
-                    List<Form> oBoxes = new List<Form>();
-                    foreach (Form oForm in Application.OpenForms)
-                    {
-                        if (oForm.GetType().Name == "MessageBoxForm")
-                        {
-                            oBoxes.Add(oForm);
-                        }
-                    }
-                    foreach (Form oForm in oBoxes)
-                    {
-                        FsTexts.Add((string)Field(oForm, "msgbox_text").GetValue(oForm));
-                        oForm.Close();
-                    }
-                };
-                _oTimer.Start();
-            }
-
-            public void Dispose()
-            {
-                _oTimer.Dispose();
-            }
-        }
-
-        private static FieldInfo Field(object o, string sName)
-        {
-            return o.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance);
-        }
-
-        private static void SetText(Form oForm, string sControl, string sText)
-        {
-            ((Control)Field(oForm, sControl).GetValue(oForm)).Text = sText;
-        }
-
-        /// <summary>
         /// Runs the form's handler (e.g. buttonOK_Click) as a click would; returns the boxes it showed.
         /// </summary>
         private static List<string> Click(Form oForm, string sHandler)
         {
             using (ModalBoxes oBoxes = new ModalBoxes())
             {
-                oForm.GetType().GetMethod(sHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oForm, new object[] { null, null });
+                TestHelpers.Click(oForm, sHandler);
                 return oBoxes.FsTexts;
             }
-        }
-
-        private string NewAccount(string sPassword, string sTradePassword)
-        {
-            string sAccount = "sec" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
-            _oStandIn.FoHost.AddAccount(sAccount, sPassword, sTradePassword);
-            return sAccount;
-        }
-
-        private static Sys_UserEntity Login(string sAccount, string sPassword, string sNetworkCard, out string sMsg)
-        {
-            ArrayList oNames = new ArrayList(), oPasswords = new ArrayList();
-            sMsg = "";
-            return new UserManagement().Login(sAccount, sPassword, "", sNetworkCard, false, ref oNames, ref oPasswords, ref sMsg);
         }
 
         private static PlatForm_informationEntity Info(Sys_UserEntity oUser)
@@ -112,7 +50,7 @@ namespace GardeLin.Tests
         [Fact]
         public void AChangedLoginPasswordIsTheOneTheNextLoginNeeds()
         {
-            string sAccount = NewAccount("old-pw", "tpw");
+            string sAccount = NewAccount(_oStandIn, "sec", "old-pw", "tpw");
             string sMsg;
             Sys_UserEntity oUser = Login(sAccount, "old-pw", "NIC-A", out sMsg);
 
@@ -131,7 +69,7 @@ namespace GardeLin.Tests
         [Fact]
         public void TheTradePasswordChangesOnlyWithTheRightOldOne()
         {
-            string sAccount = NewAccount("pw", "old-tpw");
+            string sAccount = NewAccount(_oStandIn, "sec", "pw", "old-tpw");
             string sMsg;
             Sys_UserEntity oUser = Login(sAccount, "pw", "NIC-A", out sMsg);
 
@@ -152,7 +90,7 @@ namespace GardeLin.Tests
         [Fact]
         public void ABoundAccountIsRefusedFromAnotherNetworkCardAndAdmittedAgainAfterRelease()
         {
-            string sAccount = NewAccount("pw", "tpw");
+            string sAccount = NewAccount(_oStandIn, "sec", "pw", "tpw");
             string sMsg;
             Sys_UserEntity oUser = Login(sAccount, "pw", "NIC-A", out sMsg);
 
@@ -176,7 +114,7 @@ namespace GardeLin.Tests
         [Fact]
         public void SecurityAnswersSetUpAreFoundBackByFindPWProtection()
         {
-            string sAccount = NewAccount("pw", "tpw");
+            string sAccount = NewAccount(_oStandIn, "sec", "pw", "tpw");
             string sMsg;
             Sys_UserEntity oUser = Login(sAccount, "pw", "NIC-A", out sMsg);
 
@@ -203,7 +141,7 @@ namespace GardeLin.Tests
         [Fact]
         public void SecurityQuestionsChangeOnlyWithTheOldAnswers()
         {
-            string sAccount = NewAccount("pw", "tpw");
+            string sAccount = NewAccount(_oStandIn, "sec", "pw", "tpw");
             string sMsg = "";
             Sys_UserEntity oUser = Login(sAccount, "pw", "NIC-A", out sMsg);
             PlatForm_informationEntity oInfo = new PlatformInformation().SavePWProtection(oUser.ID.ToString(), oUser.SessionID, "110101199001011234",
@@ -227,7 +165,7 @@ namespace GardeLin.Tests
         [Fact]
         public void AnUnlockWithAWrongPasswordKeepsTheWindowLocked()
         {
-            string sAccount = NewAccount("pw", "tpw");
+            string sAccount = NewAccount(_oStandIn, "sec", "pw", "tpw");
             string sMsg;
             Sys_UserEntity oUser = Login(sAccount, "pw", "NIC-A", out sMsg);
 
@@ -252,8 +190,8 @@ namespace GardeLin.Tests
             try
             {
                 LockInterface oForm = new LockInterface();
-                ((CheckBox)Field(oForm, "checkBoxAutoLock").GetValue(oForm)).Checked = true;
-                ((NumericUpDown)Field(oForm, "numericUpDownMinutes").GetValue(oForm)).Value = 25;
+                ((CheckBox)Member(oForm, "checkBoxAutoLock")).Checked = true;
+                ((NumericUpDown)Member(oForm, "numericUpDownMinutes")).Value = 25;
                 Click(oForm, "buttonOK_Click");
                 Assert.Equal(DialogResult.OK, oForm.DialogResult);
                 Assert.Equal(1, Common.getFlagForAutoLockMainPageFlag());

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -7,6 +6,7 @@ using GardeLin.BFLForClient;
 using GardeLin.BFLForClient.Dal;
 using GardeLin.BFLForClient.GardeLinService;
 using Xunit;
+using static GardeLin.Tests.TestHelpers;
 
 namespace GardeLin.Tests
 {
@@ -28,8 +28,7 @@ namespace GardeLin.Tests
             {
                 if (_sFolder == null)
                 {
-                    _sFolder = Path.Combine(Path.GetTempPath(), "GardeLinDb" + Guid.NewGuid().ToString("N"));
-                    Directory.CreateDirectory(_sFolder);
+                    _sFolder = NewDbFolder();
                     Environment.CurrentDirectory = _sFolder;
                 }
             }
@@ -55,11 +54,8 @@ namespace GardeLin.Tests
         [Fact]
         public void InitDalMirrorsTheServersBusinessTypesAndGameAreasAndDropsWhatTheServerDrops()
         {
-            string sAccount = "sync" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
-            _oStandIn.FoHost.AddAccount(sAccount, "pw", "tpw");
-            ArrayList oNames = new ArrayList(), oPasswords = new ArrayList();
-            string sMsg = "";
-            Sys_UserEntity oUser = new UserManagement().Login(sAccount, "pw", "", "NIC-A", false, ref oNames, ref oPasswords, ref sMsg);
+            string sMsg;
+            Sys_UserEntity oUser = Login(NewAccount(_oStandIn, "sync"), "pw", "NIC-A", out sMsg);
             Assert.Equal("", sMsg);
             string sUserID = oUser.ID.ToString();
 

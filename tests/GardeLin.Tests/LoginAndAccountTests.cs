@@ -5,6 +5,7 @@ using GardeLin.BFLForClient;
 using GardeLin.BFLForClient.GardeLinService;
 using GardeLin.UtilityForClient;
 using Xunit;
+using static GardeLin.Tests.TestHelpers;
 
 namespace GardeLin.Tests
 {
@@ -24,29 +25,10 @@ namespace GardeLin.Tests
             _oStandIn = oStandIn;
         }
 
-        private static Sys_UserEntity Login(string sAccount, string sPassword, string sNetworkCard, bool bolSavePassword,
-            ArrayList oNames, ArrayList oPasswords, out string sMsg)
-        {
-            sMsg = "";
-            return new UserManagement().Login(sAccount, sPassword, "", sNetworkCard, bolSavePassword, ref oNames, ref oPasswords, ref sMsg);
-        }
-
-        private static Sys_UserEntity Login(string sAccount, string sPassword, string sNetworkCard, out string sMsg)
-        {
-            return Login(sAccount, sPassword, sNetworkCard, false, new ArrayList(), new ArrayList(), out sMsg);
-        }
-
-        private string NewAccount(string sName, string sPassword, string sTradePassword)
-        {
-            string sAccount = sName + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
-            _oStandIn.FoHost.AddAccount(sAccount, sPassword, sTradePassword);
-            return sAccount;
-        }
-
         [Fact]
         public void LoginGivesTheUserAndSavesTheAccountsLastFirstWithPasswordsOnlyWhenAsked()
         {
-            string sOther = NewAccount("saved", "pw2", "tpw2");
+            string sOther = NewAccount(_oStandIn, "saved", "pw2", "tpw2");
             ArrayList oNames = new ArrayList(), oPasswords = new ArrayList();
             string sMsg;
 
@@ -77,7 +59,7 @@ namespace GardeLin.Tests
         [Fact]
         public void AnAccountBoundToAComputerIsRefusedFromAnotherNetworkCard()
         {
-            string sAccount = NewAccount("bound", "pw", "tpw");
+            string sAccount = NewAccount(_oStandIn, "bound", "pw", "tpw");
             string sMsg;
             Sys_UserEntity oUser = Login(sAccount, "pw", "NIC-A", out sMsg);
             APIResult oAPIResult;
@@ -92,7 +74,7 @@ namespace GardeLin.Tests
         [Fact]
         public void TheLoggedInAccountsPlatformInformationAndBalanceComeBackAndAnEndedSessionIsRefused()
         {
-            string sAccount = NewAccount("balance", "pw", "tpw");
+            string sAccount = NewAccount(_oStandIn, "balance", "pw", "tpw");
             _oStandIn.FoHost.Fund(sAccount, 30m);
             string sMsg;
             Sys_UserEntity oUser = Login(sAccount, "pw", "NIC-A", out sMsg);
@@ -113,8 +95,8 @@ namespace GardeLin.Tests
         [Fact]
         public void TransferMovesTheAmountToTheOtherAccountOnlyWithTheTradePassword()
         {
-            string sFrom = NewAccount("from", "pw", "tpw");
-            string sTo = NewAccount("to", "pw", "tpw");
+            string sFrom = NewAccount(_oStandIn, "from", "pw", "tpw");
+            string sTo = NewAccount(_oStandIn, "to", "pw", "tpw");
             _oStandIn.FoHost.Fund(sFrom, 50m);
             string sMsg;
             Sys_UserEntity oUser = Login(sFrom, "pw", "NIC-A", out sMsg);

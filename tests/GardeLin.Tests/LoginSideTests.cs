@@ -1,13 +1,12 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using GardeLin.BFLForClient;
 using GardeLin.BFLForClient.GardeLinService;
 using GardeLin.Client;
 using GardeLin.Client.MainPage;
 using Xunit;
+using static GardeLin.Tests.TestHelpers;
 
 namespace GardeLin.Tests
 {
@@ -28,65 +27,6 @@ namespace GardeLin.Tests
 
         #region 帮助
         /// <summary>
-        /// Closes every message box that opens while it lives (a WinForms timer ticks in the box's
-        /// modal loop) and keeps the boxes' texts.
-        /// </summary>
-        internal class ModalBoxes : IDisposable
-        {
-            public readonly List<string> FsTexts = new List<string>();
-            private readonly Timer _oTimer = new Timer();
-
-            public ModalBoxes()
-            {
-                _oTimer.Interval = 50;
-                _oTimer.Tick += delegate
-                {
-                    List<Form> oForms = new List<Form>();
-                    foreach (Form oForm in Application.OpenForms)
-                    {
-                        oForms.Add(oForm);
-                    }
-                    foreach (Form oForm in oForms)
-                    {
-                        if (oForm.GetType().Name == "MessageBoxForm")
-                        {
-                            FsTexts.Add((string)Member(oForm, "msgbox_text"));
-                            oForm.Close();
-                        }
-                    }
-                };
-                _oTimer.Start();
-            }
-
-            public void Dispose()
-            {
-                _oTimer.Dispose();
-            }
-        }
-
-        private static object Member(object o, string sName)
-        {
-            return o.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        private static void SetText(object oForm, string sControl, string sText)
-        {
-            ((Control)Member(oForm, sControl)).Text = sText;
-        }
-
-        private static void Click(object oForm, string sHandler)
-        {
-            oForm.GetType().GetMethod(sHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oForm, new object[] { null, null });
-        }
-
-        private string NewAccount(string sPassword)
-        {
-            string sAccount = "side" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
-            _oStandIn.FoHost.AddAccount(sAccount, sPassword, "tpw");
-            return sAccount;
-        }
-
-        /// <summary>
         /// Login form of a computer, the account and password typed, the login button clicked
         /// </summary>
         private static Login LoginThroughTheForm(string sAccount, string sPassword, string sNetworkCard)
@@ -102,7 +42,7 @@ namespace GardeLin.Tests
         [Fact]
         public void LoginLogsInAndTheNextStartOffersTheSavedAccountWithItsPassword()
         {
-            string sAccount = NewAccount("pw-login");
+            string sAccount = NewAccount(_oStandIn, "side", "pw-login");
             using (ModalBoxes oBoxes = new ModalBoxes())
             {
                 Login oLogin = LoginThroughTheForm(sAccount, "pw-login", "NIC-T");
@@ -122,7 +62,7 @@ namespace GardeLin.Tests
         [Fact]
         public void AWrongPasswordKeepsTheLoginFormOpenWithTheServersMessage()
         {
-            string sAccount = NewAccount("pw-right");
+            string sAccount = NewAccount(_oStandIn, "side", "pw-right");
             using (ModalBoxes oBoxes = new ModalBoxes())
             {
                 Login oLogin = LoginThroughTheForm(sAccount, "pw-wrong", "NIC-T");
@@ -136,7 +76,7 @@ namespace GardeLin.Tests
         [Fact]
         public void AnAccountRegisteredThroughRegisterLogsInAndItsLoginLogListsThatLogin()
         {
-            string sAccount = "reg" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
+            string sAccount = AccountName("reg");
             using (ModalBoxes oBoxes = new ModalBoxes())
             {
                 Register oRegister = new Register("CPU-T", "NIC-T");
@@ -168,7 +108,7 @@ namespace GardeLin.Tests
         [Fact]
         public void RegisterRefusesATakenAccountAMismatchedPasswordAndAnUnknownReferrerAndStaysOpen()
         {
-            string sTaken = NewAccount("pw");
+            string sTaken = NewAccount(_oStandIn, "side", "pw");
             using (ModalBoxes oBoxes = new ModalBoxes())
             {
                 Register oRegister = new Register("CPU-T", "NIC-T");
@@ -195,11 +135,10 @@ namespace GardeLin.Tests
         [Fact]
         public void FindPassword2SetsTheNewLoginPasswordOnlyForTheRightAnswers()
         {
-            string sAccount = NewAccount("pw-old");
-            string sMsg = "";
-            System.Collections.ArrayList oNames = new System.Collections.ArrayList(), oPasswords = new System.Collections.ArrayList();
+            string sAccount = NewAccount(_oStandIn, "side", "pw-old");
+            string sMsg;
             UserManagement oUserManagement = new UserManagement();
-            Sys_UserEntity oUser = oUserManagement.Login(sAccount, "pw-old", "", "NIC-T", false, ref oNames, ref oPasswords, ref sMsg);
+            Sys_UserEntity oUser = Login(sAccount, "pw-old", "NIC-T", out sMsg);
             new PlatformInformation().SavePWProtection(oUser.ID.ToString(), oUser.SessionID, "110101199001011234", "母亲的名字", "李梅", "出生的城市", "北京", ref sMsg);
             Assert.Equal("", sMsg);
             string sFindCode = oUserManagement.FindPassword1ForLogin(oUser.ID.ToString(), "110101199001011234", out sMsg);
@@ -218,26 +157,24 @@ namespace GardeLin.Tests
                 SetText(oFind, "textBoxNewPassword2", "pw-new");
                 Click(oFind, "buttonOK_Click");
                 Assert.Equal(DialogResult.None, oFind.DialogResult);
-                Assert.Null(oUserManagement.Login(sAccount, "pw-new", "", "NIC-T", false, ref oNames, ref oPasswords, ref sMsg));
+                Assert.Null(Login(sAccount, "pw-new", "NIC-T", out sMsg));
 
                 SetText(oFind, "textBoxAnswer1", "北京");
                 Click(oFind, "buttonOK_Click");
                 Assert.Equal(DialogResult.OK, oFind.DialogResult);
                 Assert.Equal(new[] { "密码保护答案不正确！", "找回登录密码成功，请牢记您的新密码！" }, oBoxes.FsTexts);
             }
-            Assert.Null(oUserManagement.Login(sAccount, "pw-old", "", "NIC-T", false, ref oNames, ref oPasswords, ref sMsg));
-            Assert.NotNull(oUserManagement.Login(sAccount, "pw-new", "", "NIC-T", false, ref oNames, ref oPasswords, ref sMsg));
+            Assert.Null(Login(sAccount, "pw-old", "NIC-T", out sMsg));
+            Assert.NotNull(Login(sAccount, "pw-new", "NIC-T", out sMsg));
         }
 
         [Fact]
         public void TheEmailCodeReleasesTheComputerBindingFromTheLoginScreenAndAWrongCodeDoesNot()
         {
-            string sAccount = NewAccount("pw-bind");
-            string sMsg = "";
-            System.Collections.ArrayList oNames = new System.Collections.ArrayList(), oPasswords = new System.Collections.ArrayList();
-            UserManagement oUserManagement = new UserManagement();
-            Sys_UserEntity oUser = oUserManagement.Login(sAccount, "pw-bind", "", "NIC-HOME", false, ref oNames, ref oPasswords, ref sMsg);
-            oUserManagement.FoWebService.BindLoginWithComputer(oUser.ID.ToString(), oUser.SessionID, "", "NIC-HOME", out _);
+            string sAccount = NewAccount(_oStandIn, "side", "pw-bind");
+            string sMsg;
+            Sys_UserEntity oUser = Login(sAccount, "pw-bind", "NIC-HOME", out sMsg);
+            new UserManagement().FoWebService.BindLoginWithComputer(oUser.ID.ToString(), oUser.SessionID, "", "NIC-HOME", out _);
 
             using (ModalBoxes oBoxes = new ModalBoxes())
             {

@@ -1,13 +1,11 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using GardeLin.BFLForClient;
 using GardeLin.BFLForClient.GardeLinService;
 using GardeLin.Client.MainPage;
 using Xunit;
+using static GardeLin.Tests.TestHelpers;
 
 namespace GardeLin.Tests
 {
@@ -29,67 +27,12 @@ namespace GardeLin.Tests
 
         #region 帮助
         /// <summary>
-        /// Closes every message box that opens while it lives (a WinForms timer ticks in the box's
-        /// modal loop) and keeps the boxes' texts.
-        /// </summary>
-        private class ModalBoxes : IDisposable
-        {
-            public readonly List<string> FsTexts = new List<string>();
-            private readonly Timer _oTimer = new Timer();
-
-            public ModalBoxes()
-            {
-                _oTimer.Interval = 50;
-                _oTimer.Tick += delegate
-                {
-                    foreach (Form oForm in new ArrayList(Application.OpenForms))
-                    {
-                        if (oForm.GetType().Name == "MessageBoxForm")
-                        {
-                            FsTexts.Add((string)Member(oForm, "msgbox_text"));
-                            oForm.Close();
-                        }
-                    }
-                };
-                _oTimer.Start();
-            }
-
-            public void Dispose()
-            {
-                _oTimer.Dispose();
-            }
-        }
-
-        private static object Member(object o, string sName)
-        {
-            return o.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        private static void SetText(object oForm, string sControl, string sText)
-        {
-            ((Control)Member(oForm, sControl)).Text = sText;
-        }
-
-        private static void Click(object oForm, string sHandler)
-        {
-            oForm.GetType().GetMethod(sHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oForm, new object[] { null, null });
-        }
-
-        private string NewAccount(string sName)
-        {
-            string sAccount = sName + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
-            _oStandIn.FoHost.AddAccount(sAccount, "pw", "tpw");
-            return sAccount;
-        }
-
-        /// <summary>
         /// Logs in as the main window does and reads the account's platform and balance
         /// </summary>
         private static Sys_UserEntity Login(string sAccount, string sPassword, out PlatForm_informationEntity oInfo, out PlatForm_BalanceEntity oBalance)
         {
-            ArrayList oNames = new ArrayList(), oPasswords = new ArrayList();
-            string sMsg = "";
-            Sys_UserEntity oUser = new UserManagement().Login(sAccount, sPassword, "", "NIC-M", false, ref oNames, ref oPasswords, ref sMsg);
+            string sMsg;
+            Sys_UserEntity oUser = TestHelpers.Login(sAccount, sPassword, "NIC-M", out sMsg);
             oInfo = new PlatformInformation().GetPlatFormInformationByUserID(oUser.ID.ToString(), oUser.SessionID, ref sMsg);
             oBalance = new PlatformTrade().GetBalanceEntityByPlatFormID(oUser.ID.ToString(), oUser.SessionID, oInfo.ID.ToString(), ref sMsg);
             Assert.Equal("", sMsg);
@@ -100,7 +43,7 @@ namespace GardeLin.Tests
         [Fact]
         public void TransferFromTheFormMovesTheAmountAndAWrongTradePasswordKeepsItOpen()
         {
-            string sFrom = NewAccount("admin"), sTo = NewAccount("payee");
+            string sFrom = NewAccount(_oStandIn, "admin"), sTo = NewAccount(_oStandIn, "payee");
             _oStandIn.FoHost.Fund(sFrom, 50m);
             // the main window opens the transfer only for edition 3 (and an administrator, a flag of the login's answer)
             _oStandIn.FoHost.MakePaid(sFrom, 3);
@@ -163,10 +106,10 @@ namespace GardeLin.Tests
         [Fact]
         public void FinanceSearchListsTheAccountsOwnTradesInTheDateRange()
         {
-            string sAccount = NewAccount("finance");
+            string sAccount = NewAccount(_oStandIn, "finance");
             _oStandIn.FoHost.Fund(sAccount, 50m);
             _oStandIn.FoHost.Fund(sAccount, 25m);
-            _oStandIn.FoHost.Fund(NewAccount("other"), 10m);
+            _oStandIn.FoHost.Fund(NewAccount(_oStandIn, "other"), 10m);
             PlatForm_informationEntity oInfo;
             PlatForm_BalanceEntity oBalance;
             Sys_UserEntity oUser = Login(sAccount, "pw", out oInfo, out oBalance);

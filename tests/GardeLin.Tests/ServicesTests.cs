@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.IO;
 using System.Text;
 using System.Threading;
@@ -7,6 +6,7 @@ using GardeLin.BFLForClient;
 using GardeLin.BFLForClient.GardeLinService;
 using GardeLin.Client.MainPage;
 using Xunit;
+using static GardeLin.Tests.TestHelpers;
 
 namespace GardeLin.Tests
 {
@@ -24,11 +24,8 @@ namespace GardeLin.Tests
         public ServicesTests(StandInFixture oStandIn)
         {
             _oStandIn = oStandIn;
-            string sAccount = "services" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
-            _oStandIn.FoHost.AddAccount(sAccount, "pw", "tpw");
-            ArrayList oNames = new ArrayList(), oPasswords = new ArrayList();
-            string sMsg = "";
-            _oUser = new UserManagement().Login(sAccount, "pw", "", "NIC-S", false, ref oNames, ref oPasswords, ref sMsg);
+            string sMsg;
+            _oUser = Login(NewAccount(_oStandIn, "services"), "pw", "NIC-S", out sMsg);
             _oInfo = new PlatformInformation().GetPlatFormInformationByUserID(_oUser.ID.ToString(), _oUser.SessionID, ref sMsg);
         }
 

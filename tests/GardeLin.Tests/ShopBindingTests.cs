@@ -1,10 +1,9 @@
-using System;
-using System.Collections;
 using GardeLin.BFLForClient;
 using GardeLin.BFLForClient.GardeLinService;
 using GardeLin.Client.MainPage;
 using BindShop = GardeLin.Client.MainPage.BindShop;
 using Xunit;
+using static GardeLin.Tests.TestHelpers;
 
 namespace GardeLin.Tests
 {
@@ -29,11 +28,8 @@ namespace GardeLin.Tests
         /// </summary>
         private BindShop NewAccountsBindForm()
         {
-            string sAccount = "shop" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
-            _oStandIn.FoHost.AddAccount(sAccount, "pw", "tpw");
-            ArrayList oNames = new ArrayList(), oPasswords = new ArrayList();
-            string sMsg = "";
-            _oUser = new UserManagement().Login(sAccount, "pw", "", "NIC-BIND", false, ref oNames, ref oPasswords, ref sMsg);
+            string sMsg;
+            _oUser = Login(NewAccount(_oStandIn, "shop"), "pw", "NIC-BIND", out sMsg);
             _oInfo = new PlatformInformation().GetPlatFormInformationByUserID(_oUser.ID.ToString(), _oUser.SessionID, ref sMsg);
             PlatForm_BalanceEntity oBalance = new PlatformTrade().GetBalanceEntityByPlatFormID(_oUser.ID.ToString(), _oUser.SessionID, _oInfo.ID.ToString(), ref sMsg);
             Platform_BindShopEntity[] aryShops = ServersShops();
@@ -54,7 +50,7 @@ namespace GardeLin.Tests
         {
             BindShop oForm = NewAccountsBindForm();
             PlatForm_BalanceEntity oBalance = oForm.FoBalanceEntity;
-            using (LoginSideTests.ModalBoxes oBoxes = new LoginSideTests.ModalBoxes())
+            using (ModalBoxes oBoxes = new ModalBoxes())
             {
                 Assert.True(oForm.doSaveBindShop(2, "20002"));
                 Assert.Empty(oBoxes.FsTexts);
@@ -74,7 +70,7 @@ namespace GardeLin.Tests
         {
             NewAccountsBindForm();
             CheckTradePassword oCheck = new CheckTradePassword(_oUser);
-            using (LoginSideTests.ModalBoxes oBoxes = new LoginSideTests.ModalBoxes())
+            using (ModalBoxes oBoxes = new ModalBoxes())
             {
                 Assert.False(oCheck.doCheckTradePassword("wrong"));
                 Assert.Equal(new[] { "支付密码错误！" }, oBoxes.FsTexts);
@@ -90,7 +86,7 @@ namespace GardeLin.Tests
         public void RemovingABindingNeedsTheTradePassword()
         {
             BindShop oForm = NewAccountsBindForm();
-            using (LoginSideTests.ModalBoxes oBoxes = new LoginSideTests.ModalBoxes())
+            using (ModalBoxes oBoxes = new ModalBoxes())
             {
                 Assert.True(oForm.doSaveBindShop(1, "tb_bind"));
                 Assert.False(oForm.doRemoveBindShop(1, ""));

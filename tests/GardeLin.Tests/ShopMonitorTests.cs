@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Data;
 using System.Linq;
 using System.Net;
@@ -7,6 +6,7 @@ using GardeLin.BFLForClient;
 using GardeLin.BFLForClient.Dal;
 using GardeLin.BFLForClient.GardeLinService;
 using Xunit;
+using static GardeLin.Tests.TestHelpers;
 
 namespace GardeLin.Tests
 {
@@ -64,9 +64,8 @@ namespace GardeLin.Tests
         /// </summary>
         private BFLForClient.ShopMonitorForAPI.ShopOrderMonitor TaobaoMonitor(string sTaobaoSession)
         {
-            ArrayList oNames = new ArrayList(), oPasswords = new ArrayList();
-            string sMsg = "";
-            _oUser = new UserManagement().Login(TRIAL, "trial123", "", "NIC-SHOP", false, ref oNames, ref oPasswords, ref sMsg);
+            string sMsg;
+            _oUser = Login(TRIAL, "trial123", "NIC-SHOP", out sMsg);
             Assert.Equal("", sMsg);
             string sUserID = _oUser.ID.ToString();
             _oInfo = new PlatformInformation().GetPlatFormInformationByUserID(sUserID, _oUser.SessionID, ref sMsg);

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -10,6 +9,7 @@ using GardeLin.BFLForClient.GardeLinService;
 using GardeLin.Client;
 using GardeLin.Client.MainPage;
 using Xunit;
+using static GardeLin.Tests.TestHelpers;
 
 namespace GardeLin.Tests
 {
@@ -29,9 +29,7 @@ namespace GardeLin.Tests
             {
                 if (!Path.GetFileName(Environment.CurrentDirectory).StartsWith("GardeLinDb"))
                 {
-                    string sFolder = Path.Combine(Path.GetTempPath(), "GardeLinDb" + Guid.NewGuid().ToString("N"));
-                    Directory.CreateDirectory(sFolder);
-                    Environment.CurrentDirectory = sFolder;
+                    Environment.CurrentDirectory = NewDbFolder();
                 }
             }
         }
@@ -59,11 +57,9 @@ namespace GardeLin.Tests
 
         private Sys_UserEntity LoginAndSync(out string sAccount)
         {
-            sAccount = "topup" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
-            _oStandIn.FoHost.AddAccount(sAccount, "pw", "tpw");
-            ArrayList oNames = new ArrayList(), oPasswords = new ArrayList();
-            string sMsg = "";
-            Sys_UserEntity oUser = new UserManagement().Login(sAccount, "pw", "", "NIC-A", false, ref oNames, ref oPasswords, ref sMsg);
+            sAccount = NewAccount(_oStandIn, "topup");
+            string sMsg;
+            Sys_UserEntity oUser = Login(sAccount, "pw", "NIC-A", out sMsg);
             Assert.Equal("", sMsg);
             new InitDal(oUser.ID.ToString(), oUser.SessionID).doDataSynchronism();
             return oUser;
