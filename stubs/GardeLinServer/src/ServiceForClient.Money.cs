@@ -18,7 +18,7 @@ namespace GardeLin.StandIn
         /// </summary>
         private static DataRow[] RowsOf(DataTable dt, string sColumn, string sPlatformID)
         {
-            DataRow[] ary = dt.Select(sColumn + " = '" + sPlatformID.Replace("'", "''") + "'");
+            DataRow[] ary = dt.Select(Where(sColumn, sPlatformID));
             Array.Reverse(ary);
             return ary;
         }
@@ -32,9 +32,8 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 List<DataRow> list = new List<DataRow>();
@@ -46,7 +45,6 @@ namespace GardeLin.StandIn
                         list.Add(dr);
                     }
                 }
-                oAPIResult = Ok();
                 return Answer("TradeLog", list.ToArray(), "ID:int", "TradeType", "Amount:decimal", "Balance:decimal", "Remark", "CreateDate:date");
             }
         }
@@ -59,12 +57,10 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
-                oAPIResult = Ok();
                 return Answer("IntegralLog", RowsOf(T("IntegralLog", "ID", "PlatformID", "IntegralType", "Integral", "Remark", "CreateDate"), "PlatformID", sPlatformID),
                     "ID:int", "IntegralType", "Integral:decimal", "Remark", "CreateDate:date");
             }
@@ -80,9 +76,8 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 DataTable dt = Answer("RechargeCard", RowsOf(T("RechargeCard", RECHARGECARD), "PlatformID", sPlatformID),
@@ -92,7 +87,6 @@ namespace GardeLin.StandIn
                 {
                     dr["StatusName"] = (I(dr, "Status") ?? 0) == 1 ? "已使用" : "未使用";
                 }
-                oAPIResult = Ok();
                 return dt;
             }
         }
@@ -105,9 +99,8 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionUser(sUserID, sSessionID) == null)
+                if (!SessionOk(SessionUser(sUserID, sSessionID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return false;
                 }
                 int iCount = 0;
@@ -118,7 +111,6 @@ namespace GardeLin.StandIn
                         iCount++;
                     }
                 }
-                oAPIResult = Ok();
                 return iQTY > 0 && iCount >= iQTY;
             }
         }
@@ -140,9 +132,8 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return false;
                 }
                 DataRow dr = Find(T("RechargeCard", RECHARGECARD), "ID", iCardID.ToString());
@@ -152,7 +143,6 @@ namespace GardeLin.StandIn
                     return false;
                 }
                 dr["Status"] = iStatus.ToString();
-                oAPIResult = Ok();
                 return true;
             }
         }
@@ -167,12 +157,10 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
-                oAPIResult = Ok();
                 return Answer("SoftKey", RowsOf(T("SoftKey", "ID", "PlatformID", "SoftKey", "SoftName", "Status", "CreateDate"), "PlatformID", sPlatformID),
                     "ID:int", "SoftKey", "SoftName", "Status:int", "CreateDate:date");
             }

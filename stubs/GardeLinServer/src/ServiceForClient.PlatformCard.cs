@@ -30,13 +30,11 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
-                oAPIResult = Ok();
-                return Answer("PlatformCard", T("PlatformCard", PLATFORMCARD).Select("PlatformID = '" + sPlatformID.Replace("'", "''") + "'"),
+                return Answer("PlatformCard", T("PlatformCard", PLATFORMCARD).Select(Where("PlatformID", sPlatformID)),
                     "ID:int", "CardNumber", "CardPassword", "FaceValue:decimal", "Status:int", "CreateDate:date");
             }
         }

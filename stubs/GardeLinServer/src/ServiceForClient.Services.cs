@@ -38,13 +38,11 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
-                oAPIResult = Ok();
-                return Answer("SpreadUser", T("Sys_User", USER).Select("SpreadUserID = '" + sUserID.Replace("'", "''") + "'", "CreateDate"),
+                return Answer("SpreadUser", T("Sys_User", USER).Select(Where("SpreadUserID", sUserID), "CreateDate"),
                     "ID:int", "EMailADAccount", "UserNameChinese", "CreateDate:date");
             }
         }

@@ -50,13 +50,11 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
-                oAPIResult = Ok();
-                return Answer("BindShop", T("BindShop", BINDSHOP).Select("PlatformID = '" + sPlatformID.Replace("'", "''") + "'"), "ID:int",
+                return Answer("BindShop", T("BindShop", BINDSHOP).Select(Where("PlatformID", sPlatformID)), "ID:int",
                     "PlatformID:int", "ShopType:int", "Account", "BindTimes:int", "Status:int", "IsDeposit:int", "IsMonitorShop:int", "CreateDate:date");
             }
         }
@@ -157,9 +155,8 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 Platform_BindShopEntity[] ary = new Platform_BindShopEntity[3];
@@ -169,7 +166,6 @@ namespace GardeLin.StandIn
                     ary[i] = dr == null ? new Platform_BindShopEntity { PlatformID = int.Parse(sPlatformID), ShopType = i + 1, Account = "", BindTimes = 0,
                         Status = 0, IsDeposit = 0, IsMonitorShop = 0 } : ToBindShop(dr);
                 }
-                oAPIResult = Ok();
                 return ary;
             }
         }
@@ -218,9 +214,8 @@ namespace GardeLin.StandIn
             lock (Db)
             {
                 oTaobaoEntity = oPaiPaiEntity = oYouAEntity = null;
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 oTaobaoEntity = ShopTypeSetting(sPlatformID, 1);
@@ -236,7 +231,6 @@ namespace GardeLin.StandIn
                     o.RefreshShopInterval = 60;
                     o.MobileTopupChannel = 0;
                 }
-                oAPIResult = Ok();
                 return o;
             }
         }
@@ -299,9 +293,8 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 Platform_AutoTransferEntity o = Load<Platform_AutoTransferEntity>("AutoTransfer", sPlatformID);
@@ -312,7 +305,6 @@ namespace GardeLin.StandIn
                     o.UserID = int.Parse(sUserID);
                     o.IsAgreement = 0;
                 }
-                oAPIResult = Ok();
                 return o;
             }
         }
@@ -464,9 +456,8 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionUser(sUserID, sSessionID) == null)
+                if (!SessionOk(SessionUser(sUserID, sSessionID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return false;
                 }
                 string[] aryNumber = (sMobileNumberList ?? "").Split(new char[] { ',', ';', ' ', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
@@ -483,7 +474,6 @@ namespace GardeLin.StandIn
                 }
                 o.UseMsgCount = (o.UseMsgCount ?? 0) + aryNumber.Length;
                 Save("MsgInformation", sUserID, o);
-                oAPIResult = Ok();
                 return true;
             }
         }
@@ -512,9 +502,7 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                bool bolSession = SessionUser(sUserID, sSessionID) != null;
-                oAPIResult = bolSession ? Ok() : Fail(SESSION_FAILED);
-                return bolSession ? MsgInformation(sUserID) : null;
+                return SessionOk(SessionUser(sUserID, sSessionID), out oAPIResult) ? MsgInformation(sUserID) : null;
             }
         }
         #endregion
@@ -525,9 +513,7 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                bool bolSession = SessionPlatform(sUserID, sSessionID, sPlatformID) != null;
-                oAPIResult = bolSession ? Ok() : Fail(SESSION_FAILED);
-                return bolSession ? Load<Sys_NetPhoneEntity>("NetPhone", sUserID) : null;
+                return SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult) ? Load<Sys_NetPhoneEntity>("NetPhone", sUserID) : null;
             }
         }
 
@@ -557,7 +543,7 @@ namespace GardeLin.StandIn
         #region 公告、意见和小窗口
         private static DataTable Notices(string sType, int iTop)
         {
-            DataRow[] ary = T("Notice", "ID", "NoticeType", "Title", "NoticeContent", "PublishDate").Select("NoticeType = '" + sType + "'", "PublishDate DESC");
+            DataRow[] ary = T("Notice", "ID", "NoticeType", "Title", "NoticeContent", "PublishDate").Select(Where("NoticeType", sType), "PublishDate DESC");
             if (iTop > 0 && ary.Length > iTop)
             {
                 Array.Resize(ref ary, iTop);
@@ -588,9 +574,7 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                bool bolSession = SessionUser(a, b) != null;
-                c = bolSession ? Ok() : Fail(SESSION_FAILED);
-                return bolSession ? Notices("0", 0) : null;
+                return SessionOk(SessionUser(a, b), out c) ? Notices("0", 0) : null;
             }
         }
 
@@ -622,12 +606,10 @@ namespace GardeLin.StandIn
             lock (Db)
             {
                 sUrl = sNoteMsg = "";
-                if (SessionPlatform(sUserID, sSession, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSession, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return false;
                 }
-                oAPIResult = Ok();
                 DataTable dt = T("MiniWindow", "URL", "NoteMsg");
                 if (dt.Rows.Count == 0 || Find(T("MiniWindowClosed", "UserID"), "UserID", sUserID) != null)
                 {

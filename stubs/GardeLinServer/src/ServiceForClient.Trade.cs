@@ -46,9 +46,8 @@ namespace GardeLin.StandIn
             lock (Db)
             {
                 DataRow drInfo = SessionPlatform(sUserID, sSessionID, sPlatformID);
-                if (drInfo == null)
+                if (!SessionOk(drInfo, out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 DataRow drUser = Find(T("Sys_User", USER), "ID", sUserID);
@@ -70,16 +69,7 @@ namespace GardeLin.StandIn
         [WebMethod]
         public DataTable GetPlatFormTypeDropdownList(string sUserID, string sSessionID, out APIResult oAPIResult)
         {
-            lock (Db)
-            {
-                if (SessionUser(sUserID, sSessionID) == null)
-                {
-                    oAPIResult = Fail(SESSION_FAILED);
-                    return null;
-                }
-                oAPIResult = Ok();
-                return Answer("PlatFormType", T("PlatFormType", "ID", "PlatFormTypeName", "Price").Select(), "ID:int", "PlatFormTypeName", "Price:decimal");
-            }
+            return Lookup(sUserID, sSessionID, out oAPIResult, "PlatFormType", "", "ID:int", "PlatFormTypeName", "Price:decimal");
         }
 
         [WebMethod]
@@ -132,14 +122,12 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
-                DataRow[] ary = BuySoftLog().Select("PlatformID = '" + sPlatformID.Replace("'", "''") + "'");
+                DataRow[] ary = BuySoftLog().Select(Where("PlatformID", sPlatformID));
                 iRowscount = ary.Length;
-                oAPIResult = Ok();
                 return Answer("BuySoftLog", Page(ary, iPageIndex, iPageSize), "ID:int", "ToUserID:int", "ToEmailADAccount", "SoftName", "Price:decimal",
                     "TradeAmount:decimal", "CreateDate:date");
             }
@@ -150,13 +138,12 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 decimal dPrice = 0, dTrade = 0;
-                DataRow[] ary = BuySoftLog().Select("PlatformID = '" + sPlatformID.Replace("'", "''") + "'");
+                DataRow[] ary = BuySoftLog().Select(Where("PlatformID", sPlatformID));
                 foreach (DataRow dr in ary)
                 {
                     dPrice += M(dr, "Price");
@@ -168,7 +155,6 @@ namespace GardeLin.StandIn
                 dt.Columns.Add("TotalTradeAmount", typeof(decimal));
                 dt.Columns.Add("TotalDiscountAmount", typeof(decimal));
                 dt.Rows.Add(ary.Length, dPrice, dTrade, dPrice - dTrade);
-                oAPIResult = Ok();
                 return dt;
             }
         }
@@ -225,17 +211,18 @@ namespace GardeLin.StandIn
         #endregion
 
         #region 业务和商品
+        /// <summary>
+        /// 会话对时 sTable 中合 sFilter 的行，按列说明（见 Answer）答出
+        /// </summary>
         private static DataTable Lookup(string sUserID, string sSessionID, out APIResult oAPIResult, string sTable, string sFilter, params string[] sColumns)
         {
             lock (Db)
             {
-                if (SessionUser(sUserID, sSessionID) == null)
+                if (!SessionOk(SessionUser(sUserID, sSessionID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 string[] aryNames = Array.ConvertAll(sColumns, s => s.Split(':')[0]);
-                oAPIResult = Ok();
                 return Answer(sTable, T(sTable, aryNames).Select(sFilter), sColumns);
             }
         }
@@ -274,7 +261,7 @@ namespace GardeLin.StandIn
         [WebMethod]
         public DataTable GetGameAreaByTradeCode(string sUserID, string sSessionID, string sTradeCode, out APIResult oAPIResult)
         {
-            return Lookup(sUserID, sSessionID, out oAPIResult, "BusinessTypeGameArea", "BusinessTypeID = '" + (sTradeCode ?? "").Replace("'", "''") + "'",
+            return Lookup(sUserID, sSessionID, out oAPIResult, "BusinessTypeGameArea", Where("BusinessTypeID", sTradeCode ?? ""),
                 "ID:int", "BusinessTypeID:int", "BusinessName", "GameSection", "GameServer", "GameFlag");
         }
 
@@ -284,10 +271,10 @@ namespace GardeLin.StandIn
         [WebMethod]
         public DataTable GetBusinesAndGoodsInformationBy(string a, string b, string c, string d, string e, string f, string g, string h, out APIResult oAPIResult)
         {
-            string sFilter = "BusinessTypeID = '" + (d ?? "").Replace("'", "''") + "'";
+            string sFilter = Where("BusinessTypeID", d ?? "");
             if (!string.IsNullOrEmpty(h))
             {
-                sFilter += " AND FaceValue = '" + h.Replace("'", "''") + "'";
+                sFilter += " AND " + Where("FaceValue", h);
             }
             return Lookup(a, b, out oAPIResult, "BusinessTypeValue", sFilter, "ID:int", "BusinessTypeID:int", "FaceValue", "Unit", "Status:int", "Price:decimal");
         }
@@ -302,13 +289,11 @@ namespace GardeLin.StandIn
             lock (Db)
             {
                 o = 0; p = ""; q = 0; r = 0; s = 0;
-                if (SessionUser(a, b) == null)
+                if (!SessionOk(SessionUser(a, b), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return "没货";
                 }
                 DataRow dr = Find(T("BusinessTypeValue", "ID", "BusinessTypeID", "FaceValue", "Unit", "Status", "Price"), "ID", e);
-                oAPIResult = Ok();
                 if (dr == null || S(dr, "BusinessTypeID") != d || S(dr, "Status") != "1" || f <= 0)
                 {
                     return "没货";
@@ -330,9 +315,8 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionUser(sUserID, sSessionID) == null)
+                if (!SessionOk(SessionUser(sUserID, sSessionID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return "";
                 }
                 string sRegion = "";
@@ -346,7 +330,6 @@ namespace GardeLin.StandIn
                         iLength = sPrefix.Length;
                     }
                 }
-                oAPIResult = Ok();
                 return sRegion;
             }
         }
@@ -386,9 +369,8 @@ namespace GardeLin.StandIn
             {
                 sOrderNumber = "";
                 DataRow drUser = SessionUser(sUserID, sSessionID);
-                if (drUser == null)
+                if (!SessionOk(drUser, out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 string sPlatformID = S(PlatformOf(drUser), "ID");
@@ -404,7 +386,6 @@ namespace GardeLin.StandIn
                 sOrderNumber = AddTopUpLog(sPlatformID, "1", sBusinessType, sNumber1, sNumber2, sTradeName, S(drValue, "FaceValue"), dQTY,
                     M(drValue, "Price"), dTotal, "", sRemark);
                 Trade(sPlatformID, -dTotal, sTradeName, sOrderNumber);
-                oAPIResult = Ok();
                 return ToBalance(BalanceOf(sPlatformID));
             }
         }
@@ -425,7 +406,7 @@ namespace GardeLin.StandIn
 
         private static DataRow[] TopUpLogs(string sPlatformID, int iTypeID)
         {
-            DataRow[] ary = T("TopUpLog", TOPUPLOG).Select(string.Format("PlatformID = '{0}' AND TypeID = '{1}'", sPlatformID.Replace("'", "''"), iTypeID));
+            DataRow[] ary = T("TopUpLog", TOPUPLOG).Select(Where("PlatformID", sPlatformID) + " AND " + Where("TypeID", iTypeID.ToString()));
             Array.Reverse(ary);
             return ary;
         }
@@ -452,12 +433,10 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
-                oAPIResult = Ok();
                 return TopUpLogAnswer(TopUpLogs(sPlatformID, 2));
             }
         }
@@ -470,12 +449,10 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
-                oAPIResult = Ok();
                 return TopUpLogAnswer(TopUpLogs(sPlatformID, iTypeID));
             }
         }
@@ -489,9 +466,8 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(aa, c, b) == null)
+                if (!SessionOk(SessionPlatform(aa, c, b), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 System.Collections.Generic.List<DataRow> list = new System.Collections.Generic.List<DataRow>();
@@ -505,7 +481,6 @@ namespace GardeLin.StandIn
                         list.Add(dr);
                     }
                 }
-                oAPIResult = Ok();
                 return Answer("TopUpLog", list.ToArray(), TOPUPLOG_ANSWER);
             }
         }

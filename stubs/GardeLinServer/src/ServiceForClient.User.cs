@@ -104,13 +104,11 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionUser(sUserID, sSessionID) == null)
+                if (!SessionOk(SessionUser(sUserID, sSessionID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return "";
                 }
-                DataRow[] ary = T("LoginLog", LOGINLOG).Select("UserID = '" + sUserID.Replace("'", "''") + "'");
-                oAPIResult = Ok();
+                DataRow[] ary = T("LoginLog", LOGINLOG).Select(Where("UserID", sUserID));
                 if (ary.Length < 2)
                 {
                     return "这是您第一次登录本系统。";
@@ -128,15 +126,13 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionUser(sUserID, sSessionID) == null)
+                if (!SessionOk(SessionUser(sUserID, sSessionID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
-                DataRow[] ary = T("LoginLog", LOGINLOG).Select("UserID = '" + sUserID.Replace("'", "''") + "'");
+                DataRow[] ary = T("LoginLog", LOGINLOG).Select(Where("UserID", sUserID));
                 Array.Reverse(ary);
                 iRowsCount = ary.Length;
-                oAPIResult = Ok();
                 return Answer("LoginLog", Page(ary, iPageIndex, iPageSize), "LoginIP", "LoginInformation", "CreateDate:date");
             }
         }
@@ -150,13 +146,11 @@ namespace GardeLin.StandIn
             lock (Db)
             {
                 DataRow drInfo = SessionPlatform(sUserID, sSessionID, sPlatformID);
-                if (drInfo == null)
+                if (!SessionOk(drInfo, out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return false;
                 }
                 drInfo["OnLineTime"] = Str(M(drInfo, "OnLineTime") + Math.Max(0, dOnLineTime));
-                oAPIResult = Ok();
                 return true;
             }
         }
@@ -243,8 +237,7 @@ namespace GardeLin.StandIn
             {
                 DataRow drUser = SessionUser(sUserID, sSessionId);
                 DataRow drInfo = drUser == null ? null : PlatformOf(drUser);
-                oAPIResult = drInfo == null ? Fail(SESSION_FAILED) : Ok();
-                return drInfo == null ? null : ToInfo(drInfo);
+                return SessionOk(drInfo, out oAPIResult) ? ToInfo(drInfo) : null;
             }
         }
 
@@ -253,12 +246,10 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatFormID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatFormID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
-                oAPIResult = Ok();
                 return ToBalance(BalanceOf(sPlatFormID));
             }
         }
@@ -273,9 +264,8 @@ namespace GardeLin.StandIn
             lock (Db)
             {
                 DataRow dr = SessionUser(sUserID, sSessionID);
-                if (dr == null)
+                if (!SessionOk(dr, out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 if (S(dr, "MobilePhoneNumber") != "" && !IsLastCode(sUserID, sVerificationCode))
@@ -287,7 +277,6 @@ namespace GardeLin.StandIn
                 dr["MobilePhoneNumber"] = sMobilePhoneNumber ?? "";
                 dr["QQ"] = sQQ ?? "";
                 dr["MSN"] = sMSN ?? "";
-                oAPIResult = Ok();
                 return ToUser(dr);
             }
         }
@@ -300,13 +289,11 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return 0;
                 }
-                oAPIResult = Ok();
-                return T("Sys_User", USER).Select("SpreadUserID = '" + sUserID.Replace("'", "''") + "'").Length;
+                return T("Sys_User", USER).Select(Where("SpreadUserID", sUserID)).Length;
             }
         }
 
@@ -348,7 +335,7 @@ namespace GardeLin.StandIn
 
         private static bool IsLastCode(string sUserID, string sCode)
         {
-            DataRow[] ary = T("VerificationCode", "UserID", "MsgType", "Code", "CreateDate").Select("UserID = '" + sUserID.Replace("'", "''") + "'");
+            DataRow[] ary = T("VerificationCode", "UserID", "MsgType", "Code", "CreateDate").Select(Where("UserID", sUserID));
             return ary.Length > 0 && !string.IsNullOrEmpty(sCode) && S(ary[ary.Length - 1], "Code") == sCode;
         }
 
@@ -365,16 +352,7 @@ namespace GardeLin.StandIn
         [WebMethod]
         public DataTable GetPWProtectionQuestion(string sUserID, string sSessionID, out APIResult oAPIResult)
         {
-            lock (Db)
-            {
-                if (SessionUser(sUserID, sSessionID) == null)
-                {
-                    oAPIResult = Fail(SESSION_FAILED);
-                    return null;
-                }
-                oAPIResult = Ok();
-                return Answer("PWQuestion", T("PWQuestion", "ID", "QuestionName").Select(), "ID:int", "QuestionName");
-            }
+            return Lookup(sUserID, sSessionID, out oAPIResult, "PWQuestion", "", "ID:int", "QuestionName");
         }
 
         /// <summary>
@@ -398,9 +376,8 @@ namespace GardeLin.StandIn
             lock (Db)
             {
                 DataRow drUser = SessionUser(sUserID, sSessionID);
-                if (drUser == null)
+                if (!SessionOk(drUser, out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 DataRow drInfo = PlatformOf(drUser);
@@ -411,7 +388,6 @@ namespace GardeLin.StandIn
                 }
                 drInfo["IdentityCard"] = sIdentityCard ?? "";
                 SetQuestions(drInfo, sQuestion, sAnswer, sQuestion1, sAnswer1);
-                oAPIResult = Ok();
                 return ToInfo(drInfo);
             }
         }
@@ -423,9 +399,8 @@ namespace GardeLin.StandIn
             lock (Db)
             {
                 DataRow drUser = SessionUser(sUserID, sSessionID);
-                if (drUser == null)
+                if (!SessionOk(drUser, out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 DataRow drInfo = PlatformOf(drUser);
@@ -435,7 +410,6 @@ namespace GardeLin.StandIn
                     return ToInfo(drInfo);
                 }
                 SetQuestions(drInfo, sQuestion, sAnswer, sQuestion1, sAnswer1);
-                oAPIResult = Ok();
                 return ToInfo(drInfo);
             }
         }

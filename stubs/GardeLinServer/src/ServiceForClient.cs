@@ -88,6 +88,14 @@ namespace GardeLin.StandIn
             return (iMax + 1).ToString();
         }
 
+        /// <summary>
+        /// DataTable.Select 的条件：列 sColumn 等于 sValue（单引号转义）
+        /// </summary>
+        private static string Where(string sColumn, string sValue)
+        {
+            return sColumn + " = '" + sValue.Replace("'", "''") + "'";
+        }
+
         private static DataRow Find(DataTable dt, string sColumn, string sValue)
         {
             foreach (DataRow dr in dt.Rows)
@@ -189,6 +197,15 @@ namespace GardeLin.StandIn
             DataRow drUser = SessionUser(sUserID, sSessionID);
             DataRow drInfo = drUser == null ? null : PlatformOf(drUser);
             return drInfo != null && S(drInfo, "ID") == sPlatformID ? drInfo : null;
+        }
+
+        /// <summary>
+        /// 会话的行（SessionUser、SessionPlatform 所得）不为 null 时 oAPIResult 为成功、返回 true；为 null 时 oAPIResult 为会话失效、返回 false
+        /// </summary>
+        private static bool SessionOk(DataRow drSession, out APIResult oAPIResult)
+        {
+            oAPIResult = drSession == null ? Fail(SESSION_FAILED) : Ok();
+            return drSession != null;
         }
 
         private static DataRow BalanceOf(string sPlatformID)
