@@ -1,7 +1,6 @@
 // Stand-in for the product's back-end server, which can't be had here (see the README):
 // ServiceForClient.asmx, the shop monitors' automatic card-and-password orders (the card comes
 // from the client's own local store; the server records the order it was sent for).
-using System;
 using System.Data;
 using System.Web.Services;
 using GardeLin.BFLForClient.GardeLinService;
@@ -20,7 +19,7 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                DataRow drUser = SessionPlatform(sUserID, sSessionID, sPlatformID) == null ? null : SessionUser(sUserID, sSessionID);
+                DataRow drUser = SessionPlatformUser(sUserID, sSessionID, sPlatformID);
                 string sRefused = drUser == null ? SESSION_FAILED : S(drUser, "TradePassword") != sTradePassword ? "交易密码错误！"
                     : oTradeOrderEntity == null || string.IsNullOrEmpty(oTradeOrderEntity.FsToUpMobileNumber) ? "订单没有卡密！" : "";
                 if (sRefused != "")
@@ -29,10 +28,7 @@ namespace GardeLin.StandIn
                     return false;
                 }
                 // 记入充值记录，类型 5（主界面的卡密发送记录）；号码为卡号
-                string sOrderNumber = AddTopUpLog(sPlatformID, "5", oTradeOrderEntity.FsTitle ?? "", oTradeOrderEntity.FsToAccount ?? "", "", "卡密发送",
-                    Str(oTradeOrderEntity.FdAmount), Math.Max(1, oTradeOrderEntity.FiNum), oTradeOrderEntity.FdPrice, OrderAmount(oTradeOrderEntity),
-                    oTradeOrderEntity.FsBuyerNick ?? "", oTradeOrderEntity.FsOrderNumber ?? "");
-                iTradeID = I(Find(T("TopUpLog", TOPUPLOG), "OrderNumber", sOrderNumber), "ID").Value;
+                AddTopUpLog(sPlatformID, "5", oTradeOrderEntity.FsToAccount ?? "", "卡密发送", oTradeOrderEntity, out iTradeID);
                 oAPIResult = Ok();
                 return true;
             }

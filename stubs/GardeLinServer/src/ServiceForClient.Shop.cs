@@ -35,14 +35,7 @@ namespace GardeLin.StandIn
 
         private static DataRow BindShopRow(string sPlatformID, string sShopType)
         {
-            foreach (DataRow dr in T("BindShop", BINDSHOP).Rows)
-            {
-                if (S(dr, "PlatformID") == sPlatformID && S(dr, "ShopType") == sShopType)
-                {
-                    return dr;
-                }
-            }
-            return null;
+            return FindBoth(T("BindShop", BINDSHOP), "PlatformID", sPlatformID, "ShopType", sShopType);
         }
 
         [WebMethod]
@@ -130,7 +123,7 @@ namespace GardeLin.StandIn
             lock (Db)
             {
                 oBindShopEntity = null;
-                DataRow drUser = SessionPlatform(sUserID, sSessionID, sPlatformID) == null ? null : SessionUser(sUserID, sSessionID);
+                DataRow drUser = SessionPlatformUser(sUserID, sSessionID, sPlatformID);
                 DataRow dr = BindShopRow(sPlatformID, sShopType);
                 string sRefused = drUser == null ? SESSION_FAILED : S(drUser, "TradePassword") != sTradePw ? "交易密码错误！"
                     : dr == null || S(dr, "Account") != sAccount ? "没有绑定该店铺！" : "";
@@ -345,7 +338,7 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                DataRow drUser = SessionPlatform(sUserID, sSessionID, sPlatformID) == null ? null : SessionUser(sUserID, sSessionID);
+                DataRow drUser = SessionPlatformUser(sUserID, sSessionID, sPlatformID);
                 DataRow drTo = oTradeOrderEntity == null ? null : Find(T("Sys_User", USER), "EMailADAccount", oTradeOrderEntity.FsToAccount);
                 DataRow drToInfo = drTo == null ? null : PlatformOf(drTo);
                 string sRefused = drUser == null ? SESSION_FAILED : drToInfo == null || drTo == drUser ? "收款账户不存在！"
@@ -392,7 +385,7 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                DataRow drUser = SessionPlatform(sUserID, sSessionID, sPlatformID) == null ? null : SessionUser(sUserID, sSessionID);
+                DataRow drUser = SessionPlatformUser(sUserID, sSessionID, sPlatformID);
                 string sRefused = drUser == null ? SESSION_FAILED : oTradeOrderEntity == null || string.IsNullOrEmpty(oTradeOrderEntity.FsToUpMobileNumber)
                     ? "订单没有充值号码！" : CanPay(drUser, sTradePassword, sPlatformID, OrderAmount(oTradeOrderEntity));
                 if (sRefused != "")
@@ -400,15 +393,23 @@ namespace GardeLin.StandIn
                     oAPIResult = Fail(sRefused);
                     return false;
                 }
-                decimal dAmount = OrderAmount(oTradeOrderEntity);
-                string sOrderNumber = AddTopUpLog(sPlatformID, ShopRecordType(sShopTypeID), oTradeOrderEntity.FsTitle ?? "", oTradeOrderEntity.FsToUpMobileNumber, "",
-                    "自动充值", Str(oTradeOrderEntity.FdAmount), Math.Max(1, oTradeOrderEntity.FiNum), oTradeOrderEntity.FdPrice, dAmount,
-                    oTradeOrderEntity.FsBuyerNick ?? "", oTradeOrderEntity.FsOrderNumber ?? "");
-                Trade(sPlatformID, -dAmount, "自动充值", sOrderNumber);
-                iTradeLogID = I(Find(T("TopUpLog", TOPUPLOG), "OrderNumber", sOrderNumber), "ID").Value;
+                string sOrderNumber = AddTopUpLog(sPlatformID, ShopRecordType(sShopTypeID), oTradeOrderEntity.FsToUpMobileNumber, "自动充值",
+                    oTradeOrderEntity, out iTradeLogID);
+                Trade(sPlatformID, -OrderAmount(oTradeOrderEntity), "自动充值", sOrderNumber);
                 oAPIResult = Ok();
                 return true;
             }
+        }
+
+        /// <summary>
+        /// 把店铺订单记成一条已完成的充值（号码 sNumber，金额见 OrderAmount），返回订单号；iLogID 为该充值记录的 ID
+        /// </summary>
+        private static string AddTopUpLog(string sPlatformID, string sTypeID, string sNumber, string sTradeName, TradeOrderEntity oOrder, out int iLogID)
+        {
+            string sOrderNumber = AddTopUpLog(sPlatformID, sTypeID, oOrder.FsTitle ?? "", sNumber, "", sTradeName, Str(oOrder.FdAmount),
+                Math.Max(1, oOrder.FiNum), oOrder.FdPrice, OrderAmount(oOrder), oOrder.FsBuyerNick ?? "", oOrder.FsOrderNumber ?? "");
+            iLogID = I(Find(T("TopUpLog", TOPUPLOG), "OrderNumber", sOrderNumber), "ID").Value;
+            return sOrderNumber;
         }
 
         /// <summary>

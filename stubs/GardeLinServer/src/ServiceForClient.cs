@@ -107,6 +107,21 @@ namespace GardeLin.StandIn
             }
             return null;
         }
+
+        /// <summary>
+        /// sColumn 为 sValue、sColumn1 为 sValue1（都区分大小写）的第一行，没有时为 null
+        /// </summary>
+        private static DataRow FindBoth(DataTable dt, string sColumn, string sValue, string sColumn1, string sValue1)
+        {
+            foreach (DataRow dr in dt.Rows)
+            {
+                if (S(dr, sColumn) == sValue && S(dr, sColumn1) == sValue1)
+                {
+                    return dr;
+                }
+            }
+            return null;
+        }
         #endregion
 
         #region 结果
@@ -197,6 +212,14 @@ namespace GardeLin.StandIn
             DataRow drUser = SessionUser(sUserID, sSessionID);
             DataRow drInfo = drUser == null ? null : PlatformOf(drUser);
             return drInfo != null && S(drInfo, "ID") == sPlatformID ? drInfo : null;
+        }
+
+        /// <summary>
+        /// 会话对且平台属于该用户时为用户的行
+        /// </summary>
+        private static DataRow SessionPlatformUser(string sUserID, string sSessionID, string sPlatformID)
+        {
+            return SessionPlatform(sUserID, sSessionID, sPlatformID) == null ? null : SessionUser(sUserID, sSessionID);
         }
 
         /// <summary>
@@ -357,15 +380,8 @@ namespace GardeLin.StandIn
         /// </summary>
         private static TEntity Load<TEntity>(string sKind, string sKey) where TEntity : class
         {
-            DataTable dt = T("Saved", "Kind", "Key", "Xml");
-            foreach (DataRow dr in dt.Rows)
-            {
-                if (S(dr, "Kind") == sKind && S(dr, "Key") == sKey)
-                {
-                    return (TEntity)new XmlSerializer(typeof(TEntity)).Deserialize(new StringReader(S(dr, "Xml")));
-                }
-            }
-            return null;
+            DataRow dr = FindBoth(T("Saved", "Kind", "Key", "Xml"), "Kind", sKind, "Key", sKey);
+            return dr == null ? null : (TEntity)new XmlSerializer(typeof(TEntity)).Deserialize(new StringReader(S(dr, "Xml")));
         }
 
         private static void Save<TEntity>(string sKind, string sKey, TEntity oEntity)
@@ -373,13 +389,11 @@ namespace GardeLin.StandIn
             StringWriter oWriter = new StringWriter();
             new XmlSerializer(typeof(TEntity)).Serialize(oWriter, oEntity);
             DataTable dt = T("Saved", "Kind", "Key", "Xml");
-            foreach (DataRow dr in dt.Rows)
+            DataRow dr = FindBoth(dt, "Kind", sKind, "Key", sKey);
+            if (dr != null)
             {
-                if (S(dr, "Kind") == sKind && S(dr, "Key") == sKey)
-                {
-                    dr["Xml"] = oWriter.ToString();
-                    return;
-                }
+                dr["Xml"] = oWriter.ToString();
+                return;
             }
             dt.Rows.Add(sKind, sKey, oWriter.ToString());
         }
