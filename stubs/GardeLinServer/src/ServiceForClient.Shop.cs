@@ -35,14 +35,7 @@ namespace GardeLin.StandIn
 
         private static DataRow BindShopRow(string sPlatformID, string sShopType)
         {
-            foreach (DataRow dr in T("BindShop", BINDSHOP).Rows)
-            {
-                if (S(dr, "PlatformID") == sPlatformID && S(dr, "ShopType") == sShopType)
-                {
-                    return dr;
-                }
-            }
-            return null;
+            return FindBoth(T("BindShop", BINDSHOP), "PlatformID", sPlatformID, "ShopType", sShopType);
         }
 
         [WebMethod]
@@ -50,13 +43,11 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
-                oAPIResult = Ok();
-                return Answer("BindShop", T("BindShop", BINDSHOP).Select("PlatformID = '" + sPlatformID.Replace("'", "''") + "'"), "ID:int",
+                return Answer("BindShop", T("BindShop", BINDSHOP).Select(Where("PlatformID", sPlatformID)), "ID:int",
                     "PlatformID:int", "ShopType:int", "Account", "BindTimes:int", "Status:int", "IsDeposit:int", "IsMonitorShop:int", "CreateDate:date");
             }
         }
@@ -132,7 +123,7 @@ namespace GardeLin.StandIn
             lock (Db)
             {
                 oBindShopEntity = null;
-                DataRow drUser = SessionPlatform(sUserID, sSessionID, sPlatformID) == null ? null : SessionUser(sUserID, sSessionID);
+                DataRow drUser = SessionPlatformUser(sUserID, sSessionID, sPlatformID);
                 DataRow dr = BindShopRow(sPlatformID, sShopType);
                 string sRefused = drUser == null ? SESSION_FAILED : S(drUser, "TradePassword") != sTradePw ? "交易密码错误！"
                     : dr == null || S(dr, "Account") != sAccount ? "没有绑定该店铺！" : "";
@@ -157,9 +148,8 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 Platform_BindShopEntity[] ary = new Platform_BindShopEntity[3];
@@ -169,7 +159,6 @@ namespace GardeLin.StandIn
                     ary[i] = dr == null ? new Platform_BindShopEntity { PlatformID = int.Parse(sPlatformID), ShopType = i + 1, Account = "", BindTimes = 0,
                         Status = 0, IsDeposit = 0, IsMonitorShop = 0 } : ToBindShop(dr);
                 }
-                oAPIResult = Ok();
                 return ary;
             }
         }
@@ -218,9 +207,8 @@ namespace GardeLin.StandIn
             lock (Db)
             {
                 oTaobaoEntity = oPaiPaiEntity = oYouAEntity = null;
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 oTaobaoEntity = ShopTypeSetting(sPlatformID, 1);
@@ -236,7 +224,6 @@ namespace GardeLin.StandIn
                     o.RefreshShopInterval = 60;
                     o.MobileTopupChannel = 0;
                 }
-                oAPIResult = Ok();
                 return o;
             }
         }
@@ -299,9 +286,8 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionPlatform(sUserID, sSessionID, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return null;
                 }
                 Platform_AutoTransferEntity o = Load<Platform_AutoTransferEntity>("AutoTransfer", sPlatformID);
@@ -312,7 +298,6 @@ namespace GardeLin.StandIn
                     o.UserID = int.Parse(sUserID);
                     o.IsAgreement = 0;
                 }
-                oAPIResult = Ok();
                 return o;
             }
         }
@@ -353,7 +338,7 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                DataRow drUser = SessionPlatform(sUserID, sSessionID, sPlatformID) == null ? null : SessionUser(sUserID, sSessionID);
+                DataRow drUser = SessionPlatformUser(sUserID, sSessionID, sPlatformID);
                 DataRow drTo = oTradeOrderEntity == null ? null : Find(T("Sys_User", USER), "EMailADAccount", oTradeOrderEntity.FsToAccount);
                 DataRow drToInfo = drTo == null ? null : PlatformOf(drTo);
                 string sRefused = drUser == null ? SESSION_FAILED : drToInfo == null || drTo == drUser ? "收款账户不存在！"
@@ -400,7 +385,7 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                DataRow drUser = SessionPlatform(sUserID, sSessionID, sPlatformID) == null ? null : SessionUser(sUserID, sSessionID);
+                DataRow drUser = SessionPlatformUser(sUserID, sSessionID, sPlatformID);
                 string sRefused = drUser == null ? SESSION_FAILED : oTradeOrderEntity == null || string.IsNullOrEmpty(oTradeOrderEntity.FsToUpMobileNumber)
                     ? "订单没有充值号码！" : CanPay(drUser, sTradePassword, sPlatformID, OrderAmount(oTradeOrderEntity));
                 if (sRefused != "")
@@ -408,15 +393,23 @@ namespace GardeLin.StandIn
                     oAPIResult = Fail(sRefused);
                     return false;
                 }
-                decimal dAmount = OrderAmount(oTradeOrderEntity);
-                string sOrderNumber = AddTopUpLog(sPlatformID, ShopRecordType(sShopTypeID), oTradeOrderEntity.FsTitle ?? "", oTradeOrderEntity.FsToUpMobileNumber, "",
-                    "自动充值", Str(oTradeOrderEntity.FdAmount), Math.Max(1, oTradeOrderEntity.FiNum), oTradeOrderEntity.FdPrice, dAmount,
-                    oTradeOrderEntity.FsBuyerNick ?? "", oTradeOrderEntity.FsOrderNumber ?? "");
-                Trade(sPlatformID, -dAmount, "自动充值", sOrderNumber);
-                iTradeLogID = I(Find(T("TopUpLog", TOPUPLOG), "OrderNumber", sOrderNumber), "ID").Value;
+                string sOrderNumber = AddTopUpLog(sPlatformID, ShopRecordType(sShopTypeID), oTradeOrderEntity.FsToUpMobileNumber, "自动充值",
+                    oTradeOrderEntity, out iTradeLogID);
+                Trade(sPlatformID, -OrderAmount(oTradeOrderEntity), "自动充值", sOrderNumber);
                 oAPIResult = Ok();
                 return true;
             }
+        }
+
+        /// <summary>
+        /// 把店铺订单记成一条已完成的充值（号码 sNumber，金额见 OrderAmount），返回订单号；iLogID 为该充值记录的 ID
+        /// </summary>
+        private static string AddTopUpLog(string sPlatformID, string sTypeID, string sNumber, string sTradeName, TradeOrderEntity oOrder, out int iLogID)
+        {
+            string sOrderNumber = AddTopUpLog(sPlatformID, sTypeID, oOrder.FsTitle ?? "", sNumber, "", sTradeName, Str(oOrder.FdAmount),
+                Math.Max(1, oOrder.FiNum), oOrder.FdPrice, OrderAmount(oOrder), oOrder.FsBuyerNick ?? "", oOrder.FsOrderNumber ?? "");
+            iLogID = I(Find(T("TopUpLog", TOPUPLOG), "OrderNumber", sOrderNumber), "ID").Value;
+            return sOrderNumber;
         }
 
         /// <summary>
@@ -464,9 +457,8 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                if (SessionUser(sUserID, sSessionID) == null)
+                if (!SessionOk(SessionUser(sUserID, sSessionID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return false;
                 }
                 string[] aryNumber = (sMobileNumberList ?? "").Split(new char[] { ',', ';', ' ', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
@@ -483,7 +475,6 @@ namespace GardeLin.StandIn
                 }
                 o.UseMsgCount = (o.UseMsgCount ?? 0) + aryNumber.Length;
                 Save("MsgInformation", sUserID, o);
-                oAPIResult = Ok();
                 return true;
             }
         }
@@ -512,9 +503,7 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                bool bolSession = SessionUser(sUserID, sSessionID) != null;
-                oAPIResult = bolSession ? Ok() : Fail(SESSION_FAILED);
-                return bolSession ? MsgInformation(sUserID) : null;
+                return SessionOk(SessionUser(sUserID, sSessionID), out oAPIResult) ? MsgInformation(sUserID) : null;
             }
         }
         #endregion
@@ -525,9 +514,7 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                bool bolSession = SessionPlatform(sUserID, sSessionID, sPlatformID) != null;
-                oAPIResult = bolSession ? Ok() : Fail(SESSION_FAILED);
-                return bolSession ? Load<Sys_NetPhoneEntity>("NetPhone", sUserID) : null;
+                return SessionOk(SessionPlatform(sUserID, sSessionID, sPlatformID), out oAPIResult) ? Load<Sys_NetPhoneEntity>("NetPhone", sUserID) : null;
             }
         }
 
@@ -557,7 +544,7 @@ namespace GardeLin.StandIn
         #region 公告、意见和小窗口
         private static DataTable Notices(string sType, int iTop)
         {
-            DataRow[] ary = T("Notice", "ID", "NoticeType", "Title", "NoticeContent", "PublishDate").Select("NoticeType = '" + sType + "'", "PublishDate DESC");
+            DataRow[] ary = T("Notice", "ID", "NoticeType", "Title", "NoticeContent", "PublishDate").Select(Where("NoticeType", sType), "PublishDate DESC");
             if (iTop > 0 && ary.Length > iTop)
             {
                 Array.Resize(ref ary, iTop);
@@ -588,9 +575,7 @@ namespace GardeLin.StandIn
         {
             lock (Db)
             {
-                bool bolSession = SessionUser(a, b) != null;
-                c = bolSession ? Ok() : Fail(SESSION_FAILED);
-                return bolSession ? Notices("0", 0) : null;
+                return SessionOk(SessionUser(a, b), out c) ? Notices("0", 0) : null;
             }
         }
 
@@ -622,12 +607,10 @@ namespace GardeLin.StandIn
             lock (Db)
             {
                 sUrl = sNoteMsg = "";
-                if (SessionPlatform(sUserID, sSession, sPlatformID) == null)
+                if (!SessionOk(SessionPlatform(sUserID, sSession, sPlatformID), out oAPIResult))
                 {
-                    oAPIResult = Fail(SESSION_FAILED);
                     return false;
                 }
-                oAPIResult = Ok();
                 DataTable dt = T("MiniWindow", "URL", "NoteMsg");
                 if (dt.Rows.Count == 0 || Find(T("MiniWindowClosed", "UserID"), "UserID", sUserID) != null)
                 {

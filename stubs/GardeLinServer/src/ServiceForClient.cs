@@ -88,11 +88,34 @@ namespace GardeLin.StandIn
             return (iMax + 1).ToString();
         }
 
+        /// <summary>
+        /// DataTable.Select 的条件：列 sColumn 等于 sValue（单引号转义）
+        /// </summary>
+        private static string Where(string sColumn, string sValue)
+        {
+            return sColumn + " = '" + sValue.Replace("'", "''") + "'";
+        }
+
         private static DataRow Find(DataTable dt, string sColumn, string sValue)
         {
             foreach (DataRow dr in dt.Rows)
             {
                 if (string.Equals(S(dr, sColumn), sValue ?? "", StringComparison.OrdinalIgnoreCase))
+                {
+                    return dr;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// sColumn 为 sValue、sColumn1 为 sValue1（都区分大小写）的第一行，没有时为 null
+        /// </summary>
+        private static DataRow FindBoth(DataTable dt, string sColumn, string sValue, string sColumn1, string sValue1)
+        {
+            foreach (DataRow dr in dt.Rows)
+            {
+                if (S(dr, sColumn) == sValue && S(dr, sColumn1) == sValue1)
                 {
                     return dr;
                 }
@@ -189,6 +212,23 @@ namespace GardeLin.StandIn
             DataRow drUser = SessionUser(sUserID, sSessionID);
             DataRow drInfo = drUser == null ? null : PlatformOf(drUser);
             return drInfo != null && S(drInfo, "ID") == sPlatformID ? drInfo : null;
+        }
+
+        /// <summary>
+        /// 会话对且平台属于该用户时为用户的行
+        /// </summary>
+        private static DataRow SessionPlatformUser(string sUserID, string sSessionID, string sPlatformID)
+        {
+            return SessionPlatform(sUserID, sSessionID, sPlatformID) == null ? null : SessionUser(sUserID, sSessionID);
+        }
+
+        /// <summary>
+        /// 会话的行（SessionUser、SessionPlatform 所得）不为 null 时 oAPIResult 为成功、返回 true；为 null 时 oAPIResult 为会话失效、返回 false
+        /// </summary>
+        private static bool SessionOk(DataRow drSession, out APIResult oAPIResult)
+        {
+            oAPIResult = drSession == null ? Fail(SESSION_FAILED) : Ok();
+            return drSession != null;
         }
 
         private static DataRow BalanceOf(string sPlatformID)
@@ -340,15 +380,8 @@ namespace GardeLin.StandIn
         /// </summary>
         private static TEntity Load<TEntity>(string sKind, string sKey) where TEntity : class
         {
-            DataTable dt = T("Saved", "Kind", "Key", "Xml");
-            foreach (DataRow dr in dt.Rows)
-            {
-                if (S(dr, "Kind") == sKind && S(dr, "Key") == sKey)
-                {
-                    return (TEntity)new XmlSerializer(typeof(TEntity)).Deserialize(new StringReader(S(dr, "Xml")));
-                }
-            }
-            return null;
+            DataRow dr = FindBoth(T("Saved", "Kind", "Key", "Xml"), "Kind", sKind, "Key", sKey);
+            return dr == null ? null : (TEntity)new XmlSerializer(typeof(TEntity)).Deserialize(new StringReader(S(dr, "Xml")));
         }
 
         private static void Save<TEntity>(string sKind, string sKey, TEntity oEntity)
@@ -356,13 +389,11 @@ namespace GardeLin.StandIn
             StringWriter oWriter = new StringWriter();
             new XmlSerializer(typeof(TEntity)).Serialize(oWriter, oEntity);
             DataTable dt = T("Saved", "Kind", "Key", "Xml");
-            foreach (DataRow dr in dt.Rows)
+            DataRow dr = FindBoth(dt, "Kind", sKind, "Key", sKey);
+            if (dr != null)
             {
-                if (S(dr, "Kind") == sKind && S(dr, "Key") == sKey)
-                {
-                    dr["Xml"] = oWriter.ToString();
-                    return;
-                }
+                dr["Xml"] = oWriter.ToString();
+                return;
             }
             dt.Rows.Add(sKind, sKey, oWriter.ToString());
         }
