@@ -601,7 +601,7 @@ namespace GardeLin.Client
 
 
 
-                    GardeLin.Client.MainPage.PrintOrder frm = new GardeLin.Client.MainPage.PrintOrder(strTel, sEnterpriseName, dPrice, dtTopupTime, dAmount);
+                    GardeLin.Client.MainPage.PrintOrder frm = new GardeLin.Client.MainPage.PrintOrder(sEnterpriseName, strTel, dPrice, dtTopupTime, dAmount);
                     frm.ShowDialog();
                 }
             }

@@ -2279,11 +2279,11 @@ namespace GardeLin.Client
             this.dataGridViewMobileChongZhiLog.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridViewMobileChongZhiLog.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dataGridViewTextBoxColumn4,
+            this.Column10,
             this.dataGridViewTextBoxColumn6,
             this.dataGridViewTextBoxColumn7,
             this.dataGridViewTextBoxColumn8,
             this.dataGridViewTextBoxColumn9,
-            this.Column10,
             this.Column13});
             this.dataGridViewMobileChongZhiLog.ContextMenuStrip = this.contextMenuStrip1;
             this.dataGridViewMobileChongZhiLog.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -2614,7 +2614,7 @@ namespace GardeLin.Client
             // 
             // dataGridViewTextBoxColumn8
             // 
-            this.dataGridViewTextBoxColumn8.DataPropertyName = "Price";
+            this.dataGridViewTextBoxColumn8.DataPropertyName = "Amount";
             this.dataGridViewTextBoxColumn8.HeaderText = "金额";
             this.dataGridViewTextBoxColumn8.Name = "dataGridViewTextBoxColumn8";
             this.dataGridViewTextBoxColumn8.ReadOnly = true;

@@ -1,8 +1,12 @@
 using System;
 using System.Collections;
+using System.Data;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using GardeLin.BFLForClient;
 using GardeLin.BFLForClient.GardeLinService;
+using GardeLin.Client.MainPage;
 using GardeLin.UtilityForClient;
 using Xunit;
 using static GardeLin.Tests.TestHelpers;
@@ -113,16 +117,64 @@ namespace GardeLin.Tests
         }
 
         [Fact]
-        public void TheUpdateCheckAnswersFalseWhenTheServerNamesNoNewerVersion()
+        public void TheUpdateCheckFetchesANewerVersionAndTheUpdaterStartedFromThereCopiesItOverTheInstall()
         {
             string sMsg;
             Sys_UserEntity oUser = Login(TRIAL, "trial123", "NIC-A", out sMsg);
-            string sLog = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, LogWriter.LOG_FILE);
+            string sInstall = AppDomain.CurrentDomain.BaseDirectory;
+            string sLog = Path.Combine(sInstall, LogWriter.LOG_FILE);
             long lLogLength = File.Exists(sLog) ? new FileInfo(sLog).Length : 0;
 
             Assert.False(Common.doUpdate(oUser.ID.Value));
             // false from the server's answer, not from a failed call (which doUpdate logs)
             Assert.Equal(lLogLength, File.Exists(sLog) ? new FileInfo(sLog).Length : 0);
+
+            // The server offers version 9.9 with one file, fetched from a file:// URL.
+            string sFile = Path.Combine(Path.GetTempPath(), "GardeLinNew" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(sFile, "new file");
+            _oStandIn.FoHost.DropRow("Clt_Updates", "");
+            _oStandIn.FoHost.PutRow("Clt_Updates", new object[] { "9.9", new Uri(sFile).AbsoluteUri, "test" });
+            string sUpdate = Path.Combine(sInstall, "Update"), sIni = Path.Combine(sUpdate, "update.ini");
+            try
+            {
+                Assert.True(Common.doUpdate(oUser.ID.Value));
+                Assert.Equal("new file", File.ReadAllText(Path.Combine(sUpdate, "9.9", Path.GetFileName(sFile))));
+                for (DateTime tEnd = DateTime.Now.AddSeconds(60); !(File.Exists(sIni) && File.ReadAllText(sIni).Trim() == "9.9") && DateTime.Now < tEnd; )
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+                Assert.Equal("9.9", File.ReadAllText(sIni).Trim());
+                Assert.Equal("new file", File.ReadAllText(Path.Combine(sInstall, Path.GetFileName(sFile))));
+                // The next start is up to date.
+                Assert.False(Common.doUpdate(oUser.ID.Value));
+            }
+            finally
+            {
+                _oStandIn.FoHost.DropRow("Clt_Updates", "test");
+                Directory.Delete(sUpdate, true);
+                Directory.Delete(Path.Combine(sInstall, "_bak"), true);
+                File.Delete(Path.Combine(sInstall, Path.GetFileName(sFile)));
+            }
+        }
+
+        [Fact]
+        public void TheLoginLogOffersThePartlyFilledLastPageWithTheOldestLogins()
+        {
+            string sAccount = NewAccount(_oStandIn, "logins");
+            string sMsg;
+            Sys_UserEntity oUser = null;
+            for (int i = 0; i < 62; i++)
+            {
+                oUser = Login(sAccount, "pw", "NIC-A", out sMsg);
+            }
+            using (ShowLoginLog frm = new ShowLoginLog(oUser))
+            {
+                ComboBox oPages = (ComboBox)Member(frm, "comboBoxForPage");
+                Assert.Equal(new object[] { 1, 2 }, oPages.Items.Cast<object>());
+                oPages.SelectedIndex = 1;
+                // newest first: the last page holds the two oldest
+                Assert.Equal(2, ((DataTable)((DataGridView)Member(frm, "dataGridViewLoginLog")).DataSource).Rows.Count);
+            }
         }
     }
 }

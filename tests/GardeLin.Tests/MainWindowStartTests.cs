@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using GardeLin.BFLForClient;
 using GardeLin.BFLForClient.GardeLinService;
 using GardeLin.Client;
+using GardeLin.Client.MainPage;
 using Xunit;
 using static GardeLin.Tests.TestHelpers;
 
@@ -73,6 +74,45 @@ namespace GardeLin.Tests
             {
                 Environment.CurrentDirectory = sBefore;
             }
+        }
+
+        [Fact]
+        public void PrintingARowOfTheTopUpLogShowsItsNumberBusinessFaceValueAndAmountOnTheVoucher()
+        {
+            string sAccount = NewAccount(_oStandIn, "print");
+            _oStandIn.FoHost.Fund(sAccount, 100m);
+            string sMsg, sOrderNumber;
+            Sys_UserEntity oUser = Login(sAccount, "pw", "NIC-A", out sMsg);
+            // 30 of 移动话费's 1元 value at 0.99 each
+            new TopUP().doTopUp(oUser.ID.ToString(), oUser.SessionID, "tpw", "4", "手机充值", "1", "移动话费", "1", "13800138000", "", "", "",
+                "", 30m, 30m, 0.99m, 29.7m, "元", 0, "", out sOrderNumber, out sMsg);
+            Assert.Equal("", sMsg);
+
+            string[] aryLines = null;
+            using (MainForm oForm = new MainForm())
+            using (ModalBoxes oBoxes = new ModalBoxes())
+            using (System.Windows.Forms.Timer oTimer = new System.Windows.Forms.Timer())
+            {
+                oForm.FoUserEntity = oUser;
+                oForm.FoPlatForminformationEntity = new PlatformInformation().GetPlatFormInformationByUserID(oUser.ID.ToString(), oUser.SessionID, ref sMsg);
+                oForm.dataGridViewBindForTopupLog();
+                Field(oForm, "FoClickDataGridView").SetValue(oForm, Member(oForm, "dataGridViewMobileChongZhiLog"));
+                Field(oForm, "FiClickOnRowIndex").SetValue(oForm, 0);
+                Field(oForm, "FiClickOnColumnIndex").SetValue(oForm, 0);
+                oTimer.Interval = 50;
+                oTimer.Tick += delegate
+                {
+                    foreach (PrintOrder oPrint in Application.OpenForms.OfType<PrintOrder>().ToArray())
+                    {
+                        aryLines = oPrint.getOrderLines();
+                        oPrint.Close();
+                    }
+                };
+                oTimer.Start();
+                // closing the ReportViewer question (not Yes) goes on to the voucher
+                Click(oForm, "ToolStripMenuItemPrintPaper_Click");
+            }
+            Assert.Equal(new[] { "充 值 凭 证", "充值业务：移动话费", "充值号码：13800138000", "充值面值：1.00元", "实收金额：29.70元" }, aryLines.Take(5));
         }
     }
 }

@@ -113,9 +113,9 @@ namespace GardeLin.Client.MainPage
                 // rebuilt, so their selection stays.
                 if (this.FboolDoComboBox)
                 {
-                    // Example: 130 gives Floor(130/60) = 2. 59 gives 0, which doComboBox raises to
-                    // 1.
-                    this.doComboBox((int)Math.Floor((double)PagesCount / 60), iPageIndex);
+                    // PagesCount is the number of rows; the last page may be partly filled.
+                    // Example: 130 gives Ceiling(130/60) = 3. 0 gives 0, which doComboBox raises to 1.
+                    this.doComboBox((int)Math.Ceiling((double)PagesCount / 60), iPageIndex);
                 }
                 this.dataGridViewLoginLog.AutoGenerateColumns = false;
                 this.dataGridViewLoginLog.DataSource = oDataTable;

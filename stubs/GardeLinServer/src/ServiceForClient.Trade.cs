@@ -18,7 +18,7 @@ namespace GardeLin.StandIn
             "StatusName", "CreateDate" };
 
         private static readonly string[] TOPUPLOG_ANSWER = { "ID:int", "OrderNumber", "PlatformID:int", "BusinessType", "TopUpBusinessType", "Number",
-            "TopUpNumber0", "TopUpNumber1", "TopUpType", "Value", "QTY:decimal", "Price:decimal", "TradePrice:decimal", "PurchasePrice:decimal",
+            "TopUpNumber0", "TopUpNumber1", "TopUpType", "Value:decimal", "QTY:decimal", "Price:decimal", "TradePrice:decimal", "PurchasePrice:decimal",
             "Buyer", "Remark", "Status:int", "StatusName", "CreateDate:date" };
 
         #region 余额和转账

@@ -340,11 +340,12 @@ namespace GardeLin.StandIn
         }
 
         /// <summary>
-        /// 发邮件或短信：记在 Outbox 表
+        /// 发邮件或短信：记在 Outbox 表，并在控制台上写一行（收件人和内容），运行的人在那里读
         /// </summary>
         private static void Send(string sTo, string sContent)
         {
             T("Outbox", "SendTo", "Content", "CreateDate").Rows.Add(sTo, sContent, Now());
+            Console.WriteLine("{0} 发往 {1}：{2}", Now(), sTo, sContent.Replace("\r", "").Replace("\n", " "));
         }
         #endregion
 
