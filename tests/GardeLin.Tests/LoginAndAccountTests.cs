@@ -154,6 +154,7 @@ namespace GardeLin.Tests
                 Directory.Delete(sUpdate, true);
                 Directory.Delete(Path.Combine(sInstall, "_bak"), true);
                 File.Delete(Path.Combine(sInstall, Path.GetFileName(sFile)));
+                File.Delete(sFile);
             }
         }
 
