@@ -132,6 +132,7 @@ namespace GardeLin.Tests
             // The server offers version 9.9 with one file, fetched from a file:// URL.
             string sFile = Path.Combine(Path.GetTempPath(), "GardeLinNew" + Guid.NewGuid().ToString("N") + ".txt");
             File.WriteAllText(sFile, "new file");
+            // DropRow of no row gives the table (Version, Files, made by the check above) the ID column it takes the row out by.
             _oStandIn.FoHost.DropRow("Clt_Updates", "");
             _oStandIn.FoHost.PutRow("Clt_Updates", new object[] { "9.9", new Uri(sFile).AbsoluteUri, "test" });
             string sUpdate = Path.Combine(sInstall, "Update"), sIni = Path.Combine(sUpdate, "update.ini");
