@@ -259,9 +259,9 @@ namespace GardeLin.Client.Common
             string str = "";
             try
             {
-                // Marshalling a pointer to a string through PtrToStructure can throw. The catch
+                // Reading the native text behind the pointer can throw. The catch
                 // below turns any such failure into an empty string.
-                str = (string)Marshal.PtrToStructure(pCallIn, typeof(string));
+                str = Marshal.PtrToStringAnsi(pCallIn) ?? "";
             }
             catch
             {
