@@ -179,6 +179,12 @@ namespace GardeLin.Tests
                     Assert.Equal("13800138000", drLog["Number"]);
                     Assert.Equal(49.5m, drLog["TradePrice"]);
                 }
+
+                // A landline number is placed by its area code.
+                o.doNumberInput(sUserID, oUser.SessionID, p.Business, p.Channel, p.Value, p.QTY, p.GameArea, p.Status, p.Price, p.Location, p.TopUp,
+                    "03517654321", 0, ref sProvince, ref sCity, ref sCityCode, ref sManufacter, ref sCategory, ref iRelation, ref sTradeCode,
+                    ref dQTYForGoods, ref dPrice, ref dBidPrice, ref dTotal, ref sSlot);
+                Assert.Equal("山西 0351 固话或小灵通", p.Location.Text);
             }
         }
 

@@ -483,47 +483,47 @@ namespace GardeLin.Client.Common
             aryPhoneAreaCode[91, 1] = "0335";
             aryPhoneAreaCode[91, 2] = " 昌黎,卢龙,抚宁,青龙,秦皇岛 ";
 
-            aryPhoneAreaCode[92, 0] = "河北";
+            aryPhoneAreaCode[92, 0] = "山西";
             aryPhoneAreaCode[92, 1] = "0351";
             aryPhoneAreaCode[92, 2] = " 太原，娄烦，阳曲，清徐，古交 ";
 
-            aryPhoneAreaCode[93, 0] = "河北";
+            aryPhoneAreaCode[93, 0] = "山西";
             aryPhoneAreaCode[93, 1] = "0349";
             aryPhoneAreaCode[93, 2] = " 朔州，怀仁，应县，右玉，山阴 ";
 
-            aryPhoneAreaCode[94, 0] = "河北";
+            aryPhoneAreaCode[94, 0] = "山西";
             aryPhoneAreaCode[94, 1] = "0350";
             aryPhoneAreaCode[94, 2] = " 忻州，偏关，静乐，定襄，代县，五台，原平，苛岚，河曲，保德，宁武，神池，五寨，繁峙 ";
 
-            aryPhoneAreaCode[95, 0] = "河北";
+            aryPhoneAreaCode[95, 0] = "山西";
             aryPhoneAreaCode[95, 1] = "0352";
             aryPhoneAreaCode[95, 2] = " 大同，天镇，阳高，浑源，广灵，左云，灵丘，大同县 ";
 
-            aryPhoneAreaCode[96, 0] = "河北";
+            aryPhoneAreaCode[96, 0] = "山西";
             aryPhoneAreaCode[96, 1] = "0353";
             aryPhoneAreaCode[96, 2] = " 阳泉，平定，孟县 ";
 
-            aryPhoneAreaCode[97, 0] = "河北";
+            aryPhoneAreaCode[97, 0] = "山西";
             aryPhoneAreaCode[97, 1] = "0354";
             aryPhoneAreaCode[97, 2] = " 榆次，灵石，和顺，寿阳，昔阳，左权，榆社，太谷，祁县，平遥，介休 ";
 
-            aryPhoneAreaCode[98, 0] = "河北";
+            aryPhoneAreaCode[98, 0] = "山西";
             aryPhoneAreaCode[98, 1] = "0355";
             aryPhoneAreaCode[98, 2] = " 长治，平顺，武乡，长子，黎城，襄垣，沁县，沁源，屯留，潞城，壶关，长治县 ";
 
-            aryPhoneAreaCode[99, 0] = "河北";
+            aryPhoneAreaCode[99, 0] = "山西";
             aryPhoneAreaCode[99, 1] = "0356";
             aryPhoneAreaCode[99, 2] = " 晋城，沁水，高平，阳城，陵川 ";
 
-            aryPhoneAreaCode[100, 0] = "河北";
+            aryPhoneAreaCode[100, 0] = "山西";
             aryPhoneAreaCode[100, 1] = "0357";
             aryPhoneAreaCode[100, 2] = " 临汾，候马，大宁，曲沃，翼城，襄汾，洪洞，霍州，汾西，蒲县，隰阳，永和，乡宁，吉县，安泽，浮山，古县 ";
 
-            aryPhoneAreaCode[101, 0] = "河北";
+            aryPhoneAreaCode[101, 0] = "山西";
             aryPhoneAreaCode[101, 1] = "0358";
             aryPhoneAreaCode[101, 2] = " 离石，文水，交城，石楼，方山，临县，汾阳，孝义，交口，中阳，柳林，兴县，岚县 ";
 
-            aryPhoneAreaCode[102, 0] = "河北";
+            aryPhoneAreaCode[102, 0] = "山西";
             aryPhoneAreaCode[102, 1] = "0359";
             aryPhoneAreaCode[102, 2] = " 运城，永济，垣曲，新绛，闻喜，夏县，绛县，平陆，万荣，河津，芮城，临猗，稷山 ";
 
@@ -953,123 +953,123 @@ namespace GardeLin.Client.Common
             aryPhoneAreaCode[208, 1] = "0398";
             aryPhoneAreaCode[208, 2] = " 渑池,义马,灵宝,卢氏,陕县,三门峡 ";
 
-            aryPhoneAreaCode[209, 0] = "河南";
+            aryPhoneAreaCode[209, 0] = "山东";
             aryPhoneAreaCode[209, 1] = "0531";
             aryPhoneAreaCode[209, 2] = " 济南,长清,章丘,商河,济阳,平阴 ";
 
-            aryPhoneAreaCode[210, 0] = "河南";
+            aryPhoneAreaCode[210, 0] = "山东";
             aryPhoneAreaCode[210, 1] = "0530";
             aryPhoneAreaCode[210, 2] = " 荷泽,巨野,定陶,成武,单县,曹县,东明,鄄城,郓城 ";
 
-            aryPhoneAreaCode[211, 0] = "河南";
+            aryPhoneAreaCode[211, 0] = "山东";
             aryPhoneAreaCode[211, 1] = "0532";
             aryPhoneAreaCode[211, 2] = " 青岛,胶南,胶州,平度,莱西,即墨 ";
 
-            aryPhoneAreaCode[212, 0] = "河南";
+            aryPhoneAreaCode[212, 0] = "山东";
             aryPhoneAreaCode[212, 1] = "0533";
             aryPhoneAreaCode[212, 2] = " 淄博,桓台,高青,沂源,";
 
-            aryPhoneAreaCode[213, 0] = "河南";
+            aryPhoneAreaCode[213, 0] = "山东";
             aryPhoneAreaCode[213, 1] = "0534";
             aryPhoneAreaCode[213, 2] = " 德州,庆云,夏津,齐河,陵县,平原,武城,宁津,乐陵,临邑,禹城 ";
 
-            aryPhoneAreaCode[214, 0] = "河南";
+            aryPhoneAreaCode[214, 0] = "山东";
             aryPhoneAreaCode[214, 1] = "0535";
             aryPhoneAreaCode[214, 2] = " 烟台,招远,莱阳,海阳,长岛,莱州,龙口,蓬莱,栖霞,牟平 ";
 
-            aryPhoneAreaCode[215, 0] = "河南";
+            aryPhoneAreaCode[215, 0] = "山东";
             aryPhoneAreaCode[215, 1] = "0536";
             aryPhoneAreaCode[215, 2] = " 潍坊,寿光,昌禹,高密,诸城,安丘,朐临,青州,昌乐 ";
 
-            aryPhoneAreaCode[216, 0] = "河南";
+            aryPhoneAreaCode[216, 0] = "山东";
             aryPhoneAreaCode[216, 1] = "0537";
             aryPhoneAreaCode[216, 2] = " 济宁,梁山,曲阜,兖州,邹城,金乡,微山,鱼台,嘉祥,泗水,汶上 ";
 
-            aryPhoneAreaCode[217, 0] = "河南";
+            aryPhoneAreaCode[217, 0] = "山东";
             aryPhoneAreaCode[217, 1] = "0538";
             aryPhoneAreaCode[217, 2] = " 泰安,新泰,宁阳,东平,肥城 ";
 
-            aryPhoneAreaCode[218, 0] = "河南";
+            aryPhoneAreaCode[218, 0] = "山东";
             aryPhoneAreaCode[218, 1] = "0539";
             aryPhoneAreaCode[218, 2] = " 临沂,苍山,平邑,蒙阴,沂水,沂南,莒南,临沭,郯城,费县 ";
 
-            aryPhoneAreaCode[219, 0] = "河南";
+            aryPhoneAreaCode[219, 0] = "山东";
             aryPhoneAreaCode[219, 1] = "0543";
             aryPhoneAreaCode[219, 2] = " 滨州(惠民),博兴,邹平,惠民县,无棣,沾化,阳信 ";
 
-            aryPhoneAreaCode[220, 0] = "河南";
+            aryPhoneAreaCode[220, 0] = "山东";
             aryPhoneAreaCode[220, 1] = "0546";
             aryPhoneAreaCode[220, 2] = " 东营,利津,广饶,垦利 ";
 
-            aryPhoneAreaCode[221, 0] = "河南";
+            aryPhoneAreaCode[221, 0] = "山东";
             aryPhoneAreaCode[221, 1] = "0631";
             aryPhoneAreaCode[221, 2] = " 威海市,荣成,文登,乳山 ";
 
-            aryPhoneAreaCode[222, 0] = "河南";
+            aryPhoneAreaCode[222, 0] = "山东";
             aryPhoneAreaCode[222, 1] = "0632";
             aryPhoneAreaCode[222, 2] = "  枣庄,滕州 ";
 
-            aryPhoneAreaCode[223, 0] = "河南";
+            aryPhoneAreaCode[223, 0] = "山东";
             aryPhoneAreaCode[223, 1] = "0633";
             aryPhoneAreaCode[223, 2] = " 日照,五莲,莒县 ";
 
-            aryPhoneAreaCode[224, 0] = "河南";
+            aryPhoneAreaCode[224, 0] = "山东";
             aryPhoneAreaCode[224, 1] = "0634";
             aryPhoneAreaCode[224, 2] = " 莱芜 ";
 
-            aryPhoneAreaCode[225, 0] = "河南";
+            aryPhoneAreaCode[225, 0] = "山东";
             aryPhoneAreaCode[225, 1] = "0635";
             aryPhoneAreaCode[225, 2] = " 聊城,临清,高唐,茌平,东阿,阳谷,莘县,冠县 ";
 
-            aryPhoneAreaCode[226, 0] = "河南";
+            aryPhoneAreaCode[226, 0] = "江苏";
             aryPhoneAreaCode[226, 1] = "025 ";
             aryPhoneAreaCode[226, 2] = " 南京市,六合,江宁,江浦,高淳,溧水 ";
 
-            aryPhoneAreaCode[227, 0] = "河南";
+            aryPhoneAreaCode[227, 0] = "江苏";
             aryPhoneAreaCode[227, 1] = "0510";
             aryPhoneAreaCode[227, 2] = " 无锡,无锡县,江阴,宜兴 ";
 
-            aryPhoneAreaCode[228, 0] = "河南";
+            aryPhoneAreaCode[228, 0] = "江苏";
             aryPhoneAreaCode[228, 1] = "0511";
             aryPhoneAreaCode[228, 2] = " 镇江,丹徒,丹阳,扬中,句容 ";
 
-            aryPhoneAreaCode[229, 0] = "河南";
+            aryPhoneAreaCode[229, 0] = "江苏";
             aryPhoneAreaCode[229, 1] = "0512";
             aryPhoneAreaCode[229, 2] = " 苏州,吴县,吴江,常熟,张家港,太仓,昆山 ";
 
-            aryPhoneAreaCode[230, 0] = "河南";
+            aryPhoneAreaCode[230, 0] = "江苏";
             aryPhoneAreaCode[230, 1] = "0513";
             aryPhoneAreaCode[230, 2] = " 南通市,如皋,如东,通州市,海门,启东,海安 ";
 
-            aryPhoneAreaCode[231, 0] = "河南";
+            aryPhoneAreaCode[231, 0] = "江苏";
             aryPhoneAreaCode[231, 1] = "0514";
             aryPhoneAreaCode[231, 2] = " 扬州,邗江,江都,宝应,高邮,仪征(胥浦) ";
 
-            aryPhoneAreaCode[232, 0] = "河南";
+            aryPhoneAreaCode[232, 0] = "江苏";
             aryPhoneAreaCode[232, 1] = "0515";
             aryPhoneAreaCode[232, 2] = " 盐城,东台,大丰,射阳,滨海,响水,阜宁,建湖 ";
 
-            aryPhoneAreaCode[233, 0] = "河南";
+            aryPhoneAreaCode[233, 0] = "江苏";
             aryPhoneAreaCode[233, 1] = "0516";
             aryPhoneAreaCode[233, 2] = " 徐州,铜山,睢宁,邳州,新沂,沛县,丰县 ";
 
-            aryPhoneAreaCode[234, 0] = "河南";
+            aryPhoneAreaCode[234, 0] = "江苏";
             aryPhoneAreaCode[234, 1] = "0517";
             aryPhoneAreaCode[234, 2] = " 淮阴,淮阴县,淮安,金湖,洪泽,涟水,盱眙 ";
 
-            aryPhoneAreaCode[235, 0] = "河南";
+            aryPhoneAreaCode[235, 0] = "江苏";
             aryPhoneAreaCode[235, 1] = "0518";
             aryPhoneAreaCode[235, 2] = " 连云港,灌云,东海,赣榆,灌南 ";
 
-            aryPhoneAreaCode[236, 0] = "河南";
+            aryPhoneAreaCode[236, 0] = "江苏";
             aryPhoneAreaCode[236, 1] = "0519";
             aryPhoneAreaCode[236, 2] = " 常州,武进,金坛,溧阳 ";
 
-            aryPhoneAreaCode[237, 0] = "河南";
+            aryPhoneAreaCode[237, 0] = "江苏";
             aryPhoneAreaCode[237, 1] = "0523";
             aryPhoneAreaCode[237, 2] = " 泰州,靖江,兴化,泰兴,姜堰 ";
 
-            aryPhoneAreaCode[238, 0] = "河南";
+            aryPhoneAreaCode[238, 0] = "江苏";
             aryPhoneAreaCode[238, 1] = "0527";
             aryPhoneAreaCode[238, 2] = " 沭阳,宿迁,泗阳,泗洪 ";
 
@@ -1273,67 +1273,67 @@ namespace GardeLin.Client.Common
             aryPhoneAreaCode[288, 1] = "0859";
             aryPhoneAreaCode[288, 2] = " 兴义,晴隆,册亨,望谟,安龙,兴仁,贞丰,普安 ";
 
-            aryPhoneAreaCode[289, 0] = "广西";
+            aryPhoneAreaCode[289, 0] = "云南";
             aryPhoneAreaCode[289, 1] = "0871";
             aryPhoneAreaCode[289, 2] = " 昆明,路南,晋宁,呈贡,宜良,安宁,嵩明,富民,禄劝,东川,寻甸 ";
 
-            aryPhoneAreaCode[290, 0] = "广西";
+            aryPhoneAreaCode[290, 0] = "云南";
             aryPhoneAreaCode[290, 1] = "0691";
             aryPhoneAreaCode[290, 2] = " 景洪,勐海,勐腊 ";
 
-            aryPhoneAreaCode[291, 0] = "广西";
+            aryPhoneAreaCode[291, 0] = "云南";
             aryPhoneAreaCode[291, 1] = "0692";
             aryPhoneAreaCode[291, 2] = " 潞西,瑞丽,畹町,盈江,陇川,梁河 ";
 
-            aryPhoneAreaCode[292, 0] = "广西";
+            aryPhoneAreaCode[292, 0] = "云南";
             aryPhoneAreaCode[292, 1] = "0872";
             aryPhoneAreaCode[292, 2] = " 大理,宾川,弥渡,南涧,剑川,鹤庆,祥云,漾濞,洱源,永平,巍山,云龙 ";
 
-            aryPhoneAreaCode[293, 0] = "广西";
+            aryPhoneAreaCode[293, 0] = "云南";
             aryPhoneAreaCode[293, 1] = "0873";
             aryPhoneAreaCode[293, 2] = " 个旧,石屏,弥勒,红河,开远,蒙自,建水,河口,泸西,元阳,屏边,金平,绿春 ";
 
-            aryPhoneAreaCode[294, 0] = "广西";
+            aryPhoneAreaCode[294, 0] = "云南";
             aryPhoneAreaCode[294, 1] = "0874";
             aryPhoneAreaCode[294, 2] = " 曲靖,马龙,师宗,富源,陆良,罗平,宣威,会泽 ";
 
-            aryPhoneAreaCode[295, 0] = "广西";
+            aryPhoneAreaCode[295, 0] = "云南";
             aryPhoneAreaCode[295, 1] = "0875";
             aryPhoneAreaCode[295, 2] = " 保山,昌宁,腾冲,龙陵,施甸 ";
 
-            aryPhoneAreaCode[296, 0] = "广西";
+            aryPhoneAreaCode[296, 0] = "云南";
             aryPhoneAreaCode[296, 1] = "0876";
             aryPhoneAreaCode[296, 2] = " 文山,丘北,广南,富宁,马关,砚山,西畴,麻栗坡 ";
 
-            aryPhoneAreaCode[297, 0] = "广西";
+            aryPhoneAreaCode[297, 0] = "云南";
             aryPhoneAreaCode[297, 1] = "0877";
             aryPhoneAreaCode[297, 2] = " 玉溪,华宁,元江,通海,易门,澄江,峨山,新平,江川 ";
 
-            aryPhoneAreaCode[298, 0] = "广西";
+            aryPhoneAreaCode[298, 0] = "云南";
             aryPhoneAreaCode[298, 1] = "0878";
             aryPhoneAreaCode[298, 2] = " 楚雄,姚安,双柏,永仁,禄丰,大姚,南华,牟定,武定,元谋 ";
 
-            aryPhoneAreaCode[299, 0] = "广西";
+            aryPhoneAreaCode[299, 0] = "云南";
             aryPhoneAreaCode[299, 1] = "0879";
             aryPhoneAreaCode[299, 2] = " 思茅,墨江,澜沧,景谷,江城,景东,西盟,孟连,普洱,镇沅 ";
 
-            aryPhoneAreaCode[300, 0] = "广西";
+            aryPhoneAreaCode[300, 0] = "云南";
             aryPhoneAreaCode[300, 1] = "0870";
             aryPhoneAreaCode[300, 2] = " 昭通,盐津,绥江,水富,镇雄,鲁甸,大关,巧家,彝良,永善,威信 ";
 
-            aryPhoneAreaCode[301, 0] = "广西";
+            aryPhoneAreaCode[301, 0] = "云南";
             aryPhoneAreaCode[301, 1] = "0883";
             aryPhoneAreaCode[301, 2] = " 临沧,沧源,凤庆,云县,双江,耿马,镇康,永德 ";
 
-            aryPhoneAreaCode[302, 0] = "广西";
+            aryPhoneAreaCode[302, 0] = "云南";
             aryPhoneAreaCode[302, 1] = "0886";
             aryPhoneAreaCode[302, 2] = " 六库,泸水,福贡,贡山,兰坪 ";
 
-            aryPhoneAreaCode[303, 0] = "广西";
+            aryPhoneAreaCode[303, 0] = "云南";
             aryPhoneAreaCode[303, 1] = "0887";
             aryPhoneAreaCode[303, 2] = " 中甸,维西,德钦 ";
 
-            aryPhoneAreaCode[304, 0] = "广西";
+            aryPhoneAreaCode[304, 0] = "云南";
             aryPhoneAreaCode[304, 1] = "0888";
             aryPhoneAreaCode[304, 2] = " 丽江,宁蒗,华坪,永胜 ";
 
