@@ -222,6 +222,11 @@ namespace GardeLin.Client
         /// </summary>
         public void doSystemManualTopupInformation() //手工充值
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(doSystemManualTopupInformation));
+                return;
+            }
             bol_bindComboBoxForBusinessTypeQTY = true;
             if (this.comboBoxBusiness.Items.Count > 0)
             {
@@ -357,8 +362,8 @@ namespace GardeLin.Client
                 // Needs a logged-in user. If the ID or session is null, the exception is only
                 // logged and no sync happens.
                 new InitDal(this.FoUserEntity.ID.Value.ToString(), this.FoUserEntity.SessionID.ToString()).doDataSynchronism();
-                // 第一次运行时本地库是空的，手工充值的业务要等同步完再填
-                if (this.comboBoxBusiness.Items.Count == 0) this.Invoke(new _SafeSetLinkLable(doSystemManualTopupInformation));
+                // 同步完再按本地库重填手工充值的业务（第一次运行时本地库是空的，同步中读到的也不全）
+                this.Invoke(new _SafeSetLinkLable(delegate { doChongZhiBusiness.initComboBoxForBusinessType(this.comboBoxBusiness); doSystemManualTopupInformation(); }));
 
             }
             catch (Exception ex)
@@ -607,7 +612,7 @@ namespace GardeLin.Client
                 if (_iFlagForAutoLockMainPage == 1 && _iMainPageHaveLock < 1)
                 {
                     // The span runs from the last window message that WndProc recorded.
-                    if ((DateTime.Now - FoWindowLastActivityOfTime).Minutes > _iTimeMinutesForLockMainPage)
+                    if ((DateTime.Now - FoWindowLastActivityOfTime).TotalMinutes > _iTimeMinutesForLockMainPage)
                     {
                         return true;
                     }

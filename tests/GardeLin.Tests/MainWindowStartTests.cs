@@ -35,7 +35,7 @@ namespace GardeLin.Tests
             Sys_UserEntity oUser = Login(sAccount, "pw", "NIC-MAIN", out sMsg);
             Assert.Equal("", sMsg);
 
-            // A first start: no local database yet, so the top-up panel fills once the sync is done.
+            // A first start: no local database yet, so the top-up panel fills (again) once the sync is done.
             string sBefore = Environment.CurrentDirectory;
             Environment.CurrentDirectory = NewDbFolder();
             try
@@ -55,7 +55,7 @@ namespace GardeLin.Tests
                     oForm.doUserOtherService();
                     oForm.doNoticeForRichBox();
                     DateTime tEnd = DateTime.Now.AddSeconds(60);
-                    while ((oBusiness.Items.Count == 0 || oCardLog.DataSource == oBlankLog) && DateTime.Now < tEnd)
+                    while ((oBusiness.Items.Count < 3 || oCardLog.DataSource == oBlankLog) && DateTime.Now < tEnd)
                     {
                         Application.DoEvents();
                         Thread.Sleep(20);
