@@ -84,9 +84,12 @@ namespace GardeLin.Client
         {
             try
             {
-                // This runs on the worker thread, so it depends on the cross-thread check being
-                // disabled in the constructor.
-                webBrowserUserHelpManual.Url = new UserManagement().GetHelpPageURL(1);
+                // The address is fetched on the worker thread and then set on the UI thread.
+                Uri oHelpUrl = new UserManagement().GetHelpPageURL(1);
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    webBrowserUserHelpManual.Url = oHelpUrl;
+                });
 
             }
             catch (Exception ex)
@@ -108,6 +111,10 @@ namespace GardeLin.Client
                 // The flag is raised before the thread starts, so a reader never sees false while
                 // the worker is pending. The worker clears it when it finishes.
                 FTheThreadRunning = true;
+                if (!this.IsHandleCreated)
+                {
+                    this.CreateHandle();
+                }
                 ThreadStart theprogress = new ThreadStart(doPageControlForThreadPrcess);
                 FoThread = new Thread(theprogress);
                 FoThread.Start();
@@ -138,8 +145,7 @@ namespace GardeLin.Client
             {
                 new LogWriter().Write(string.Format("MainForm-Error:{0}", ex.ToString()));
             }
-            // This turns off the cross-thread access check for all controls. The worker in
-            // doPageControlForThreadPrcess sets the help browser's Url from a non-UI thread.
+            // This turns off the cross-thread access check for all controls.
             Control.CheckForIllegalCrossThreadCalls = false;//解决结构之间线程的
             try
             {
