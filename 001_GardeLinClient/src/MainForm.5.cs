@@ -79,8 +79,8 @@ namespace GardeLin.Client
             {
                 string _number = this.comboBoxNumber.Text;
                 // A keystroke is ignored when the trimmed text matches the text stored on the last
-                // key press.
-                if (_number.Trim() == this.FsNumberInputKeyPress)
+                // key press and is shorter than 11 characters.
+                if (_number.Trim() == this.FsNumberInputKeyPress && _number.Trim().Length < 11)
                 {
                     return;
                 }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GardeLin.BFLForClient;
@@ -68,6 +69,23 @@ namespace GardeLin.Tests
                     Assert.Contains("6月1日:试用版可以查看余额和充值记录", sNotice);
                     Assert.Equal(new[] { "手机充值", "QQ业务", "游戏直充" }, oBusiness.Items.Cast<object>().Select(o => oBusiness.GetItemText(o)).ToArray());
                     Assert.Equal(14, ((System.Data.DataTable)oCardLog.DataSource).Rows.Count);
+
+                    // A full mobile number takes no twelfth digit, however often it is typed.
+                    oBusiness.SelectedIndex = 0;
+                    ComboBox oNumber = (ComboBox)Member(oForm, "comboBoxNumber");
+                    oNumber.Text = "13800138000";
+                    foreach (int i in new[] { 1, 2 })
+                    {
+                        KeyPressEventArgs oKey = new KeyPressEventArgs('5');
+                        oForm.GetType().GetMethod("comboBoxNumber_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(oForm, new object[] { oNumber, oKey });
+                        Assert.True(oKey.Handled);
+                    }
+
+                    // Auto-lock after an hour locks a window left alone for two.
+                    oForm._iFlagForAutoLockMainPage = 1;
+                    oForm._iTimeMinutesForLockMainPage = 60;
+                    oForm.FoWindowLastActivityOfTime = DateTime.Now.AddMinutes(-125);
+                    Assert.True(oForm.isLockMainPage());
                 }
             }
             finally
