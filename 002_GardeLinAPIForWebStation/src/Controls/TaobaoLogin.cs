@@ -144,8 +144,9 @@ namespace GardeLin.APIForWebStation.Controls
                             break;
                         }
                     }
-                    // OK is set even when no top_session item was found, leaving SessionKey null.
-                    DialogResult = DialogResult.OK;
+                    // OK is set only when a top_session item was found.
+                    if (SessionKey != null)
+                        DialogResult = DialogResult.OK;
                 }
                 catch (Exception)
                 {
