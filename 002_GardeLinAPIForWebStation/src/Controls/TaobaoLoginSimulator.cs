@@ -105,9 +105,9 @@ namespace GardeLin.APIForWebStation.Controls
         }
 
         /// <summary>
-        /// Shows the login dialog modally. OK copies SessionKey into _session and reports success.
-        /// SessionKey can be null even on OK, because the dialog sets OK without finding
-        /// top_session. Any other result is reported as a user cancel.
+        /// Shows the login dialog modally. OK copies SessionKey into _session and reports success
+        /// only when it is set; an empty key is reported as a network error. Any other result is
+        /// reported as a user cancel.
         /// </summary>
         public void Simulator()
         {
@@ -115,6 +115,11 @@ namespace GardeLin.APIForWebStation.Controls
             if (login.ShowDialog() == DialogResult.OK)
             {
                 _session = login.SessionKey;
+                if (string.IsNullOrEmpty(_session))
+                {
+                    OnSimulateFinished(true, ERROR_NETWORK, false);
+                    return;
+                }
                 OnSimulateFinished(false, string.Empty, true);
             }            
             else
