@@ -77,6 +77,7 @@ namespace GardeLin.APIForWebStation.Paipai
         public void ClearArguments()
         {
             this._requestArgs.Clear();
+            this._post = false;
         }
 
         /// <summary>
@@ -87,9 +88,8 @@ namespace GardeLin.APIForWebStation.Paipai
             if (value == null)
                 return;
 
-            // The first byte[] value switches the client to POST mode for the rest of its life;
-            // ClearArguments does not reset this flag, so later GET calls on the same instance are
-            // skipped.
+            // The first byte[] value switches the client to POST mode until ClearArguments is
+            // called.
             if (!this._post && value.GetType() == typeof(byte[]))
                 this._post = true;
 
@@ -187,8 +187,8 @@ namespace GardeLin.APIForWebStation.Paipai
                     stringBuilder.Append(i == 0 ? '?' : '&');
                 stringBuilder.Append(item.Key);
                 stringBuilder.Append('=');
-                // Values are appended without URL encoding.
-                stringBuilder.Append(item.Value);
+                // Values are URL encoded.
+                stringBuilder.Append(Uri.EscapeDataString(Convert.ToString(item.Value)));
                 i++;
             }
             if (sign)
