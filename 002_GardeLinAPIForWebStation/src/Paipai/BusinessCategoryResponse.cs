@@ -31,11 +31,10 @@ namespace GardeLin.APIForWebStation.Paipai
                 category = new CategoryInfo();
                 category.CategoryID = this.GetValue(row["navigationId"]);
                 category.Name = this.GetValue(row["navigationName"]);
-                // isClass "1" maps to Normal and any other value to Deleted.
-                category.Status = this.GetValue(row["isClass"]) == "1" ? CategoryStatus.Normal : CategoryStatus.Deleted;
-                // HasChildren is inferred from a non-"1" isClass, so it is true exactly for
-                // Deleted rows.
-                category.HasChildren = category.Status == CategoryStatus.Deleted;
+                // Every returned category is live, so the status is Normal.
+                category.Status = CategoryStatus.Normal;
+                // HasChildren is inferred from a non-"1" isClass.
+                category.HasChildren = this.GetValue(row["isClass"]) != "1";
                 // The row position serves as the sort number, keeping the server's order.
                 category.SortNumber = sortNumber;
                 result[sortNumber] = category;
