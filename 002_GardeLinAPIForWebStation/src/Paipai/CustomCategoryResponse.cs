@@ -23,6 +23,10 @@ namespace GardeLin.APIForWebStation.Paipai
         public CategoryInfo[] GetCategories()
         {
             DataTable shopCategory = this.DataSource.Tables["shopCategory"];
+            if (shopCategory == null)
+            {
+                return new CategoryInfo[0];
+            }
             CategoryInfo[] result = new CategoryInfo[shopCategory.Rows.Count];
             CategoryInfo category = null;
             int sortNumber = 0;
