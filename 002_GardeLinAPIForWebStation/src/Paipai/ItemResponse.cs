@@ -46,8 +46,8 @@ namespace GardeLin.APIForWebStation.Paipai
                 // countTotal comes from table 0 and is the server's total across pages. It can be
                 // larger than the number of rows in this reply.
                 int itemCount = Convert.ToInt32(this.DataSource.Tables[0].Rows[0]["countTotal"]);
-                // When no item element exists, the table is null and the Rows access throws.
-                DataTable table = this.DataSource.Tables["item"];
+                // When no item element exists, an empty table stands in and no items are returned.
+                DataTable table = this.DataSource.Tables["item"] ?? new DataTable();
                 ItemInfo[] items = new ItemInfo[table.Rows.Count];
                 ItemInfo item = null;
                 int i = 0;
