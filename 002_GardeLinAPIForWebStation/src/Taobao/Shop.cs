@@ -502,7 +502,7 @@ namespace GardeLin.APIForWebStation.Taobao
         {
             ITopClient client = this.GetClient();
             RefundGetRequest req = new RefundGetRequest();
-            req.Fields = "refund_id,alipay_no,tid,oid,buyer_nick,seller_nick,total_fee,status,created,refund_fee,good_status,has_good_return,payment,reason,desc,num_iid,title,price,num,good_return_time,company_name,sid,address,shipping_type,refund_remind_timeout";
+            req.Fields = "refund_id,alipay_no,tid,oid,buyer_nick,seller_nick,total_fee,status,created,refund_fee,good_status,has_good_return,payment,reason,desc,num_iid,title,price,num,good_return_time,company_name,sid,address,shipping_type,refund_remind_timeout,order_status";
             req.RefundId = Convert.ToInt64(refundID);
             RefundGetResponse res = client.Execute(req, this.GetSession());
 
@@ -727,8 +727,8 @@ namespace GardeLin.APIForWebStation.Taobao
             if (!String.IsNullOrEmpty(tradeID))
                 req.Tid = Convert.ToInt64(tradeID);
            
-            // This request is sent without the seller's session.
-            TraderatesGetResponse res = client.Execute(req);
+            // This request is sent with the seller's session.
+            TraderatesGetResponse res = client.Execute(req, this.GetSession());
             if (res.IsError)
             {
                 this.WriteTaobaoLog(res);
