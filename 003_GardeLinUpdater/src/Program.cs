@@ -28,7 +28,7 @@ namespace GardeLin.Updater
             {
                 UpdateFiles();
                 // The version is recorded only if UpdateFiles returns; its copy failures are
-                // caught inside, so a failed update still records the new version.
+                // rethrown, so a failed update does not record the new version.
                 WriteLog(args[0]);
             }
             catch(Exception e)
@@ -94,6 +94,7 @@ namespace GardeLin.Updater
                 {
                     Restore();
                 }                
+                throw;
             }
         }
 
