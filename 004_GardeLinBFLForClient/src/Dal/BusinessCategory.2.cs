@@ -95,9 +95,9 @@ namespace GardeLin.BFLForClient.Dal
              }
              catch (Exception ex)
              {
-                 // If the delete fails the whole table is rebuilt and seeded, and that seeding
-                 // calls back into this method.
-                 if (CreateBusinessCategory())
+                 // If the delete fails because the table is missing, it is created and seeded, and
+                 // that seeding calls back into this method.
+                 if (!new AccessODBC().HasTable("BusinessCategory") && CreateBusinessCategory())
                  {
                      return true;
                  }
@@ -118,9 +118,9 @@ namespace GardeLin.BFLForClient.Dal
              }
              catch (Exception ex)
              {
-                 // A failed read rebuilds and seeds the table, then reads once more; null comes
-                 // back only when that second read also fails.
-                 if (CreateBusinessCategory())
+                 // A failed read creates and seeds the table if it is missing, then reads once more;
+                 // otherwise, or when that second read also fails, null comes back.
+                 if (!new AccessODBC().HasTable("BusinessCategory") && CreateBusinessCategory())
                  {
                      try
                      {

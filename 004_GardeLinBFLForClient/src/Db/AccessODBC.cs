@@ -74,6 +74,22 @@ namespace GardeLin.BFLForClient.Db
         }
 
         /// <summary>
+        /// True when the table can be read, so a failed statement rebuilds only a missing table.
+        /// </summary>
+        public bool HasTable(string sTable)
+        {
+            try
+            {
+                GetData("select * from " + sTable + " where 1=0");
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
         /// aryValue: values for the SQL's ? marks, in order.
         /// </summary>
         public DataTable GetData(string sSql, params object[] aryValue)
