@@ -113,7 +113,16 @@ namespace GardeLin.BFLForClient.Dal
                 //当本地的表不存在时先 Createｔａｂｌｅ后, 重删除，和加入
                 if(CreateBusinessCategory()==true)
                 {
-                    return true;
+                    try
+                    {
+                        AccessODBC dbHander = new AccessODBC();
+                        dbHander.ExecuteSql(String.Format("Delete from BusinessCategory where ID={0}", sID));
+                        return true;
+                    }
+                    catch
+                    {
+
+                    }
                 }
                 return false;
             }
