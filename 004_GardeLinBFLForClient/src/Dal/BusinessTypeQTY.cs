@@ -152,11 +152,15 @@ namespace GardeLin.BFLForClient.Dal
             {
                 return doSave(sID, sBusinessTypeID, sQTY);
             }
+            catch (FormatException)
+            {
+                return false;
+            }
             catch (Exception)
             {
                 try
                 {
-                    // Any first failure is treated as a missing table. The table is recreated
+                    // Any other first failure is treated as a missing table. The table is recreated
                     // empty and the save is tried once more.
                     if (CreateBusinessTypeQTYTable() == true)
                     {
@@ -188,9 +192,13 @@ namespace GardeLin.BFLForClient.Dal
                 LoDAL.ExecuteSql(LsSqlStr);
                 return true;
             }
+            catch (FormatException)
+            {
+                return false;
+            }
             catch (Exception)
             {
-                // On failure the table is recreated empty. That counts as success because no row
+                // On any other failure the table is recreated empty. That counts as success because no row
                 // with this ID remains.
                 if (CreateBusinessTypeQTYTable() == true)
                 {
