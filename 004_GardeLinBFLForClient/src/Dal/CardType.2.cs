@@ -112,7 +112,7 @@ namespace GardeLin.BFLForClient.Dal
                         // The new keyword already exists: unless it is the same keyword, the old
                         // row is deleted so the pair stays unique, then the surviving row takes
                         // the new remark.
-                        if (sKeyword.Trim() != dt.Rows[0]["Keyword"].ToString().Trim())
+                        if (sKeyword.Trim() != soldKeyword.Trim())
                         {
                             sql = string.Format("delete from CardType  where Keyword='{0}' and UserName='{1}'",
                                 soldKeyword.Replace("'", "''"), sUserName.Replace("'", "''"));
@@ -141,8 +141,8 @@ namespace GardeLin.BFLForClient.Dal
         }
 
         /// <summary>
-        /// On any failure the table is rebuilt and the save tried once more; a rebuild erases every
-        /// user's card types. sMsg keeps the first error.
+        /// On a failure with the table missing, the table is created and the save tried once more.
+        /// sMsg keeps the first error.
         /// </summary>
         public bool SaveCardType(string sKeyword, string sUserName,string sAdressRemark,ref string sMsg)
         {
@@ -156,7 +156,7 @@ namespace GardeLin.BFLForClient.Dal
             {
                 try
                 {
-                    if (CreateCardType())
+                    if (!new AccessODBC().HasTable("CardType") && CreateCardType())
                     {
                         Save(sKeyword,sUserName,sAdressRemark);
                         return true;
@@ -191,9 +191,9 @@ namespace GardeLin.BFLForClient.Dal
             }
             catch (Exception ex)
             {
-                // Any failure, even in the CardList delete, rebuilds CardType, which erases all
-                // rows, and still reports success.
-                if (CreateCardType())
+                // A failure creates CardType only when the table is missing; otherwise it reports
+                // failure.
+                if (!new AccessODBC().HasTable("CardType") && CreateCardType())
                 {
                     return true;
                 }
@@ -216,9 +216,9 @@ namespace GardeLin.BFLForClient.Dal
             }
             catch (Exception ex)
             {
-                // A failed read is taken as a missing table: CardType is rebuilt empty and the
-                // read tried again; null only when that also fails.
-                if (CreateCardType())
+                // A failed read creates CardType only when the table is missing, and the read is
+                // tried again; null only when that also fails.
+                if (!new AccessODBC().HasTable("CardType") && CreateCardType())
                 {
                     try
                     {
