@@ -134,9 +134,9 @@ namespace GardeLin.BFLForClient.Dal
             }
             catch (Exception ex)
             {
-                // Any failure is treated as a missing table. The table is dropped and recreated
-                // empty, and that counts as a successful delete.
-                if (this.CreatePhoneNumberGroup())
+                // A missing table is created empty, and that counts as a successful delete. Any
+                // other failure returns false.
+                if (!new AccessODBC().HasTable("PhoneNumberGroup") && this.CreatePhoneNumberGroup())
                 {
                     return true;
                 }
@@ -163,9 +163,9 @@ namespace GardeLin.BFLForClient.Dal
             }
             catch (Exception ex)
             {
-                // After recreating, the query runs again and returns an empty table. Null is
-                // returned only if recreating or the second query fails.
-                if (this.CreatePhoneNumberGroup())
+                // After creating a missing table, the query runs again and returns an empty table.
+                // Null is returned if creating or the second query fails.
+                if (!new AccessODBC().HasTable("PhoneNumberGroup") && this.CreatePhoneNumberGroup())
                 {
                     try
                     {
