@@ -55,6 +55,20 @@ namespace GardeLin.BFLForClient.Dal
        {
        }
 
+       private bool phoneNumberListExists()
+       {
+           try
+           {
+               Db.AccessODBC oAccessODBC = new Db.AccessODBC();
+               oAccessODBC.GetData("select ADAccount from PhoneNumberList where 1=0");
+               return true;
+           }
+           catch
+           {
+               return false;
+           }
+       }
+
         /// <summary>
         /// 添加手机号码备忘录
         /// </summary>
@@ -169,6 +183,10 @@ namespace GardeLin.BFLForClient.Dal
             }
             catch (Exception ex)
             {
+                if (this.phoneNumberListExists())
+                {
+                    return false;
+                }
                 //建立号码备忘录
                 if (this.CreatePhoneNumberList())
                 {
@@ -194,9 +212,9 @@ namespace GardeLin.BFLForClient.Dal
 
                 string sSqlTemp = "select ADAccount,GroupName,UserName,PhoneNumber from PhoneNumberList where ADAccount='{0}' and GroupName='{1}'";
 
-                // Both filters are always applied here. A null account or group throws and falls
-                // into the rebuild path.
-                string sSql = string.Format(sSqlTemp, sADAccount.Replace("'", "''"), sGroupName.Replace("'", "''"));
+                // Both filters are always applied here. A null account or group is treated as
+                // empty.
+                string sSql = string.Format(sSqlTemp, (sADAccount ?? string.Empty).Replace("'", "''"), (sGroupName ?? string.Empty).Replace("'", "''"));
 
                 Db.AccessODBC oAccessODBC = new Db.AccessODBC();
 
