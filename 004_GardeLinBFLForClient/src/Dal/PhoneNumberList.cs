@@ -4,8 +4,8 @@ using System.Data;
 namespace GardeLin.BFLForClient.Dal
 {
     /// <summary>
-    /// Grouped phone numbers kept in a local table through Db.AccessODBC. Several failure paths
-    /// drop and recreate the table, which loses all rows.
+    /// Grouped phone numbers kept in a local table through Db.AccessODBC. Some failure paths
+    /// create the table when it is missing.
     /// </summary>
     public class PhoneNumberList
     {
@@ -126,9 +126,9 @@ namespace GardeLin.BFLForClient.Dal
             }
             catch (Exception)
             {
-                // Any failure is treated as a missing table. The table is recreated empty, and
-                // true is returned because nothing is left to delete.
-                if (CreatePhoneNumberList())
+                // A missing table is created empty, and true is returned because nothing was
+                // there to delete. Any other failure returns false.
+                if (!new Db.AccessODBC().HasTable("PhoneNumberList") && CreatePhoneNumberList())
                 {
                     return true;
                 }
@@ -150,9 +150,9 @@ namespace GardeLin.BFLForClient.Dal
             }
             catch (Exception)
             {
-                // Any failure of the first query, including a null argument, drops and recreates
-                // the table, then retries once.
-                if (CreatePhoneNumberList())
+                // Any failure of the first query creates the table if it is missing, then
+                // retries once.
+                if (!new Db.AccessODBC().HasTable("PhoneNumberList") && CreatePhoneNumberList())
                 {
                     try
                     {
