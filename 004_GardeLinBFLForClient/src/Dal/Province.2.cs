@@ -29,6 +29,24 @@ namespace GardeLin.BFLForClient.Dal
         }
 
         /// <summary>
+        /// 表不存在时创建并初始化
+        /// </summary>
+        private bool createProvinceIfMissing()
+        {
+            try
+            {
+                AccessODBC objDb = new AccessODBC();
+                objDb.ExecuteSql("CREATE TABLE Province(sValue text)");
+            }
+            catch
+            {
+                return false;
+            }
+            initProvince();
+            return true;
+        }
+
+        /// <summary>
         /// 删除数据表
         /// </summary>
         public void dropProvince()
@@ -96,7 +114,7 @@ namespace GardeLin.BFLForClient.Dal
         public bool SaveProvince(string sValue)
         {
             // Removing any existing row first makes saving the same name idempotent. If the delete
-            // fails, the table is rebuilt and reseeded before the insert.
+            // fails because the table is missing, it is created and seeded before the insert.
             if (!DeleteProvince(sValue))
             {
                 return false;
@@ -135,9 +153,9 @@ namespace GardeLin.BFLForClient.Dal
             }
             catch (Exception oExc)
             {
-                // Any delete error is treated as a missing table. The table is rebuilt with the
-                // full seed list, and true is returned.
-                if (CreateProvince())
+                // On a delete error, the table is created with the full seed list only if it
+                // does not exist yet, and true is returned.
+                if (createProvinceIfMissing())
                 {
                     return true;
                 }
@@ -163,9 +181,9 @@ namespace GardeLin.BFLForClient.Dal
             catch (Exception oExc)
             {
 
-                // On a failed read, the table is rebuilt and the read is retried once. Returns
-                // null if that also fails, so callers must handle null.
-                if (CreateProvince())
+                // On a failed read, a missing table is created and the read is retried once.
+                // Returns null otherwise, so callers must handle null.
+                if (createProvinceIfMissing())
                 {
                     try
                     {
