@@ -218,15 +218,13 @@ namespace GardeLin.BFLForClient.ShopMonitor
                 this.GetShopEnum(iShopTypeID); //获取商铺操作对象
 
                 #region "判断用户是否在黑名单内，如果在黑名单内不再加款"
-                // The buyer check is a case-insensitive substring search of the whole trimmed
-                // list, not a per-entry comparison. Any buyer ID that appears inside the list text
-                // counts as blacklisted. An empty or blank list, or a blank buyer ID, skips the
-                // check.
+                // The buyer check compares the buyer ID with each account of the list, ignoring
+                // case. An empty or blank list, or a blank buyer ID, skips the check.
                 if (!string.IsNullOrEmpty(_oMonitorSettingForShopTypeEntity.BlackAccountList)
                     && _oMonitorSettingForShopTypeEntity.BlackAccountList.Trim() != ""
                     && !string.IsNullOrEmpty(oTradeOrder.BuyerID)
                     && oTradeOrder.BuyerID.Trim() != ""
-                    && _oMonitorSettingForShopTypeEntity.BlackAccountList.Trim().ToUpper().IndexOf(oTradeOrder.BuyerID.Trim().ToUpper()) > -1)
+                    && isInBlackAccountList(_oMonitorSettingForShopTypeEntity.BlackAccountList, oTradeOrder.BuyerID))
                 {
                     this.FsMsg = "此用户已在黑名单，不处理...";
                     return false;
@@ -292,6 +290,21 @@ namespace GardeLin.BFLForClient.ShopMonitor
             // This overload passes a null sub-order, so the handlers get only the trade-level
             // information.
             return doTradeInfoByOrder(oTradeOrder, null, iShopTypeID);
+        }
+
+        /// <summary>
+        /// Compares the buyer with each account of the list, ignoring case, so a buyer whose ID
+        /// only stands inside a longer listed account is not taken for it.
+        /// </summary>
+        public static bool isInBlackAccountList(string sList, string sBuyerID)
+        {
+            string[] sAccounts = sList.Split(new char[] { ',', ';', '|', ' ', '\t', '\r', '\n', '，', '；', '、' }, StringSplitOptions.RemoveEmptyEntries);
+            foreach (string sAccount in sAccounts)
+            {
+                if (string.Equals(sAccount.Trim(), sBuyerID.Trim(), StringComparison.OrdinalIgnoreCase))
+                    return true;
+            }
+            return false;
         }
         #endregion
 
