@@ -135,11 +135,16 @@ namespace GardeLin.BFLForClient.ShopMonitor
        public Boolean isValueRight()
        {
            // Substring scan in table order. For example, the title "QQ 50元" passes "10元", "5元",
-           // "20元" and "30元", then matches "50元", giving 50. The title "15元" matches "5元" and
-           // gives 5.
+           // "20元" and "30元", then matches "50元", giving 50. A match preceded by a digit, such
+           // as "5元" inside "15元", does not count.
            for(Int32 iIndex = 0; iIndex < aryValue.GetLength(0); iIndex++)
            {
-               if (FsTitle.IndexOf(aryValue[iIndex, 0]) > -1)
+               Int32 iPos = FsTitle.IndexOf(aryValue[iIndex, 0]);
+               while (iPos > 0 && Char.IsDigit(FsTitle[iPos - 1]))
+               {
+                   iPos = FsTitle.IndexOf(aryValue[iIndex, 0], iPos + 1);
+               }
+               if (iPos > -1)
                {
                    FdValue = Decimal.Parse(aryValue[iIndex, 1]);
                    FoTradeOrderEntity.FdAmount = FdValue;
