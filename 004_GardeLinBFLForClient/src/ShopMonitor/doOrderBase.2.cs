@@ -88,6 +88,7 @@ namespace GardeLin.BFLForClient.ShopMonitor
             FoUserEntity = oUserEntity;
             FoInformationEntity = oInformationEntity;
             FoOrderInfo = oTradeOrder;
+            FoTradeInfo = oTradeOrder;
             FiShopTypeID = iShoptypeID;
             _oShopControl = oShopControl;
             FoBindShopEntity = oBindShopEntity;
@@ -606,9 +607,8 @@ namespace GardeLin.BFLForClient.ShopMonitor
                 FsMsg = "用户没有配置自动加款的相关信息！";
                 return false;
             }
-            // The buyer ID is looked up as a substring of the whole blacklist string, not as an
-            // exact entry.
-            if (FoMonitorSettingForShopTypeEntity.BlackAccountList.IndexOf(FoOrderInfo.BuyerID) > 0)
+            // The buyer ID is compared with each account of the blacklist.
+            if (ShopOrderMonitor.isInBlackAccountList(FoMonitorSettingForShopTypeEntity.BlackAccountList, FoOrderInfo.BuyerID))
             {
                 FsMsg = string.Format("当前定单账户（{0}）已在黑名单，不能自动充值！", FoOrderInfo.BuyerID);
                 return false;
