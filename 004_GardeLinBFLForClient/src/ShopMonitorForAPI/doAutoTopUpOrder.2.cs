@@ -67,22 +67,21 @@ namespace GardeLin.BFLForClient.ShopMonitorForAPI
             sMessage = string.Format("速充充值系统充值成功 账号:{0}", FoTradeOrderEntity.FsToAccount);
             bolDoOk = true;    // 执行成功了, 所以为OK
 
-            // The order is marked shipped before the back-end top-up runs. The top-up and its log
-            // entry are requested only if shipping succeeds. The message sent with the shipment
-            // already reports success.
-            bolDoOk = ((ITrade)FoShop).Consign(FoOrderInfo.OrderID, FoUserEntity.MobilePhoneNumber, null, sMessage);    // 发货
+            // The back-end top-up and its log entry run before the order is marked shipped. The order
+            // is shipped, with a message reporting success, only if the top-up succeeds.
             APIResult bAPIResult;
+            bolDoOk = FoWebService.doAutoTopUp(FoUserEntity.ID.ToString(), FoUserEntity.SessionID, FoInformationEntity.ID.ToString(), FsTradePassword, FiShopTypeID.ToString(),
+                FoTradeOrderEntity, ref iFoTradeOrderLogID, out bAPIResult);                                                // 操作余额, 生成日志
             if (bolDoOk)
             {
-                bolDoOk = FoWebService.doAutoTopUp(FoUserEntity.ID.ToString(), FoUserEntity.SessionID, FoInformationEntity.ID.ToString(), FsTradePassword, FiShopTypeID.ToString(),
-                    FoTradeOrderEntity, ref iFoTradeOrderLogID, out bAPIResult);                                                // 操作余额, 生成日志
+                bolDoOk = ((ITrade)FoShop).Consign(FoOrderInfo.OrderID, FoUserEntity.MobilePhoneNumber, null, sMessage);    // 发货
             }
-            else
+            if (!bolDoOk)
             {
                 int iTradeOrderStatus = (int)EnumForFoClient.FiTradeOrderStatus.DelError;
                 // bolDoOk is always false here, so the text always begins with "发货失败-False,".
                 sMessage = string.Format("发货失败-{0},", bolDoOk.ToString()) + sMessage;
-                // No top-up ran on this path, so iFoTradeOrderLogID is still 0.
+                // If the top-up itself failed, iFoTradeOrderLogID may still be 0.
                 bolDoOk = FoWebService.doAutoTopUpSendError(FoUserEntity.ID.ToString(), FoUserEntity.SessionID, FoInformationEntity.ID.ToString(), FiShopTypeID.ToString(), FoTradeOrderEntity,
                     iTradeOrderStatus, iFoTradeOrderLogID, sMessage);
             }
