@@ -54,6 +54,7 @@ namespace GardeLin.BFLForClient.doSound
 					}
 					WaitForAllBuffers();
 					m_Thread.Abort();
+					m_Thread.Join();
 					m_DoneProc = null;
 					FreeBuffers();
 					if (m_WaveRecord != IntPtr.Zero)
