@@ -32,7 +32,7 @@ namespace GardeLin.BFLForClient.doSound
         private void FreeBlock(byte[] block)
         {
             
-            if (m_UsedBlocks.Count < MaxBlocksInCache)
+            if (m_UsedBlocks.Count < MaxBlocksInCache && block != FWaveRIFF_BlockByte && block != FWaveData_BlockByte)
             {
                 m_UsedBlocks.Push(block);
             }
