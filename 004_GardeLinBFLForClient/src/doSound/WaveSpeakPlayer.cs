@@ -20,6 +20,7 @@ namespace GardeLin.BFLForClient.doSound
         private int m_iBufferSize;
         private BufferFillEventHandler m_FillProc;
         private Thread m_Thread;
+        private volatile bool m_bStopped;
         /// <summary>
         /// Kept in a field so the delegate given to waveOutOpen lives as long as the player.
         /// </summary>
@@ -69,6 +70,15 @@ namespace GardeLin.BFLForClient.doSound
             m_Thread.Start();
         }
 
+        /// <summary>
+        /// Stops asking fillProc for data; the buffers already written play out and the thread
+        /// then frees them as on the last buffer.
+        /// </summary>
+        public void Dispose()
+        {
+            m_bStopped = true;
+        }
+
         private void ThreadProc()
         {
             try
@@ -77,6 +87,11 @@ namespace GardeLin.BFLForClient.doSound
                 for (int i = 0; !bolEOF; i = (i + 1) % m_Headers.Length)
                 {
                     m_FreeBuffers.WaitOne();
+                    if (m_bStopped)
+                    {
+                        m_FreeBuffers.Release();
+                        break;
+                    }
                     m_FillProc(m_DataHandles[i].AddrOfPinnedObject(), ref bolEOF, m_iBufferSize);
                     WaveSpeakHelper.Try(WaveAPI.waveOutWrite(m_WaveSpeak, m_Headers[i], m_iHeaderSize));
                 }

@@ -230,6 +230,16 @@ namespace GardeLin.BFLForClient.doSound
             // A blank or missing file name does nothing and throws nothing.
             if (m_sFileFullName.Trim() != "" && File.Exists(m_sFileFullName))
             {
+                if (m_Player != null)
+                {
+                    m_Player.Dispose();
+                    m_Player = null;
+                }
+                if (m_Read != null)
+                {
+                    m_Read.Close();
+                    m_Read = null;
+                }
                 m_Read = new WaveStreamForRead(m_sFileFullName);
                 m_Player = new WaveSpeakPlayer(
                                                 F_iDevice, m_Read.Format,
