@@ -282,10 +282,10 @@ namespace GardeLin.BFLForShop.ShopMonitor
             {
                 GetShopEnum(iShopTypeID);
 
-                // The blacklist test is a case-insensitive substring match on the whole list text.
-                // A buyer ID that appears inside a longer blacklisted name is also rejected, and
+                // The blacklist test is a case-insensitive match against each account in the list.
+                // Only a whole account name equal to the buyer ID rejects, and
                 // an empty list or an empty buyer ID never rejects.
-                if (!string.IsNullOrEmpty(_oMonitorSettingForShopTypeEntity.BlackAccountList) && _oMonitorSettingForShopTypeEntity.BlackAccountList.Trim() != "" && !string.IsNullOrEmpty(oTradeOrder.BuyerID) && oTradeOrder.BuyerID.Trim() != "" && _oMonitorSettingForShopTypeEntity.BlackAccountList.Trim().ToUpper().IndexOf(oTradeOrder.BuyerID.Trim().ToUpper()) > -1)
+                if (!string.IsNullOrEmpty(_oMonitorSettingForShopTypeEntity.BlackAccountList) && _oMonitorSettingForShopTypeEntity.BlackAccountList.Trim() != "" && !string.IsNullOrEmpty(oTradeOrder.BuyerID) && oTradeOrder.BuyerID.Trim() != "" && GardeLin.BFLForClient.ShopMonitor.ShopOrderMonitor.isInBlackAccountList(_oMonitorSettingForShopTypeEntity.BlackAccountList, oTradeOrder.BuyerID))
                 {
                     FsMsg = "此taobao用户已在黑名单，不处理...";
                     return false;
