@@ -53,6 +53,10 @@ namespace GardeLin.BFLForShop.ShopMonitor
         /// 导入时间
         /// </summary>
         private string _sExportTime;
+        /// <summary>
+        /// 取卡并标记的同步对象
+        /// </summary>
+        private static readonly object _oCardLock = new object();
 
         /// <summary>
         /// FoMonitorSettingForShopTypeEntity
@@ -231,17 +235,20 @@ namespace GardeLin.BFLForShop.ShopMonitor
             FsAccount = "";
             // Asks for "待用" cards of the matched type; only row 0 is taken, so which card goes out
             // depends on the row order the callback returns.
-            oData = GetCardListCallBack(FoUserEntity.EMailADAccount, FsAutoSendCardType, "待用");
-            if (oData != null && oData.Rows.Count > 0)
+            lock (_oCardLock)
             {
-                FsExportTime = oData.Rows[0]["ExportTime"].ToString();
-                FsCardPassword = oData.Rows[0]["CardPass"].ToString();
-                FsAccount = oData.Rows[0]["Account"].ToString();
-                // The card is marked "已使用" before the shipment is attempted, so two monitors
-                // running at once cannot hand out the same card; doSendCardAndPWOrder turns it
-                // back to "待用" if the shipment fails.
-                SaveCardListCallBack(FsAccount, FsCardPassword,FsExportTime,"已使用", FsAutoSendCardType, FoUserEntity.EMailADAccount);
-                return true;
+                oData = GetCardListCallBack(FoUserEntity.EMailADAccount, FsAutoSendCardType, "待用");
+                if (oData != null && oData.Rows.Count > 0)
+                {
+                    FsExportTime = oData.Rows[0]["ExportTime"].ToString();
+                    FsCardPassword = oData.Rows[0]["CardPass"].ToString();
+                    FsAccount = oData.Rows[0]["Account"].ToString();
+                    // The card is marked "已使用" before the shipment is attempted, so two monitors
+                    // running at once cannot hand out the same card; doSendCardAndPWOrder turns it
+                    // back to "待用" if the shipment fails.
+                    SaveCardListCallBack(FsAccount, FsCardPassword,FsExportTime,"已使用", FsAutoSendCardType, FoUserEntity.EMailADAccount);
+                    return true;
+                }
             }
             // When no card is left, FsCardPassword and FsAccount keep the empty values set above,
             // and the caller copies those empty values into the remarks.
