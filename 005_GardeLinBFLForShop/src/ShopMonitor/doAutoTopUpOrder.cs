@@ -74,7 +74,7 @@ namespace GardeLin.BFLForShop.ShopMonitor
 
         /// <summary>
         /// Marks the order, ships it through the PaiPai API, then runs the top-up callback. The
-        /// top-up is done only when no shipping exception message was recorded. It returns the
+        /// top-up is done only when the order was shipped. It returns the
         /// callback result, or true after the error is logged.
         /// </summary>
         public bool doTopUpOrder()
@@ -106,9 +106,7 @@ namespace GardeLin.BFLForShop.ShopMonitor
             try
             {
                 isConsigned = _oPaiPaiForAPI.Consign(FoOrderInfo.OrderID, FoOrderInfo.SellerID, null, sMsg);
-                // A normal return from Consign counts as shipped whatever it returned. Only an
-                // exception leads to the second attempt.
-                isConsigned = true;
+                // A false return goes to the retries below. An exception leads to the second attempt.
             }
             catch
             {
@@ -119,16 +117,14 @@ namespace GardeLin.BFLForShop.ShopMonitor
                 }
                 catch (Exception ex)
                 {
-                    // A non-empty sRtnValue is what sends the flow to the failure log below. It is
-                    // set only when the second attempt throws.
+                    // sRtnValue keeps the message when the second attempt throws.
                     sRtnValue = ex.Message.ToString();
                     isConsigned = false;
                 }
             }//end try
             if (!isConsigned)
             {//如果不成功还要重新发送；
-                // Up to 5 more attempts are made, stopping at the first true result. They do not
-                // clear sRtnValue, so a later success still ends in the failure branch.
+                // Up to 5 more attempts are made, stopping at the first true result.
                 for (int i = 0; i < 5; i++)
                 {
                     try
@@ -144,9 +140,9 @@ namespace GardeLin.BFLForShop.ShopMonitor
                 }//end for i;
             }//end if;
 
-            if (sRtnValue == null || sRtnValue.Trim() == "")
+            if (isConsigned)
             {
-                // The top-up happens only after the shipping step left no error text. sRtnValue is
+                // The top-up happens only after the shipping step succeeded. sRtnValue is
                 // then reused as the callback's out message.
                 isConsigned = doAutoTopUpCallback(FoUserEntity.ID.ToString(), FoUserEntity.SessionID, FoInformationEntity.ID.ToString(), FsTradePassword, FiShopTypeID.ToString(), FoTradeOrderEntity, ref iTopUpID, out sRtnValue);
                 return isConsigned;
