@@ -165,7 +165,7 @@ namespace GardeLin.BFLForClient.Dal
              try
              {
                  // SaveByCardList answers false rather than throwing: a failed save goes on to the
-                 // table's creation below, as a thrown one would.
+                 // catch below, as a thrown one would.
                  if (SaveByCardList(sAccount,sCardPass,  sExportTime ,
                                            sStatus, sKeyword, sUserName)) { return true; }
                  throw new Exception("SaveByCardList");
@@ -174,7 +174,7 @@ namespace GardeLin.BFLForClient.Dal
              {
                  try
                  {
-                     if (CreateCardList() == true)
+                     if (!new AccessODBC().HasTable("CardList") && CreateCardList() == true)
                      {
                          return SaveByCardList(sAccount, sCardPass, sExportTime ,
                                                                    sStatus, sKeyword, sUserName);
@@ -208,9 +208,9 @@ namespace GardeLin.BFLForClient.Dal
              }
              catch (Exception ex)
              {
-                 // When the delete throws, the CardList table is recreated empty and true is
-                 // returned, so the caller sees success.
-                 if (CreateCardList() == true)
+                 // When the delete throws because the CardList table is missing, it is created
+                 // empty and true is returned, so the caller sees success.
+                 if (!new AccessODBC().HasTable("CardList") && CreateCardList() == true)
                  {
                      return true;
                  }
@@ -242,9 +242,9 @@ namespace GardeLin.BFLForClient.Dal
              }
              catch (Exception ex)
              {
-                 // A failed query recreates an empty table, dropping every stored card, and
-                 // retries once. Null comes back only when the retry also fails.
-                 if (CreateCardList() == true)
+                 // A failed query on a missing table creates it empty and retries once. Null
+                 // comes back otherwise, or when the retry also fails.
+                 if (!new AccessODBC().HasTable("CardList") && CreateCardList() == true)
                  {
                      try
                      {

@@ -94,8 +94,8 @@ namespace GardeLin.BFLForClient.Dal
             }
             catch (Exception ex)
             {
-                // Any delete failure recreates the table empty and counts as success.
-                if (this.CreatePhoneNumber())
+                // A delete failure on a missing table creates it empty and counts as success.
+                if (!new AccessODBC().HasTable("PhoneNumber") && this.CreatePhoneNumber())
                 {
                     return true;
                 }
