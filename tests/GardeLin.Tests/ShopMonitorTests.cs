@@ -60,9 +60,10 @@ namespace GardeLin.Tests
 
         /// <summary>
         /// Logs the trial account in and builds the Taobao monitor from what the stand-in serves;
-        /// sTaobaoSession is the session key of the Taobao seller signed in to.
+        /// sTaobaoSession is the session key of the Taobao seller signed in to, sBlackList the Taobao
+        /// blacklist as the settings screen would save it in place of the served one.
         /// </summary>
-        private BFLForClient.ShopMonitorForAPI.ShopOrderMonitor TaobaoMonitor(string sTaobaoSession)
+        private BFLForClient.ShopMonitorForAPI.ShopOrderMonitor TaobaoMonitor(string sTaobaoSession, string sBlackList = null)
         {
             string sMsg;
             _oUser = Login(TRIAL, "trial123", "NIC-SHOP", out sMsg);
@@ -74,6 +75,7 @@ namespace GardeLin.Tests
             Shop_MonitorSettingForShopTypeEntity oTaobaoSetting = null, oPaiPaiSetting = null, oYouASetting = null;
             Shop_MonitorSettingEntity oSetting = new ShopSetting().GetShopSettingByPlatformID(sUserID, sPlatformID, _oUser.SessionID,
                 ref oTaobaoSetting, ref oPaiPaiSetting, ref oYouASetting, ref sMsg);
+            oTaobaoSetting.BlackAccountList = sBlackList ?? oTaobaoSetting.BlackAccountList;
             Platform_AutoTransferEntity oAutoTransfer = new AutoTransfer().getAutoTransferEntityByPlatformID(sUserID, _oUser.SessionID, sPlatformID, out sMsg);
             new BindShop().getAllBindShopEntity(sUserID, sPlatformID, _oUser.SessionID, out _oTaobao, out _oPaiPai, out _oYouA, out sMsg);
             _oTaobao.SessionKey = sTaobaoSession;
@@ -100,7 +102,7 @@ namespace GardeLin.Tests
         }
 
         [Fact]
-        public void TaobaoPassLeavesABlacklistedBuyersOrderAndAnOrderOverTheQuantityLimit()
+        public void TaobaoPassLeavesABlacklistedBuyersOrderAndAnOrderOverTheQuantityLimitButNotABuyerOnlyInsideAListedName()
         {
             var oMonitor = TaobaoMonitor("tb-session-0003");
             _oStandIn.FoHost.Fund(TRIAL, 100m);
@@ -113,6 +115,12 @@ namespace GardeLin.Tests
             Assert.Equal(dBefore, Balance());
             Assert.Empty(TopUpLog(2, "900102"));
             Assert.Empty(TopUpLog(2, "900103"));
+
+            // black_b is only part of the listed black_bb, so the order is topped up.
+            TaobaoMonitor("tb-session-0003", "black_bb,buyer_x").excute();
+
+            Assert.Equal("WAIT_BUYER_CONFIRM_GOODS", Order("900102", "Status"));
+            Assert.Single(TopUpLog(2, "900102"));
         }
 
         [Fact]

@@ -134,10 +134,10 @@ namespace GardeLin.BFLForClient.ShopMonitorForAPI
                 int iIsTradingWindowNotice = (_oMonitorSettingEntity.IsTradingWindowNotice.HasValue == true && _oMonitorSettingEntity.IsTradingWindowNotice.Value == 1) ? 1 : 0;
                 int iIsTradingVoiceNotice = (_oMonitorSettingEntity.IsTradingVoiceNotice.HasValue == true && _oMonitorSettingEntity.IsTradingVoiceNotice.Value == 1) ? 1 : 0;
                 #region --检测黑名单--
-                // The blacklist test is a case-insensitive substring search over the whole list,
-                // not a match on whole entries. For example, with the list "Alice,Bob", the buyer
-                // "bob" matches, and so does "Al". Blank lists and blank buyer IDs never match.
-                if (!string.IsNullOrEmpty(_oMonitorSettingForShopTypeEntity.BlackAccountList) && _oMonitorSettingForShopTypeEntity.BlackAccountList.Trim() != "" && !string.IsNullOrEmpty(Order.BuyerID) && Order.BuyerID.Trim() != "" && _oMonitorSettingForShopTypeEntity.BlackAccountList.Trim().ToUpper().IndexOf(Order.BuyerID.Trim().ToUpper()) > -1) {
+                // The blacklist test compares the buyer with each account of the list, ignoring
+                // case. For example, with the list "Alice,Bob", the buyer "bob" matches and "Al"
+                // does not. Blank lists and blank buyer IDs never match.
+                if (!string.IsNullOrEmpty(_oMonitorSettingForShopTypeEntity.BlackAccountList) && _oMonitorSettingForShopTypeEntity.BlackAccountList.Trim() != "" && !string.IsNullOrEmpty(Order.BuyerID) && Order.BuyerID.Trim() != "" && ShopMonitor.ShopOrderMonitor.isInBlackAccountList(_oMonitorSettingForShopTypeEntity.BlackAccountList, Order.BuyerID)) {
 
                     FsMsg = "此用户已在黑名单，不处理...";
                     return false;
