@@ -11,7 +11,7 @@ using static GardeLin.Tests.TestHelpers;
 namespace GardeLin.Tests
 {
     /// <summary>
-    /// The settings and services forms (issue 10) against the stand-in, through their own save
+    /// The settings and services forms against the stand-in, through their own save
     /// methods and the business classes they call.
     /// </summary>
     [Collection(StandInCollection.NAME)]

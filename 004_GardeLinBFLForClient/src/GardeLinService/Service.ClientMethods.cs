@@ -8,8 +8,8 @@ namespace GardeLin.BFLForClient.GardeLinService {
     
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        // Service.5.cs raises the completions of its first operations through these names; the events
-        // themselves are declared in Service.6.cs.
+        // Service.Methods.cs raises the completions of its first operations through these names; the events
+        // themselves are declared in Service.Declaration.cs.
         private doTopupCompletedEventHandler t { get { return this.doTopupCompleted; } }
         private GetTopUpLogInformationCompletedEventHandler u { get { return this.GetTopUpLogInformationCompleted; } }
         private getIsHaveGoodInformationCompletedEventHandler v { get { return this.getIsHaveGoodInformationCompleted; } }
@@ -978,7 +978,7 @@ namespace GardeLin.BFLForClient.GardeLinService {
                         sPlatformID});
         }
         
-        #region issue 7: account and security
+        #region account and security
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ModifyForPW", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Sys_UserEntity ModifyForPW(string sUserID, string sSessionID, string sOldPassword, string sNewPassword, int iPasswordType, out APIResult oAPIResult) {
@@ -1004,7 +1004,7 @@ namespace GardeLin.BFLForClient.GardeLinService {
         }
         #endregion
 
-        #region issue 8: 资金和软件（财务、积分、充值卡、软件密钥）
+        #region 资金和软件（财务、积分、充值卡、软件密钥）
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetTradeInformation", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -1092,7 +1092,7 @@ namespace GardeLin.BFLForClient.GardeLinService {
         }
         #endregion
         
-        #region issue 10: settings and services
+        #region settings and services
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveShopSetting", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Shop_MonitorSettingForShopTypeEntity SaveShopSetting(string sUserID, string sPlatformID, string sSessionID, Shop_MonitorSettingForShopTypeEntity oEntity, out APIResult oAPIResult) {
@@ -1117,7 +1117,7 @@ namespace GardeLin.BFLForClient.GardeLinService {
         }
         #endregion
 
-        #region issue 9: 卡库（平台充值卡）
+        #region 卡库（平台充值卡）
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/doTopUPCard", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PlatForm_BalanceEntity doTopUPCard(string sUserID, string sSessionID, string sPlatformID, string sTradePW, decimal dFaceValue, int iQTY, out APIResult oAPIResult) {
