@@ -52,170 +52,170 @@ namespace GardeLin.BFLForClient.GardeLinService {
             // Each event's add and remove must name the same backing field. If they differ, remove
             // never detaches the handler and reports no error. The events below follow the same
             // pattern, one field per event.
-            add { AddCompletedHandler(ref bk, value); }
-            remove { RemoveCompletedHandler(ref bk, value); }
+            add { AddCompletedHandler(ref closeMiniWindowCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref closeMiniWindowCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event LoginCompletedEventHandler LoginCompleted {
-            add { AddCompletedHandler(ref bl, value); }
-            remove { RemoveCompletedHandler(ref bl, value); }
+            add { AddCompletedHandler(ref LoginCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref LoginCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event Login1CompletedEventHandler Login1Completed {
-            add { AddCompletedHandler(ref bm, value); }
-            remove { RemoveCompletedHandler(ref bm, value); }
+            add { AddCompletedHandler(ref Login1CompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref Login1CompletedHandler, value); }
         }
         
         /// <remarks/>
         public event Login2CompletedEventHandler Login2Completed {
-            add { AddCompletedHandler(ref bn, value); }
-            remove { RemoveCompletedHandler(ref bn, value); }
+            add { AddCompletedHandler(ref Login2CompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref Login2CompletedHandler, value); }
         }
         
         /// <remarks/>
         public event getUserEntityByEmailADAccountCompletedEventHandler getUserEntityByEmailADAccountCompleted {
-            add { AddCompletedHandler(ref bo, value); }
-            remove { RemoveCompletedHandler(ref bo, value); }
+            add { AddCompletedHandler(ref getUserEntityByEmailADAccountCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref getUserEntityByEmailADAccountCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event RegisterCompletedEventHandler RegisterCompleted {
-            add { AddCompletedHandler(ref bp, value); }
-            remove { RemoveCompletedHandler(ref bp, value); }
+            add { AddCompletedHandler(ref RegisterCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref RegisterCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event isExistCompletedEventHandler isExistCompleted {
-            add { AddCompletedHandler(ref bq, value); }
-            remove { RemoveCompletedHandler(ref bq, value); }
+            add { AddCompletedHandler(ref isExistCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref isExistCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event getUserNameByUserIDCompletedEventHandler getUserNameByUserIDCompleted {
-            add { AddCompletedHandler(ref br, value); }
-            remove { RemoveCompletedHandler(ref br, value); }
+            add { AddCompletedHandler(ref getUserNameByUserIDCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref getUserNameByUserIDCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ModifyUserContactInformationCompletedEventHandler ModifyUserContactInformationCompleted {
-            add { AddCompletedHandler(ref bs, value); }
-            remove { RemoveCompletedHandler(ref bs, value); }
+            add { AddCompletedHandler(ref ModifyUserContactInformationCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref ModifyUserContactInformationCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event BindLoginWithComputerCompletedEventHandler BindLoginWithComputerCompleted {
-            add { AddCompletedHandler(ref bt, value); }
-            remove { RemoveCompletedHandler(ref bt, value); }
+            add { AddCompletedHandler(ref BindLoginWithComputerCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref BindLoginWithComputerCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event delBindLoginWithComputerCompletedEventHandler delBindLoginWithComputerCompleted {
-            add { AddCompletedHandler(ref bu, value); }
-            remove { RemoveCompletedHandler(ref bu, value); }
+            add { AddCompletedHandler(ref delBindLoginWithComputerCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref delBindLoginWithComputerCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ModifyForPWCompletedEventHandler ModifyForPWCompleted {
-            add { AddCompletedHandler(ref bv, value); }
-            remove { RemoveCompletedHandler(ref bv, value); }
+            add { AddCompletedHandler(ref ModifyForPWCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref ModifyForPWCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event isRightTradePasswordCompletedEventHandler isRightTradePasswordCompleted {
-            add { AddCompletedHandler(ref bw, value); }
-            remove { RemoveCompletedHandler(ref bw, value); }
+            add { AddCompletedHandler(ref isRightTradePasswordCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref isRightTradePasswordCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event GetHelpPageURLCompletedEventHandler GetHelpPageURLCompleted {
-            add { AddCompletedHandler(ref bx, value); }
-            remove { RemoveCompletedHandler(ref bx, value); }
+            add { AddCompletedHandler(ref GetHelpPageURLCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref GetHelpPageURLCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event SaveOnLineTimeCompletedEventHandler SaveOnLineTimeCompleted {
-            add { AddCompletedHandler(ref bz, value); }
-            remove { RemoveCompletedHandler(ref bz, value); }
+            add { AddCompletedHandler(ref SaveOnLineTimeCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref SaveOnLineTimeCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event GetPlatFormInformationByUserIDCompletedEventHandler GetPlatFormInformationByUserIDCompleted {
-            add { AddCompletedHandler(ref ca, value); }
-            remove { RemoveCompletedHandler(ref ca, value); }
+            add { AddCompletedHandler(ref GetPlatFormInformationByUserIDCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref GetPlatFormInformationByUserIDCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event GetPWProtectionQuestionNameByUserIDCompletedEventHandler GetPWProtectionQuestionNameByUserIDCompleted {
-            add { AddCompletedHandler(ref cb, value); }
-            remove { RemoveCompletedHandler(ref cb, value); }
+            add { AddCompletedHandler(ref GetPWProtectionQuestionNameByUserIDCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref GetPWProtectionQuestionNameByUserIDCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event getLoginLogByUserIDCompletedEventHandler getLoginLogByUserIDCompleted {
-            add { AddCompletedHandler(ref cd, value); }
-            remove { RemoveCompletedHandler(ref cd, value); }
+            add { AddCompletedHandler(ref getLoginLogByUserIDCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref getLoginLogByUserIDCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event getLastTimeLogByUserIDCompletedEventHandler getLastTimeLogByUserIDCompleted {
-            add { AddCompletedHandler(ref ce, value); }
-            remove { RemoveCompletedHandler(ref ce, value); }
+            add { AddCompletedHandler(ref getLastTimeLogByUserIDCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref getLastTimeLogByUserIDCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event GetBalanceEntityByPlatFormIDCompletedEventHandler GetBalanceEntityByPlatFormIDCompleted {
-            add { AddCompletedHandler(ref cf, value); }
-            remove { RemoveCompletedHandler(ref cf, value); }
+            add { AddCompletedHandler(ref GetBalanceEntityByPlatFormIDCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref GetBalanceEntityByPlatFormIDCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event GetMySpreadUserCountCompletedEventHandler GetMySpreadUserCountCompleted {
-            add { AddCompletedHandler(ref cg, value); }
-            remove { RemoveCompletedHandler(ref cg, value); }
+            add { AddCompletedHandler(ref GetMySpreadUserCountCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref GetMySpreadUserCountCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event TopUpForPlatformCompletedEventHandler TopUpForPlatformCompleted {
-            add { AddCompletedHandler(ref ch, value); }
-            remove { RemoveCompletedHandler(ref ch, value); }
+            add { AddCompletedHandler(ref TopUpForPlatformCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref TopUpForPlatformCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event doTransferCompletedEventHandler doTransferCompleted {
-            add { AddCompletedHandler(ref ci, value); }
-            remove { RemoveCompletedHandler(ref ci, value); }
+            add { AddCompletedHandler(ref doTransferCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref doTransferCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event doBuySoftCompletedEventHandler doBuySoftCompleted {
-            add { AddCompletedHandler(ref cj, value); }
-            remove { RemoveCompletedHandler(ref cj, value); }
+            add { AddCompletedHandler(ref doBuySoftCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref doBuySoftCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event AutoUpgradeSoftCompletedEventHandler AutoUpgradeSoftCompleted {
-            add { AddCompletedHandler(ref ck, value); }
-            remove { RemoveCompletedHandler(ref ck, value); }
+            add { AddCompletedHandler(ref AutoUpgradeSoftCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref AutoUpgradeSoftCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event GetUpgradeSoftMoneyCompletedEventHandler GetUpgradeSoftMoneyCompleted {
-            add { AddCompletedHandler(ref cl, value); }
-            remove { RemoveCompletedHandler(ref cl, value); }
+            add { AddCompletedHandler(ref GetUpgradeSoftMoneyCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref GetUpgradeSoftMoneyCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event GetBuySoftLogListCompletedEventHandler GetBuySoftLogListCompleted {
-            add { AddCompletedHandler(ref cm, value); }
-            remove { RemoveCompletedHandler(ref cm, value); }
+            add { AddCompletedHandler(ref GetBuySoftLogListCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref GetBuySoftLogListCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event GetTotalBuySoftInformationCompletedEventHandler GetTotalBuySoftInformationCompleted {
-            add { AddCompletedHandler(ref cn, value); }
-            remove { RemoveCompletedHandler(ref cn, value); }
+            add { AddCompletedHandler(ref GetTotalBuySoftInformationCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref GetTotalBuySoftInformationCompletedHandler, value); }
         }
     }
 }

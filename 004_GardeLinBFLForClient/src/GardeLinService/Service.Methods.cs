@@ -17,7 +17,7 @@ namespace GardeLin.BFLForClient.GardeLinService {
             add {
                 // This unlocked read may already be stale; the exchange below detects that and
                 // retries.
-                GetTop5NoticeForNetPhoneCompletedEventHandler current = this.dq;
+                GetTop5NoticeForNetPhoneCompletedEventHandler current = this.GetTop5NoticeForNetPhoneCompletedHandler;
                 GetTop5NoticeForNetPhoneCompletedEventHandler original;
                 // The loop condition compares by reference through the object casts. Delegate
                 // equality compares invocation lists by content, so a different delegate holding
@@ -31,12 +31,12 @@ namespace GardeLin.BFLForClient.GardeLinService {
                     // call. If another thread subscribed or unsubscribed in between, that returned
                     // value differs from the snapshot, becomes the next snapshot, and the combine
                     // is redone on it. No concurrent change is lost and no lock is taken.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.dq, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetTop5NoticeForNetPhoneCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
             remove {
-                GetTop5NoticeForNetPhoneCompletedEventHandler current = this.dq;
+                GetTop5NoticeForNetPhoneCompletedEventHandler current = this.GetTop5NoticeForNetPhoneCompletedHandler;
                 GetTop5NoticeForNetPhoneCompletedEventHandler original;
                 do {
                     original = current;
@@ -45,7 +45,7 @@ namespace GardeLin.BFLForClient.GardeLinService {
                     // Only the last occurrence is taken out, so a handler added twice must be
                     // removed twice.
                     GetTop5NoticeForNetPhoneCompletedEventHandler updated = (GetTop5NoticeForNetPhoneCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.dq, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetTop5NoticeForNetPhoneCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
@@ -56,22 +56,22 @@ namespace GardeLin.BFLForClient.GardeLinService {
             // Same lock-free add and remove as the event above. Keep the reference comparison in
             // every copy of this loop.
             add {
-                GetPlatFormTypeDropdownListCompletedEventHandler current = this.dr;
+                GetPlatFormTypeDropdownListCompletedEventHandler current = this.GetPlatFormTypeDropdownListCompletedHandler;
                 GetPlatFormTypeDropdownListCompletedEventHandler original;
                 do {
                     original = current;
                     GetPlatFormTypeDropdownListCompletedEventHandler updated = (GetPlatFormTypeDropdownListCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.dr, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetPlatFormTypeDropdownListCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
             remove {
-                GetPlatFormTypeDropdownListCompletedEventHandler current = this.dr;
+                GetPlatFormTypeDropdownListCompletedEventHandler current = this.GetPlatFormTypeDropdownListCompletedHandler;
                 GetPlatFormTypeDropdownListCompletedEventHandler original;
                 do {
                     original = current;
                     GetPlatFormTypeDropdownListCompletedEventHandler updated = (GetPlatFormTypeDropdownListCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.dr, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetPlatFormTypeDropdownListCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
@@ -80,22 +80,22 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// <remarks/>
         public event GetTopUpInformationForTaoBaoByPlatformIDCompletedEventHandler GetTopUpInformationForTaoBaoByPlatformIDCompleted {
             add {
-                GetTopUpInformationForTaoBaoByPlatformIDCompletedEventHandler current = this.ds;
+                GetTopUpInformationForTaoBaoByPlatformIDCompletedEventHandler current = this.GetTopUpInformationForTaoBaoByPlatformIDCompletedHandler;
                 GetTopUpInformationForTaoBaoByPlatformIDCompletedEventHandler original;
                 do {
                     original = current;
                     GetTopUpInformationForTaoBaoByPlatformIDCompletedEventHandler updated = (GetTopUpInformationForTaoBaoByPlatformIDCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ds, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetTopUpInformationForTaoBaoByPlatformIDCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
             remove {
-                GetTopUpInformationForTaoBaoByPlatformIDCompletedEventHandler current = this.ds;
+                GetTopUpInformationForTaoBaoByPlatformIDCompletedEventHandler current = this.GetTopUpInformationForTaoBaoByPlatformIDCompletedHandler;
                 GetTopUpInformationForTaoBaoByPlatformIDCompletedEventHandler original;
                 do {
                     original = current;
                     GetTopUpInformationForTaoBaoByPlatformIDCompletedEventHandler updated = (GetTopUpInformationForTaoBaoByPlatformIDCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ds, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetTopUpInformationForTaoBaoByPlatformIDCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
@@ -104,22 +104,22 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// <remarks/>
         public event getTopUpLogByPlatformIDCompletedEventHandler getTopUpLogByPlatformIDCompleted {
             add {
-                getTopUpLogByPlatformIDCompletedEventHandler current = this.dt;
+                getTopUpLogByPlatformIDCompletedEventHandler current = this.getTopUpLogByPlatformIDCompletedHandler;
                 getTopUpLogByPlatformIDCompletedEventHandler original;
                 do {
                     original = current;
                     getTopUpLogByPlatformIDCompletedEventHandler updated = (getTopUpLogByPlatformIDCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.dt, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTopUpLogByPlatformIDCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
             remove {
-                getTopUpLogByPlatformIDCompletedEventHandler current = this.dt;
+                getTopUpLogByPlatformIDCompletedEventHandler current = this.getTopUpLogByPlatformIDCompletedHandler;
                 getTopUpLogByPlatformIDCompletedEventHandler original;
                 do {
                     original = current;
                     getTopUpLogByPlatformIDCompletedEventHandler updated = (getTopUpLogByPlatformIDCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.dt, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTopUpLogByPlatformIDCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
@@ -128,22 +128,22 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// <remarks/>
         public event GetOrderNumberStatusByOrderNumberCompletedEventHandler GetOrderNumberStatusByOrderNumberCompleted {
             add {
-                GetOrderNumberStatusByOrderNumberCompletedEventHandler current = this.du;
+                GetOrderNumberStatusByOrderNumberCompletedEventHandler current = this.GetOrderNumberStatusByOrderNumberCompletedHandler;
                 GetOrderNumberStatusByOrderNumberCompletedEventHandler original;
                 do {
                     original = current;
                     GetOrderNumberStatusByOrderNumberCompletedEventHandler updated = (GetOrderNumberStatusByOrderNumberCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.du, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetOrderNumberStatusByOrderNumberCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
             remove {
-                GetOrderNumberStatusByOrderNumberCompletedEventHandler current = this.du;
+                GetOrderNumberStatusByOrderNumberCompletedEventHandler current = this.GetOrderNumberStatusByOrderNumberCompletedHandler;
                 GetOrderNumberStatusByOrderNumberCompletedEventHandler original;
                 do {
                     original = current;
                     GetOrderNumberStatusByOrderNumberCompletedEventHandler updated = (GetOrderNumberStatusByOrderNumberCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.du, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetOrderNumberStatusByOrderNumberCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
@@ -152,22 +152,22 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// <remarks/>
         public event GetGameAreaByTradeCodeCompletedEventHandler GetGameAreaByTradeCodeCompleted {
             add {
-                GetGameAreaByTradeCodeCompletedEventHandler current = this.dv;
+                GetGameAreaByTradeCodeCompletedEventHandler current = this.GetGameAreaByTradeCodeCompletedHandler;
                 GetGameAreaByTradeCodeCompletedEventHandler original;
                 do {
                     original = current;
                     GetGameAreaByTradeCodeCompletedEventHandler updated = (GetGameAreaByTradeCodeCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.dv, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetGameAreaByTradeCodeCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
             remove {
-                GetGameAreaByTradeCodeCompletedEventHandler current = this.dv;
+                GetGameAreaByTradeCodeCompletedEventHandler current = this.GetGameAreaByTradeCodeCompletedHandler;
                 GetGameAreaByTradeCodeCompletedEventHandler original;
                 do {
                     original = current;
                     GetGameAreaByTradeCodeCompletedEventHandler updated = (GetGameAreaByTradeCodeCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.dv, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetGameAreaByTradeCodeCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
@@ -176,22 +176,22 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// <remarks/>
         public event GetBusinessTypeValueCompletedEventHandler GetBusinessTypeValueCompleted {
             add {
-                GetBusinessTypeValueCompletedEventHandler current = this.dw;
+                GetBusinessTypeValueCompletedEventHandler current = this.GetBusinessTypeValueCompletedHandler;
                 GetBusinessTypeValueCompletedEventHandler original;
                 do {
                     original = current;
                     GetBusinessTypeValueCompletedEventHandler updated = (GetBusinessTypeValueCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.dw, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetBusinessTypeValueCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
             remove {
-                GetBusinessTypeValueCompletedEventHandler current = this.dw;
+                GetBusinessTypeValueCompletedEventHandler current = this.GetBusinessTypeValueCompletedHandler;
                 GetBusinessTypeValueCompletedEventHandler original;
                 do {
                     original = current;
                     GetBusinessTypeValueCompletedEventHandler updated = (GetBusinessTypeValueCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.dw, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetBusinessTypeValueCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
@@ -200,22 +200,22 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// <remarks/>
         public event GetPhoneRegionCompletedEventHandler GetPhoneRegionCompleted {
             add {
-                GetPhoneRegionCompletedEventHandler current = this.dx;
+                GetPhoneRegionCompletedEventHandler current = this.GetPhoneRegionCompletedHandler;
                 GetPhoneRegionCompletedEventHandler original;
                 do {
                     original = current;
                     GetPhoneRegionCompletedEventHandler updated = (GetPhoneRegionCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.dx, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetPhoneRegionCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
             remove {
-                GetPhoneRegionCompletedEventHandler current = this.dx;
+                GetPhoneRegionCompletedEventHandler current = this.GetPhoneRegionCompletedHandler;
                 GetPhoneRegionCompletedEventHandler original;
                 do {
                     original = current;
                     GetPhoneRegionCompletedEventHandler updated = (GetPhoneRegionCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.dx, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetPhoneRegionCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
@@ -226,22 +226,22 @@ namespace GardeLin.BFLForClient.GardeLinService {
             // Same retry pattern. Subscribers may be added or removed from any thread while calls
             // are in flight.
             add {
-                doTopupForServerCompletedEventHandler current = this.dy;
+                doTopupForServerCompletedEventHandler current = this.doTopupForServerCompletedHandler;
                 doTopupForServerCompletedEventHandler original;
                 do {
                     original = current;
                     doTopupForServerCompletedEventHandler updated = (doTopupForServerCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.dy, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.doTopupForServerCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
             remove {
-                doTopupForServerCompletedEventHandler current = this.dy;
+                doTopupForServerCompletedEventHandler current = this.doTopupForServerCompletedHandler;
                 doTopupForServerCompletedEventHandler original;
                 do {
                     original = current;
                     doTopupForServerCompletedEventHandler updated = (doTopupForServerCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.dy, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.doTopupForServerCompletedHandler, updated, original);
                 }
                 while ((object)current != (object)original);
             }
@@ -326,9 +326,9 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// order number. Nothing here repeats or undoes the request already sent.
         /// </summary>
         private void OndoTopupOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.doTopupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new doTopupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.doTopupCompleted(this, new doTopupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -389,9 +389,9 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// handed over unchanged. Nothing is raised when no handler is attached.
         /// </summary>
         private void OnGetTopUpLogInformationOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.GetTopUpLogInformationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new GetTopUpLogInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTopUpLogInformationCompleted(this, new GetTopUpLogInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -452,9 +452,9 @@ namespace GardeLin.BFLForClient.GardeLinService {
         }
         
         private void OngetIsHaveGoodInformationOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.getIsHaveGoodInformationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new getIsHaveGoodInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIsHaveGoodInformationCompleted(this, new getIsHaveGoodInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -497,9 +497,9 @@ namespace GardeLin.BFLForClient.GardeLinService {
         }
         
         private void OnGetBusinesAndGoodsInformationByOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.GetBusinesAndGoodsInformationByCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new GetBusinesAndGoodsInformationByCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBusinesAndGoodsInformationByCompleted(this, new GetBusinesAndGoodsInformationByCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -534,9 +534,9 @@ namespace GardeLin.BFLForClient.GardeLinService {
         }
         
         private void OnSaveNoticeOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.SaveNoticeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new SaveNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveNoticeCompleted(this, new SaveNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -568,9 +568,9 @@ namespace GardeLin.BFLForClient.GardeLinService {
         }
         
         private void OnGetNoticeOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.GetNoticeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new GetNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNoticeCompleted(this, new GetNoticeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -605,9 +605,9 @@ namespace GardeLin.BFLForClient.GardeLinService {
         }
         
         private void OnGetBindShopInformationByPlatformIDOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.GetBindShopInformationByPlatformIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new GetBindShopInformationByPlatformIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBindShopInformationByPlatformIDCompleted(this, new GetBindShopInformationByPlatformIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -647,9 +647,9 @@ namespace GardeLin.BFLForClient.GardeLinService {
         }
         
         private void OnSaveBindShopOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.SaveBindShopCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new SaveBindShopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveBindShopCompleted(this, new SaveBindShopCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -13,10 +13,10 @@ namespace GardeLin.BFLForClient.GardeLinService {
             // Each event keeps its subscribers in its own field rather than a compiler-generated
             // one. The add and remove accessors must name the same field, or a handler that is
             // removed stays subscribed and keeps being called.
-            add { ah += value; }
+            add { SaveMonitorCompletedHandler += value; }
             // Removing a handler that was never added leaves the subscriber list unchanged. If the
             // same handler was added twice, one removal takes off only its most recent entry.
-            remove { ah -= value; }
+            remove { SaveMonitorCompletedHandler -= value; }
         }
         
         /// <remarks/>
@@ -24,154 +24,154 @@ namespace GardeLin.BFLForClient.GardeLinService {
             // No two events may share a field. If they did, subscribers to one completion would
             // also receive the other's notices, and their handlers would get event arguments of
             // the wrong kind.
-            add { ai += value; }
-            remove { ai -= value; }
+            add { getShopAPIEntityCompletedHandler += value; }
+            remove { getShopAPIEntityCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event DepositShopCompletedEventHandler DepositShopCompleted {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { DepositShopCompletedHandler += value; }
+            remove { DepositShopCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event deDepositShopCompletedEventHandler deDepositShopCompleted {
-            add { ak += value; }
-            remove { ak -= value; }
+            add { deDepositShopCompletedHandler += value; }
+            remove { deDepositShopCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getAutoTransferEntityByPlatformIDCompletedEventHandler getAutoTransferEntityByPlatformIDCompleted {
-            add { al += value; }
-            remove { al -= value; }
+            add { getAutoTransferEntityByPlatformIDCompletedHandler += value; }
+            remove { getAutoTransferEntityByPlatformIDCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SaveAutoTransferSettingCompletedEventHandler SaveAutoTransferSettingCompleted {
-            add { am += value; }
-            remove { am -= value; }
+            add { SaveAutoTransferSettingCompletedHandler += value; }
+            remove { SaveAutoTransferSettingCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetAutoTransferLimitAccountCompletedEventHandler GetAutoTransferLimitAccountCompleted {
-            add { an += value; }
-            remove { an -= value; }
+            add { GetAutoTransferLimitAccountCompletedHandler += value; }
+            remove { GetAutoTransferLimitAccountCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event doAutoTransferCompletedEventHandler doAutoTransferCompleted {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { doAutoTransferCompletedHandler += value; }
+            remove { doAutoTransferCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event doConsignForAutoTransferCompletedEventHandler doConsignForAutoTransferCompleted {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { doConsignForAutoTransferCompletedHandler += value; }
+            remove { doConsignForAutoTransferCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event doAutoSendCardAndPasswordCompletedEventHandler doAutoSendCardAndPasswordCompleted {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { doAutoSendCardAndPasswordCompletedHandler += value; }
+            remove { doAutoSendCardAndPasswordCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event doConsignForAutoSendCardAndPasswordCompletedEventHandler doConsignForAutoSendCardAndPasswordCompleted {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { doConsignForAutoSendCardAndPasswordCompletedHandler += value; }
+            remove { doConsignForAutoSendCardAndPasswordCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event doAutoTopUpCompletedEventHandler doAutoTopUpCompleted {
             // Keep this pairing as it stands when renaming or reordering events; the field letters
             // do not run in a strict sequence.
-            add { at += value; }
-            remove { at -= value; }
+            add { doAutoTopUpCompletedHandler += value; }
+            remove { doAutoTopUpCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event doAutoTopUpSendErrorCompletedEventHandler doAutoTopUpSendErrorCompleted {
-            add { au += value; }
-            remove { au -= value; }
+            add { doAutoTopUpSendErrorCompletedHandler += value; }
+            remove { doAutoTopUpSendErrorCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SendMsgCompletedEventHandler SendMsgCompleted {
-            add { av += value; }
-            remove { av -= value; }
+            add { SendMsgCompletedHandler += value; }
+            remove { SendMsgCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SaveMsgInfrCompletedEventHandler SaveMsgInfrCompleted {
-            add { aw += value; }
-            remove { aw -= value; }
+            add { SaveMsgInfrCompletedHandler += value; }
+            remove { SaveMsgInfrCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getMsgInformationEntityByUserIDCompletedEventHandler getMsgInformationEntityByUserIDCompleted {
-            add { ax += value; }
-            remove { ax -= value; }
+            add { getMsgInformationEntityByUserIDCompletedHandler += value; }
+            remove { getMsgInformationEntityByUserIDCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SendVerificationCodeCompletedEventHandler SendVerificationCodeCompleted {
-            add { ay += value; }
-            remove { ay -= value; }
+            add { SendVerificationCodeCompletedHandler += value; }
+            remove { SendVerificationCodeCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event doCardForSoftKeyCompletedEventHandler doCardForSoftKeyCompleted {
-            add { az += value; }
-            remove { az -= value; }
+            add { doCardForSoftKeyCompletedHandler += value; }
+            remove { doCardForSoftKeyCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event BuySoftBySoftKeyCompletedEventHandler BuySoftBySoftKeyCompleted {
-            add { ba += value; }
-            remove { ba -= value; }
+            add { BuySoftBySoftKeyCompletedHandler += value; }
+            remove { BuySoftBySoftKeyCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event getSysNetPhoneCompletedEventHandler getSysNetPhoneCompleted {
-            add { bc += value; }
-            remove { bc -= value; }
+            add { getSysNetPhoneCompletedHandler += value; }
+            remove { getSysNetPhoneCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SaveNetPhoneCompletedEventHandler SaveNetPhoneCompleted {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { SaveNetPhoneCompletedHandler += value; }
+            remove { SaveNetPhoneCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetMySpreadUserByUserIDCompletedEventHandler GetMySpreadUserByUserIDCompleted {
-            add { be += value; }
-            remove { be -= value; }
+            add { GetMySpreadUserByUserIDCompletedHandler += value; }
+            remove { GetMySpreadUserByUserIDCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetOfficeRechargeCardForBuyUserCompletedEventHandler GetOfficeRechargeCardForBuyUserCompleted {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { GetOfficeRechargeCardForBuyUserCompletedHandler += value; }
+            remove { GetOfficeRechargeCardForBuyUserCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UpdateCardStatusCompletedEventHandler UpdateCardStatusCompleted {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { UpdateCardStatusCompletedHandler += value; }
+            remove { UpdateCardStatusCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event BuyRechargeCardCompletedEventHandler BuyRechargeCardCompleted {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { BuyRechargeCardCompletedHandler += value; }
+            remove { BuyRechargeCardCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event isHaveRechargeCardCompletedEventHandler isHaveRechargeCardCompleted {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { isHaveRechargeCardCompletedHandler += value; }
+            remove { isHaveRechargeCardCompletedHandler -= value; }
         }
         
         /// <remarks/>
@@ -179,8 +179,8 @@ namespace GardeLin.BFLForClient.GardeLinService {
             // Each accessor only combines or removes the handler. Subscribing therefore starts no
             // call, and a handler added after a call has completed does not receive that call's
             // notice.
-            add { bj += value; }
-            remove { bj -= value; }
+            add { isMustShowMiniWindowCompletedHandler += value; }
+            remove { isMustShowMiniWindowCompletedHandler -= value; }
         }
     }
 }

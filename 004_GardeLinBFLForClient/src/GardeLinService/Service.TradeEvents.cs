@@ -17,32 +17,32 @@ namespace GardeLin.BFLForClient.GardeLinService {
                 // field taken before a raise keeps the handler list it held at that moment. When
                 // the field is null, Combine returns the added handler itself. Adding null leaves
                 // the field as it was.
-                this.co = ((GetTradeInformationCompletedEventHandler)(System.Delegate.Combine(this.co, value)));
+                this.GetTradeInformationCompletedHandler = ((GetTradeInformationCompletedEventHandler)(System.Delegate.Combine(this.GetTradeInformationCompletedHandler, value)));
             }
             remove {
                 // Remove takes out only the last matching entry. A handler added twice stays
                 // attached once after one removal. Removing a handler that was never added leaves
                 // the field unchanged. Removing the last handler sets the field back to null, so a
                 // null field means no handlers are attached.
-                this.co = ((GetTradeInformationCompletedEventHandler)(System.Delegate.Remove(this.co, value)));
+                this.GetTradeInformationCompletedHandler = ((GetTradeInformationCompletedEventHandler)(System.Delegate.Remove(this.GetTradeInformationCompletedHandler, value)));
             }
         }
         
         public event GetTradeTypeCompletedEventHandler GetTradeTypeCompleted {
             add {
-                this.cp = ((GetTradeTypeCompletedEventHandler)(System.Delegate.Combine(this.cp, value)));
+                this.GetTradeTypeCompletedHandler = ((GetTradeTypeCompletedEventHandler)(System.Delegate.Combine(this.GetTradeTypeCompletedHandler, value)));
             }
             remove {
-                this.cp = ((GetTradeTypeCompletedEventHandler)(System.Delegate.Remove(this.cp, value)));
+                this.GetTradeTypeCompletedHandler = ((GetTradeTypeCompletedEventHandler)(System.Delegate.Remove(this.GetTradeTypeCompletedHandler, value)));
             }
         }
         
         public event GetAllBusinessTypeCompletedEventHandler GetAllBusinessTypeCompleted {
             add {
-                this.cq = ((GetAllBusinessTypeCompletedEventHandler)(System.Delegate.Combine(this.cq, value)));
+                this.GetAllBusinessTypeCompletedHandler = ((GetAllBusinessTypeCompletedEventHandler)(System.Delegate.Combine(this.GetAllBusinessTypeCompletedHandler, value)));
             }
             remove {
-                this.cq = ((GetAllBusinessTypeCompletedEventHandler)(System.Delegate.Remove(this.cq, value)));
+                this.GetAllBusinessTypeCompletedHandler = ((GetAllBusinessTypeCompletedEventHandler)(System.Delegate.Remove(this.GetAllBusinessTypeCompletedHandler, value)));
             }
         }
         
@@ -52,10 +52,10 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// </summary>
         public event GetBusinessTypeByTradeNameCompletedEventHandler GetBusinessTypeByTradeNameCompleted {
             add {
-                this.cr = ((GetBusinessTypeByTradeNameCompletedEventHandler)(System.Delegate.Combine(this.cr, value)));
+                this.GetBusinessTypeByTradeNameCompletedHandler = ((GetBusinessTypeByTradeNameCompletedEventHandler)(System.Delegate.Combine(this.GetBusinessTypeByTradeNameCompletedHandler, value)));
             }
             remove {
-                this.cr = ((GetBusinessTypeByTradeNameCompletedEventHandler)(System.Delegate.Remove(this.cr, value)));
+                this.GetBusinessTypeByTradeNameCompletedHandler = ((GetBusinessTypeByTradeNameCompletedEventHandler)(System.Delegate.Remove(this.GetBusinessTypeByTradeNameCompletedHandler, value)));
             }
         }
         
@@ -65,28 +65,28 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// </summary>
         public event getGoodsInformationCompletedEventHandler getGoodsInformationCompleted {
             add {
-                this.cs = ((getGoodsInformationCompletedEventHandler)(System.Delegate.Combine(this.cs, value)));
+                this.getGoodsInformationCompletedHandler = ((getGoodsInformationCompletedEventHandler)(System.Delegate.Combine(this.getGoodsInformationCompletedHandler, value)));
             }
             remove {
-                this.cs = ((getGoodsInformationCompletedEventHandler)(System.Delegate.Remove(this.cs, value)));
+                this.getGoodsInformationCompletedHandler = ((getGoodsInformationCompletedEventHandler)(System.Delegate.Remove(this.getGoodsInformationCompletedHandler, value)));
             }
         }
         
         public event getBusinessTypeValueCompletedEventHandler getBusinessTypeValueCompleted {
             add {
-                this.ct = ((getBusinessTypeValueCompletedEventHandler)(System.Delegate.Combine(this.ct, value)));
+                this.getBusinessTypeValueCompletedHandler = ((getBusinessTypeValueCompletedEventHandler)(System.Delegate.Combine(this.getBusinessTypeValueCompletedHandler, value)));
             }
             remove {
-                this.ct = ((getBusinessTypeValueCompletedEventHandler)(System.Delegate.Remove(this.ct, value)));
+                this.getBusinessTypeValueCompletedHandler = ((getBusinessTypeValueCompletedEventHandler)(System.Delegate.Remove(this.getBusinessTypeValueCompletedHandler, value)));
             }
         }
         
         public event getBusinessTypeQTYCompletedEventHandler getBusinessTypeQTYCompleted {
             add {
-                this.cu = ((getBusinessTypeQTYCompletedEventHandler)(System.Delegate.Combine(this.cu, value)));
+                this.getBusinessTypeQTYCompletedHandler = ((getBusinessTypeQTYCompletedEventHandler)(System.Delegate.Combine(this.getBusinessTypeQTYCompletedHandler, value)));
             }
             remove {
-                this.cu = ((getBusinessTypeQTYCompletedEventHandler)(System.Delegate.Remove(this.cu, value)));
+                this.getBusinessTypeQTYCompletedHandler = ((getBusinessTypeQTYCompletedEventHandler)(System.Delegate.Remove(this.getBusinessTypeQTYCompletedHandler, value)));
             }
         }
         
@@ -96,28 +96,28 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// </summary>
         public event GetBusinessTypeForAutoTopupCardCompletedEventHandler GetBusinessTypeForAutoTopupCardCompleted {
             add {
-                this.cv = ((GetBusinessTypeForAutoTopupCardCompletedEventHandler)(System.Delegate.Combine(this.cv, value)));
+                this.GetBusinessTypeForAutoTopupCardCompletedHandler = ((GetBusinessTypeForAutoTopupCardCompletedEventHandler)(System.Delegate.Combine(this.GetBusinessTypeForAutoTopupCardCompletedHandler, value)));
             }
             remove {
-                this.cv = ((GetBusinessTypeForAutoTopupCardCompletedEventHandler)(System.Delegate.Remove(this.cv, value)));
+                this.GetBusinessTypeForAutoTopupCardCompletedHandler = ((GetBusinessTypeForAutoTopupCardCompletedEventHandler)(System.Delegate.Remove(this.GetBusinessTypeForAutoTopupCardCompletedHandler, value)));
             }
         }
         
         public event getBusinessTypeGameAreaCompletedEventHandler getBusinessTypeGameAreaCompleted {
             add {
-                this.cw = ((getBusinessTypeGameAreaCompletedEventHandler)(System.Delegate.Combine(this.cw, value)));
+                this.getBusinessTypeGameAreaCompletedHandler = ((getBusinessTypeGameAreaCompletedEventHandler)(System.Delegate.Combine(this.getBusinessTypeGameAreaCompletedHandler, value)));
             }
             remove {
-                this.cw = ((getBusinessTypeGameAreaCompletedEventHandler)(System.Delegate.Remove(this.cw, value)));
+                this.getBusinessTypeGameAreaCompletedHandler = ((getBusinessTypeGameAreaCompletedEventHandler)(System.Delegate.Remove(this.getBusinessTypeGameAreaCompletedHandler, value)));
             }
         }
         
         public event doTopUPCardCompletedEventHandler doTopUPCardCompleted {
             add {
-                this.cx = ((doTopUPCardCompletedEventHandler)(System.Delegate.Combine(this.cx, value)));
+                this.doTopUPCardCompletedHandler = ((doTopUPCardCompletedEventHandler)(System.Delegate.Combine(this.doTopUPCardCompletedHandler, value)));
             }
             remove {
-                this.cx = ((doTopUPCardCompletedEventHandler)(System.Delegate.Remove(this.cx, value)));
+                this.doTopUPCardCompletedHandler = ((doTopUPCardCompletedEventHandler)(System.Delegate.Remove(this.doTopUPCardCompletedHandler, value)));
             }
         }
         
@@ -127,19 +127,19 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// </summary>
         public event DeleteTopUPCardCompletedEventHandler DeleteTopUPCardCompleted {
             add {
-                this.cy = ((DeleteTopUPCardCompletedEventHandler)(System.Delegate.Combine(this.cy, value)));
+                this.DeleteTopUPCardCompletedHandler = ((DeleteTopUPCardCompletedEventHandler)(System.Delegate.Combine(this.DeleteTopUPCardCompletedHandler, value)));
             }
             remove {
-                this.cy = ((DeleteTopUPCardCompletedEventHandler)(System.Delegate.Remove(this.cy, value)));
+                this.DeleteTopUPCardCompletedHandler = ((DeleteTopUPCardCompletedEventHandler)(System.Delegate.Remove(this.DeleteTopUPCardCompletedHandler, value)));
             }
         }
         
         public event DeleteTopUPCardListCompletedEventHandler DeleteTopUPCardListCompleted {
             add {
-                this.cz = ((DeleteTopUPCardListCompletedEventHandler)(System.Delegate.Combine(this.cz, value)));
+                this.DeleteTopUPCardListCompletedHandler = ((DeleteTopUPCardListCompletedEventHandler)(System.Delegate.Combine(this.DeleteTopUPCardListCompletedHandler, value)));
             }
             remove {
-                this.cz = ((DeleteTopUPCardListCompletedEventHandler)(System.Delegate.Remove(this.cz, value)));
+                this.DeleteTopUPCardListCompletedHandler = ((DeleteTopUPCardListCompletedEventHandler)(System.Delegate.Remove(this.DeleteTopUPCardListCompletedHandler, value)));
             }
         }
         
@@ -149,64 +149,64 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// </summary>
         public event GetPlatformCardByPlatformIDCompletedEventHandler GetPlatformCardByPlatformIDCompleted {
             add {
-                this.da = ((GetPlatformCardByPlatformIDCompletedEventHandler)(System.Delegate.Combine(this.da, value)));
+                this.GetPlatformCardByPlatformIDCompletedHandler = ((GetPlatformCardByPlatformIDCompletedEventHandler)(System.Delegate.Combine(this.GetPlatformCardByPlatformIDCompletedHandler, value)));
             }
             remove {
-                this.da = ((GetPlatformCardByPlatformIDCompletedEventHandler)(System.Delegate.Remove(this.da, value)));
+                this.GetPlatformCardByPlatformIDCompletedHandler = ((GetPlatformCardByPlatformIDCompletedEventHandler)(System.Delegate.Remove(this.GetPlatformCardByPlatformIDCompletedHandler, value)));
             }
         }
         
         public event GetPlatformCardForSoftKeyByPlatformIDCompletedEventHandler GetPlatformCardForSoftKeyByPlatformIDCompleted {
             add {
-                this.db = ((GetPlatformCardForSoftKeyByPlatformIDCompletedEventHandler)(System.Delegate.Combine(this.db, value)));
+                this.GetPlatformCardForSoftKeyByPlatformIDCompletedHandler = ((GetPlatformCardForSoftKeyByPlatformIDCompletedEventHandler)(System.Delegate.Combine(this.GetPlatformCardForSoftKeyByPlatformIDCompletedHandler, value)));
             }
             remove {
-                this.db = ((GetPlatformCardForSoftKeyByPlatformIDCompletedEventHandler)(System.Delegate.Remove(this.db, value)));
+                this.GetPlatformCardForSoftKeyByPlatformIDCompletedHandler = ((GetPlatformCardForSoftKeyByPlatformIDCompletedEventHandler)(System.Delegate.Remove(this.GetPlatformCardForSoftKeyByPlatformIDCompletedHandler, value)));
             }
         }
         
         public event GetTradeForIntegralByPlatformIDCompletedEventHandler GetTradeForIntegralByPlatformIDCompleted {
             add {
-                this.dc = ((GetTradeForIntegralByPlatformIDCompletedEventHandler)(System.Delegate.Combine(this.dc, value)));
+                this.GetTradeForIntegralByPlatformIDCompletedHandler = ((GetTradeForIntegralByPlatformIDCompletedEventHandler)(System.Delegate.Combine(this.GetTradeForIntegralByPlatformIDCompletedHandler, value)));
             }
             remove {
-                this.dc = ((GetTradeForIntegralByPlatformIDCompletedEventHandler)(System.Delegate.Remove(this.dc, value)));
+                this.GetTradeForIntegralByPlatformIDCompletedHandler = ((GetTradeForIntegralByPlatformIDCompletedEventHandler)(System.Delegate.Remove(this.GetTradeForIntegralByPlatformIDCompletedHandler, value)));
             }
         }
         
         public event getIntegralRateEntityFroBuySoftCompletedEventHandler getIntegralRateEntityFroBuySoftCompleted {
             add {
-                this.de = ((getIntegralRateEntityFroBuySoftCompletedEventHandler)(System.Delegate.Combine(this.de, value)));
+                this.getIntegralRateEntityFroBuySoftCompletedHandler = ((getIntegralRateEntityFroBuySoftCompletedEventHandler)(System.Delegate.Combine(this.getIntegralRateEntityFroBuySoftCompletedHandler, value)));
             }
             remove {
-                this.de = ((getIntegralRateEntityFroBuySoftCompletedEventHandler)(System.Delegate.Remove(this.de, value)));
+                this.getIntegralRateEntityFroBuySoftCompletedHandler = ((getIntegralRateEntityFroBuySoftCompletedEventHandler)(System.Delegate.Remove(this.getIntegralRateEntityFroBuySoftCompletedHandler, value)));
             }
         }
         
         public event GetPWProtectionQuestionCompletedEventHandler GetPWProtectionQuestionCompleted {
             add {
-                this.df = ((GetPWProtectionQuestionCompletedEventHandler)(System.Delegate.Combine(this.df, value)));
+                this.GetPWProtectionQuestionCompletedHandler = ((GetPWProtectionQuestionCompletedEventHandler)(System.Delegate.Combine(this.GetPWProtectionQuestionCompletedHandler, value)));
             }
             remove {
-                this.df = ((GetPWProtectionQuestionCompletedEventHandler)(System.Delegate.Remove(this.df, value)));
+                this.GetPWProtectionQuestionCompletedHandler = ((GetPWProtectionQuestionCompletedEventHandler)(System.Delegate.Remove(this.GetPWProtectionQuestionCompletedHandler, value)));
             }
         }
         
         public event SavePWProtectionCompletedEventHandler SavePWProtectionCompleted {
             add {
-                this.dg = ((SavePWProtectionCompletedEventHandler)(System.Delegate.Combine(this.dg, value)));
+                this.SavePWProtectionCompletedHandler = ((SavePWProtectionCompletedEventHandler)(System.Delegate.Combine(this.SavePWProtectionCompletedHandler, value)));
             }
             remove {
-                this.dg = ((SavePWProtectionCompletedEventHandler)(System.Delegate.Remove(this.dg, value)));
+                this.SavePWProtectionCompletedHandler = ((SavePWProtectionCompletedEventHandler)(System.Delegate.Remove(this.SavePWProtectionCompletedHandler, value)));
             }
         }
         
         public event ModifyPWProtectionCompletedEventHandler ModifyPWProtectionCompleted {
             add {
-                this.dh = ((ModifyPWProtectionCompletedEventHandler)(System.Delegate.Combine(this.dh, value)));
+                this.ModifyPWProtectionCompletedHandler = ((ModifyPWProtectionCompletedEventHandler)(System.Delegate.Combine(this.ModifyPWProtectionCompletedHandler, value)));
             }
             remove {
-                this.dh = ((ModifyPWProtectionCompletedEventHandler)(System.Delegate.Remove(this.dh, value)));
+                this.ModifyPWProtectionCompletedHandler = ((ModifyPWProtectionCompletedEventHandler)(System.Delegate.Remove(this.ModifyPWProtectionCompletedHandler, value)));
             }
         }
         
@@ -216,19 +216,19 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// </summary>
         public event FindPassword1CompletedEventHandler FindPassword1Completed {
             add {
-                this.di = ((FindPassword1CompletedEventHandler)(System.Delegate.Combine(this.di, value)));
+                this.FindPassword1CompletedHandler = ((FindPassword1CompletedEventHandler)(System.Delegate.Combine(this.FindPassword1CompletedHandler, value)));
             }
             remove {
-                this.di = ((FindPassword1CompletedEventHandler)(System.Delegate.Remove(this.di, value)));
+                this.FindPassword1CompletedHandler = ((FindPassword1CompletedEventHandler)(System.Delegate.Remove(this.FindPassword1CompletedHandler, value)));
             }
         }
         
         public event FindPassword1ForLoginCompletedEventHandler FindPassword1ForLoginCompleted {
             add {
-                this.dj = ((FindPassword1ForLoginCompletedEventHandler)(System.Delegate.Combine(this.dj, value)));
+                this.FindPassword1ForLoginCompletedHandler = ((FindPassword1ForLoginCompletedEventHandler)(System.Delegate.Combine(this.FindPassword1ForLoginCompletedHandler, value)));
             }
             remove {
-                this.dj = ((FindPassword1ForLoginCompletedEventHandler)(System.Delegate.Remove(this.dj, value)));
+                this.FindPassword1ForLoginCompletedHandler = ((FindPassword1ForLoginCompletedEventHandler)(System.Delegate.Remove(this.FindPassword1ForLoginCompletedHandler, value)));
             }
         }
         
@@ -237,37 +237,37 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// </summary>
         public event FindPassword2CompletedEventHandler FindPassword2Completed {
             add {
-                this.dk = ((FindPassword2CompletedEventHandler)(System.Delegate.Combine(this.dk, value)));
+                this.FindPassword2CompletedHandler = ((FindPassword2CompletedEventHandler)(System.Delegate.Combine(this.FindPassword2CompletedHandler, value)));
             }
             remove {
-                this.dk = ((FindPassword2CompletedEventHandler)(System.Delegate.Remove(this.dk, value)));
+                this.FindPassword2CompletedHandler = ((FindPassword2CompletedEventHandler)(System.Delegate.Remove(this.FindPassword2CompletedHandler, value)));
             }
         }
         
         public event FindPassword2ForLoginCompletedEventHandler FindPassword2ForLoginCompleted {
             add {
-                this.dl = ((FindPassword2ForLoginCompletedEventHandler)(System.Delegate.Combine(this.dl, value)));
+                this.FindPassword2ForLoginCompletedHandler = ((FindPassword2ForLoginCompletedEventHandler)(System.Delegate.Combine(this.FindPassword2ForLoginCompletedHandler, value)));
             }
             remove {
-                this.dl = ((FindPassword2ForLoginCompletedEventHandler)(System.Delegate.Remove(this.dl, value)));
+                this.FindPassword2ForLoginCompletedHandler = ((FindPassword2ForLoginCompletedEventHandler)(System.Delegate.Remove(this.FindPassword2ForLoginCompletedHandler, value)));
             }
         }
         
         public event FindPWProtectionAnswerCompletedEventHandler FindPWProtectionAnswerCompleted {
             add {
-                this.dm = ((FindPWProtectionAnswerCompletedEventHandler)(System.Delegate.Combine(this.dm, value)));
+                this.FindPWProtectionAnswerCompletedHandler = ((FindPWProtectionAnswerCompletedEventHandler)(System.Delegate.Combine(this.FindPWProtectionAnswerCompletedHandler, value)));
             }
             remove {
-                this.dm = ((FindPWProtectionAnswerCompletedEventHandler)(System.Delegate.Remove(this.dm, value)));
+                this.FindPWProtectionAnswerCompletedHandler = ((FindPWProtectionAnswerCompletedEventHandler)(System.Delegate.Remove(this.FindPWProtectionAnswerCompletedHandler, value)));
             }
         }
         
         public event FindLoginPWCompletedEventHandler FindLoginPWCompleted {
             add {
-                this.dn = ((FindLoginPWCompletedEventHandler)(System.Delegate.Combine(this.dn, value)));
+                this.FindLoginPWCompletedHandler = ((FindLoginPWCompletedEventHandler)(System.Delegate.Combine(this.FindLoginPWCompletedHandler, value)));
             }
             remove {
-                this.dn = ((FindLoginPWCompletedEventHandler)(System.Delegate.Remove(this.dn, value)));
+                this.FindLoginPWCompletedHandler = ((FindLoginPWCompletedEventHandler)(System.Delegate.Remove(this.FindLoginPWCompletedHandler, value)));
             }
         }
         
@@ -276,10 +276,10 @@ namespace GardeLin.BFLForClient.GardeLinService {
         /// </summary>
         public event GetTop5NoticeCompletedEventHandler GetTop5NoticeCompleted {
             add {
-                this.dp = ((GetTop5NoticeCompletedEventHandler)(System.Delegate.Combine(this.dp, value)));
+                this.GetTop5NoticeCompletedHandler = ((GetTop5NoticeCompletedEventHandler)(System.Delegate.Combine(this.GetTop5NoticeCompletedHandler, value)));
             }
             remove {
-                this.dp = ((GetTop5NoticeCompletedEventHandler)(System.Delegate.Remove(this.dp, value)));
+                this.GetTop5NoticeCompletedHandler = ((GetTop5NoticeCompletedEventHandler)(System.Delegate.Remove(this.GetTop5NoticeCompletedHandler, value)));
             }
         }
     }
