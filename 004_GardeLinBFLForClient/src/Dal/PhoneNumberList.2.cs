@@ -55,20 +55,6 @@ namespace GardeLin.BFLForClient.Dal
        {
        }
 
-       private bool phoneNumberListExists()
-       {
-           try
-           {
-               Db.AccessODBC oAccessODBC = new Db.AccessODBC();
-               oAccessODBC.GetData("select ADAccount from PhoneNumberList where 1=0");
-               return true;
-           }
-           catch
-           {
-               return false;
-           }
-       }
-
         /// <summary>
         /// 添加手机号码备忘录
         /// </summary>
@@ -183,7 +169,7 @@ namespace GardeLin.BFLForClient.Dal
             }
             catch (Exception ex)
             {
-                if (this.phoneNumberListExists())
+                if (new Db.AccessODBC().HasTable("PhoneNumberList"))
                 {
                     return false;
                 }

@@ -29,24 +29,6 @@ namespace GardeLin.BFLForClient.Dal
         }
 
         /// <summary>
-        /// 表不存在时创建并初始化
-        /// </summary>
-        private bool createProvinceIfMissing()
-        {
-            try
-            {
-                AccessODBC objDb = new AccessODBC();
-                objDb.ExecuteSql("CREATE TABLE Province(sValue text)");
-            }
-            catch
-            {
-                return false;
-            }
-            initProvince();
-            return true;
-        }
-
-        /// <summary>
         /// 删除数据表
         /// </summary>
         public void dropProvince()
@@ -155,7 +137,7 @@ namespace GardeLin.BFLForClient.Dal
             {
                 // On a delete error, the table is created with the full seed list only if it
                 // does not exist yet, and true is returned.
-                if (createProvinceIfMissing())
+                if (!new AccessODBC().HasTable("Province") && CreateProvince())
                 {
                     return true;
                 }
@@ -183,7 +165,7 @@ namespace GardeLin.BFLForClient.Dal
 
                 // On a failed read, a missing table is created and the read is retried once.
                 // Returns null otherwise, so callers must handle null.
-                if (createProvinceIfMissing())
+                if (!new AccessODBC().HasTable("Province") && CreateProvince())
                 {
                     try
                     {

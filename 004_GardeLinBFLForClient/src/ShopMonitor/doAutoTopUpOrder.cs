@@ -111,7 +111,7 @@ namespace GardeLin.BFLForClient.ShopMonitor
                 this.FsMsg = "用户没有配置自动加款的相关信息！";
                 return false;
             }
-            else if (this.FoMonitorSettingForShopTypeEntity.BlackAccountList.IndexOf(this.FoOrderInfo.Buyer) >= 0)
+            else if (ShopOrderMonitor.isInBlackAccountList(this.FoMonitorSettingForShopTypeEntity.BlackAccountList, this.FoOrderInfo.Buyer))
             {
                 this.FsMsg = string.Format("当前定单账户（{0}）已在黑名单，不能自动充值！", this.FoOrderInfo.Buyer);
                 return false;

@@ -107,7 +107,7 @@ namespace GardeLin.BFLForClient.ShopMonitorForAPI
                 return false;
             }
 
-            if (FoMonitorSettingForShopTypeEntity.BlackAccountList.IndexOf(FoTradeInfo.BuyerID) >= 0)
+            if (ShopMonitor.ShopOrderMonitor.isInBlackAccountList(FoMonitorSettingForShopTypeEntity.BlackAccountList, FoTradeInfo.BuyerID))
             {
                 FsMsg = string.Format("当前定单账户（{0}）已在黑名单，不能自动充值！", FoTradeInfo.BuyerID);
                 return false;
