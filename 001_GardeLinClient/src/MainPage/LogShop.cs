@@ -133,6 +133,9 @@ namespace GardeLin.Client.MainPage
                 {
                     System.Threading.Thread.Sleep(100);
                 }
+                // What follows sets the dialog's result and controls, so it runs again on the
+                // dialog's own thread, where the wait above ends at once.
+                if (this.InvokeRequired) { this.Invoke(new MethodInvoker(doFinished)); return; }
                 // The count is copied back so the next attempt passes the updated failure count
                 // into LogShopAndGetSession.
                 this.FiErrPasswordCount = oUI.FiErrPasswordCount;
