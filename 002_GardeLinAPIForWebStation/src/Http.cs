@@ -62,25 +62,27 @@ namespace GardeLin.APIForWebStation
                     request.ContentType = reqContentType;
                 }
                 request.Method = "POST";
-                if (!string.IsNullOrEmpty(parameters))
-                {
-                    // ASCII turns any non-ASCII character into '?', so parameters must already be
-                    // URL-encoded.
-                    byte[] data = Encoding.ASCII.GetBytes(parameters);
-                    // ContentLength must be set before GetRequestStream is called.
-                    request.ContentLength = data.Length;
-                    //发送POST数据
-                    using (Stream stream = request.GetRequestStream())
-                    {
-                        stream.Write(data, 0, data.Length);
-                    }
-                }
             }
 
             if (cookies != null)
             {
                 request.CookieContainer = new CookieContainer();
                 request.CookieContainer.Add(cookies);
+            }
+
+            // The cookies go in before the body is opened, as that sends the headers.
+            if (isPost && !string.IsNullOrEmpty(parameters))
+            {
+                // ASCII turns any non-ASCII character into '?', so parameters must already be
+                // URL-encoded.
+                byte[] data = Encoding.ASCII.GetBytes(parameters);
+                // ContentLength must be set before GetRequestStream is called.
+                request.ContentLength = data.Length;
+                //发送POST数据
+                using (Stream stream = request.GetRequestStream())
+                {
+                    stream.Write(data, 0, data.Length);
+                }
             }
 
             // Error status codes such as 404 or 500 throw a WebException here instead of
