@@ -351,6 +351,10 @@ namespace GardeLin.APIForWebStation.Taobao
             req.StuffStatus = "new";
             req.Title = item.Title;
             req.Desc = item.Description;
+            // The marketplace category goes as a number and the seller's own categories as
+            // comma-separated ids, as the PaiPai shop sends them.
+            req.Cid = Convert.ToInt64(item.CategoryID);
+            if (categoryID_C != null) req.SellerCids = string.Join(",", categoryID_C);
             ItemAddResponse res = client.Execute(req, this.GetSession());
 
             if (!res.IsError)

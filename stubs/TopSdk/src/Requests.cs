@@ -139,6 +139,8 @@ namespace Top.Api.Request
         public string StuffStatus { get; set; }
         public string Title { get; set; }
         public string Desc { get; set; }
+        public long? Cid { get; set; }
+        public string SellerCids { get; set; }
 
         public string GetApiName()
         {
@@ -154,6 +156,8 @@ namespace Top.Api.Request
             parameters.Add("stuff_status", this.StuffStatus);
             parameters.Add("title", this.Title);
             parameters.Add("desc", this.Desc);
+            parameters.Add("cid", this.Cid);
+            parameters.Add("seller_cids", this.SellerCids);
             return parameters;
         }
     }
