@@ -111,7 +111,7 @@ namespace GardeLin.BFLForClient.Dal
             catch (Exception)
             {
                 //当本地的表不存在时先 Createｔａｂｌｅ后, 重删除，和加入
-                if(CreateBusinessCategory()==true)
+                if(!new AccessODBC().HasTable("BusinessCategory") && CreateBusinessCategory()==true)
                 {
                     try
                     {
@@ -147,7 +147,7 @@ namespace GardeLin.BFLForClient.Dal
             catch (Exception)
             {
                 //当本地的表不存在时先 Createｔａｂｌｅ后 查询
-                if (CreateBusinessCategory() == true)
+                if (!new AccessODBC().HasTable("BusinessCategory") && CreateBusinessCategory() == true)
                 {
                     try
                     {

@@ -187,10 +187,10 @@ namespace GardeLin.BFLForClient.Dal
              {
                  try
                  {
-                     // On any failure the table is rebuilt, dropping all existing groups, and the
-                     // save is retried once. If the retry also fails, sMsg holds the first
+                     // On a failure with the table missing, the table is created and the save
+                     // retried once. Otherwise, or if the retry also fails, sMsg holds the first
                      // exception's message.
-                     if (CreateCardType() == true)
+                     if (!new AccessODBC().HasTable("CardType") && CreateCardType() == true)
                      { 
                           Save(sKeyword, sUserName, sAdressRemark);
                          return true ;
@@ -230,8 +230,9 @@ namespace GardeLin.BFLForClient.Dal
              }
              catch (Exception ex)
              {
-                 // On failure the CardType table is rebuilt empty and true is returned.
-                 if (CreateCardType() == true)
+                 // On failure the CardType table is created only when it is missing, and then
+                 // true is returned.
+                 if (!new AccessODBC().HasTable("CardType") && CreateCardType() == true)
                  {
                      return true;
                  }
@@ -262,9 +263,9 @@ namespace GardeLin.BFLForClient.Dal
             }
             catch (Exception ex)
             {
-                // A failed read rebuilds an empty CardType table and retries once. Null comes back
-                // only if that retry also fails.
-                if (CreateCardType() == true)
+                // A failed read creates CardType only when the table is missing, and retries once.
+                // Null comes back otherwise or if that retry also fails.
+                if (!new AccessODBC().HasTable("CardType") && CreateCardType() == true)
                 {
                     try
                     {

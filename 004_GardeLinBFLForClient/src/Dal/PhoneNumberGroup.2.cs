@@ -59,7 +59,7 @@ namespace GardeLin.BFLForClient.Dal
         public bool SavePhoneNumberGroup(string sADAccount,string sGroupName)
         {
             // Deleting the same account/group pair first keeps pairs unique. A delete failure
-            // rebuilds the table empty, and the insert still goes ahead.
+            // with the table missing creates it, and the insert still goes ahead.
             if (!DeletePhoneNumberGroup(sADAccount,sGroupName))
             {
                 return false;
@@ -122,9 +122,9 @@ namespace GardeLin.BFLForClient.Dal
             }
             catch (Exception oExc)
             {
-                // Any failure rebuilds the table empty, wiping every account's groups, and still
-                // returns true.
-                if (CreatePhoneNumberGroup())
+                // A failure with the table missing creates it and still returns true; any other
+                // failure returns false.
+                if (!new AccessODBC().HasTable("PhoneNumberGroup") && CreatePhoneNumberGroup())
                 {
                     return true;
                 }
@@ -151,9 +151,9 @@ namespace GardeLin.BFLForClient.Dal
             catch (Exception oExc)
             {
 
-                // Rebuilding after a failed read empties the table, so a retry returns no rows at
-                // best. Returns null if the retry also fails.
-                if (CreatePhoneNumberGroup())
+                // A failed read creates the table only when it is missing, and the read is tried
+                // again. Returns null otherwise or if the retry also fails.
+                if (!new AccessODBC().HasTable("PhoneNumberGroup") && CreatePhoneNumberGroup())
                 {
                     try
                     {

@@ -210,7 +210,7 @@ namespace GardeLin.BFLForClient.Dal
             catch (Exception ex)
             {
                 //建立号码备忘录
-                if (this.CreatePhoneNumberList())
+                if (!new Db.AccessODBC().HasTable("PhoneNumberList") && this.CreatePhoneNumberList())
                 {
                     try
                     {
