@@ -521,13 +521,11 @@ namespace GardeLin.BFLForClient.ShopMonitor
             // note and sent in the error report.
             sSendMsg = string.Format("星辰充值系统充值成功 账号:{0}", FoTradeOrderEntity.FsToAccount);
             GardeLinService.APIResult _oAPIResult;
-            // Only an exception from this first call counts as failure, because its return value
-            // is replaced by true. After an exception one more call is made at once, and that
+            // After an exception from this first call one more call is made at once, and that
             // call's result is kept.
             try
             {
                 boRe = _oPaiPaiForAPI.Consign(FoOrderInfo.OrderID, FoOrderInfo.SellerID, null, sSendMsg);
-                boRe = true;
             }
             catch
             {
