@@ -298,14 +298,14 @@ namespace GardeLin.Shop {
         }
 
         private void FormPaiPai_FormClosing(object sender, FormClosingEventArgs e) {
-            this.webBrowser1.Dispose();
-            // While work is running, closing is refused except during sign-in. Closing a sign-in
-            // ends the work, so Login returns _resultLogin, which is false unless a branch has set
-            // it.
+            // While work is running, closing is refused except during sign-in, and the browser is
+            // kept for that work. Closing a sign-in ends the work, so Login returns _resultLogin,
+            // which is false unless a branch has set it.
             if (this._isWorking && this._action != Actions.Login && this._action != Actions.Login2) {
                 e.Cancel = true;
                 return;
             }
+            this.webBrowser1.Dispose();
             this.EndWorking();
         }
 
